@@ -1,0 +1,265 @@
+using Microsoft.Web.Services3.Security.Tokens;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.Text;
+using System.Xml;
+
+namespace ONVIF_GETSET
+{
+    /// <summary>
+    /// Endpoint behavior that attaches a message inspector adding a WS-Security username token to
+    /// every outgoing request.
+    /// </summary>
+    public class LoginCameraBehavior : IEndpointBehavior
+    {
+        /// <summary>
+        /// 인증에 사용될 사용자 계정
+        /// </summary>
+        public string Username { get; set; }
+
+        /// <summary>
+        /// 인증에 사용될 사용자 비밀번호
+        /// </summary>
+        public string Password { get; set; }
+
+
+        SOLNEFEN.ServiceReference1.SystemDateTime m_datetime;
+        public SOLNEFEN.ServiceReference1.SystemDateTime datetime
+        {
+            get { return m_datetime; }
+            set { m_datetime = value; }
+        }
+
+        public LoginCameraBehavior(string username, string password, SOLNEFEN.ServiceReference1.SystemDateTime datetime)
+        {
+            this.Username = username;
+            this.Password = password;
+            this.datetime = datetime;
+        }
+
+        #region IEndpointBehavior Members
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters)
+        {
+        }
+
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        {
+            // One inspector per endpoint; its timestamp is fixed from datetime at construction, so
+            // every request through this client reuses the same Created value.
+            clientRuntime.MessageInspectors.Add(new LoginCameraMessageInspector(this.Username, this.Password, datetime));
+        }
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+        {
+        }
+
+        public void Validate(ServiceEndpoint endpoint)
+        {
+        }
+        #endregion IEndpointBehavior Members
+    }
+
+    public class LoginCameraMessageInspector : IClientMessageInspector
+    {
+        public UsernameToken token;
+        string m_times;
+        string m_Username;
+
+        /// <summary>
+        /// 인증에 사용될 사용자 계정
+        /// </summary>
+        public string Username
+        {
+            get { return m_Username; }
+            set { m_Username = value; }
+        }
+
+        string m_Password;
+
+        /// <summary>
+        /// 인증에 사용될 사용자 비밀번호
+        /// </summary>
+        public string Password
+        {
+            get { return m_Password; }
+            set { m_Password = value; }
+        }
+
+        SOLNEFEN.ServiceReference1.SystemDateTime m_datetime;
+        public SOLNEFEN.ServiceReference1.SystemDateTime datetime
+        {
+            get { return m_datetime; }
+            set { m_datetime = value; }
+        }
+
+        public LoginCameraMessageInspector(string username, string password, SOLNEFEN.ServiceReference1.SystemDateTime datetime)
+        {
+            this.Username = username;
+            this.Password = password;
+            this.datetime = datetime;
+            // The Created time is computed once here, not per request.
+            timeCreate(datetime);
+        }
+
+        /// <summary>
+        /// Formats the camera's clock (LocalDateTime when present, otherwise UTCDateTime) as
+        /// "yyyy-MM-dd HH:mm:ss", then converts it to UTC in the form "yyyy-MM-ddTHH:mm:ss". If
+        /// datetime is null, m_times stays null and the digest is built from the password alone.
+        /// </summary>
+        public void timeCreate(SOLNEFEN.ServiceReference1.SystemDateTime datetime)
+        {
+            if (datetime != null)
+            {
+                if (datetime.LocalDateTime == null)
+                {
+                    m_times = "";
+                    m_times += datetime.UTCDateTime.Date.Year.ToString("0000") + "-";
+                    m_times += datetime.UTCDateTime.Date.Month.ToString("00") + "-";
+                    m_times += datetime.UTCDateTime.Date.Day.ToString("00") + " ";
+                    m_times += datetime.UTCDateTime.Time.Hour.ToString("00") + ":";
+                    m_times += datetime.UTCDateTime.Time.Minute.ToString("00") + ":";
+                    m_times += datetime.UTCDateTime.Time.Second.ToString("00");
+                }
+                else
+                {
+                    m_times = "";
+                    m_times += datetime.LocalDateTime.Date.Year.ToString("0000") + "-";
+                    m_times += datetime.LocalDateTime.Date.Month.ToString("00") + "-";
+                    m_times += datetime.LocalDateTime.Date.Day.ToString("00") + " ";
+                    m_times += datetime.LocalDateTime.Time.Hour.ToString("00") + ":";
+                    m_times += datetime.LocalDateTime.Time.Minute.ToString("00") + ":";
+                    m_times += datetime.LocalDateTime.Time.Second.ToString("00");
+                }
+                // Null provider means the current culture is used for parsing.
+                DateTime dtLocal = DateTime.ParseExact(m_times, "yyyy-MM-dd HH:mm:ss", null);
+                // The parsed value has Kind Unspecified, so ConvertTimeToUtc treats it as this
+                // PC's local time. For example, 2020-01-01 09:00:00 on a UTC+9 machine becomes
+                // 2020-01-01T00:00:00.
+                m_times = TimeZoneInfo.ConvertTimeToUtc(dtLocal).ToString("yyyy-MM-ddTHH:mm:ss");
+            }
+        }
+        private UserCredential UsernameToken(string username, string password)
+        {
+            UserCredential retVal = new UserCredential();
+
+            // An empty user name or password is replaced by "anonymous" in the token; the digest
+            // below still uses the raw password argument.
+            if (username == "" && password == "")
+                token = new UsernameToken("anonymous", "anonymous", PasswordOption.SendHashed);
+
+            else if (username == "" && password != "")
+                token = new UsernameToken("anonymous", password, PasswordOption.SendHashed);
+
+            else if (username != "" && password == "")
+                token = new UsernameToken(username, "anonymous", PasswordOption.SendHashed);
+
+            else
+                token = new UsernameToken(username, password, PasswordOption.SendHashed);
+
+            try
+            {
+                // The nonce generated by the token is reused so the digest and the Nonce element
+                // match.
+                byte[] nonce = token.Nonce;
+                string passdigest, passdigest2;
+
+                DateTime c = DateTime.UtcNow;
+                c = c.ToUniversalTime();
+                passdigest = c.ToString("yyyy-MM-ddTHH:mm:ss") + ".000Z";
+
+                c = DateTime.UtcNow;
+                c = c.AddMinutes(0);
+                c = c.ToUniversalTime();
+                passdigest2 = c.ToString("yyyy-MM-ddTHH:mm:ss") + ".000Z";
+
+                // Digest input is nonce bytes followed by UTF-8 of (Created + password); the
+                // server recomputes SHA-1 over the same order, so the Created text must equal the
+                // one written into the header.
+                byte[] b1 = new byte[nonce.Length + Encoding.UTF8.GetByteCount(m_times + password)];
+                nonce.CopyTo(b1, 0);
+                Encoding.UTF8.GetBytes(m_times + password).CopyTo(b1, nonce.Length);
+
+                SHA1 mySHA1 = SHA1.Create();
+                string sPassDigest = Convert.ToBase64String(mySHA1.ComputeHash(b1));
+
+
+                retVal.UserName = username;
+                retVal.Password = sPassDigest;
+                retVal.Nonce = System.Convert.ToBase64String(nonce);
+                retVal.Created = passdigest;
+                retVal.Expaire = passdigest2;
+            }
+            catch
+            {
+
+            }
+            return retVal;
+        }
+        #region IClientMessageInspector Members
+        public void AfterReceiveReply(ref System.ServiceModel.Channels.Message reply, Object correlationState)
+        {
+        }
+
+        public Object BeforeSendRequest(ref Message request, IClientChannel channel)
+        {
+            // Must run first: it replaces the token field that the lines below read.
+            var u = UsernameToken(this.Username, this.Password);
+
+            XmlDocument soapEnvelopeXml = new XmlDocument();
+
+            XmlElement SecurityToken = token.GetXml(soapEnvelopeXml);
+
+            // Password 설정
+            XmlNamespaceManager ns = new XmlNamespaceManager(soapEnvelopeXml.NameTable);
+            ns.AddNamespace("wsse", "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd");
+            XmlNodeList passNode = SecurityToken.SelectNodes(".//wsse:Password", ns);
+            XmlAttribute passType = soapEnvelopeXml.CreateAttribute("Type");
+            passType.Value = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-username-token-profile-1.0#PasswordDigest";
+            // Overwrites the library's password text with the digest computed from the camera
+            // clock.
+            passNode[0].InnerXml = u.Password;
+
+            // Nonce 설정
+            XmlNamespaceManager ns2 = new XmlNamespaceManager(soapEnvelopeXml.NameTable);
+            ns2.AddNamespace("wsse", "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd");
+            XmlNodeList nonceNode = SecurityToken.SelectNodes(".//wsse:Nonce", ns2);
+            passType = soapEnvelopeXml.CreateAttribute("EncodingType");
+            passType.Value = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-soap-message-security-1.0#Base64Binary";
+            nonceNode[0].InnerXml = u.Nonce;
+
+            // Created 설정
+            XmlNode cnode = SecurityToken.LastChild;
+            passType = soapEnvelopeXml.CreateAttribute("Type");
+            passType.Value = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-username-token-profile-1.0#PasswordDigest";
+            cnode.Attributes.Append(passType);
+            // Must be the same m_times used in the digest, or authentication fails.
+            cnode.InnerXml = m_times;
+
+            // 리퀘스트 메시지에 헤더 추가
+            MessageHeader header = MessageHeader.CreateHeader(
+                "Security",
+                "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd",
+                SecurityToken,
+                false);
+            request.Headers.Add(header);
+            // Returned as the correlation state; AfterReceiveReply ignores it.
+            return Convert.DBNull;
+        }
+        #endregion IClientMessageInspector Members
+
+        public struct UserCredential
+        {
+            public string UserName;
+            public string Password;
+            public string Nonce;
+            public string Created;
+            public string Expaire;
+        }
+    }
+}

@@ -1,0 +1,760 @@
+using System;
+using System.Reflection;
+using System.Diagnostics;
+using System.Collections.Generic;
+using System.IO.Ports;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Renci.SshNet;
+using Renci.SshNet.Sftp;
+
+namespace SOLNEFEN
+{
+    public partial class frmMain : Form
+    {
+        public void textboxinput()
+        {
+            // This runs on a worker thread, so every control change below goes through Invoke.
+            // Each section leaves ip_info empty for the next one, because Dictionary.Add throws on
+            // a key it already holds.
+            List<Control> allList = GetAllControls<Control>(this);
+            Dictionary<string, string> ip_info = new Dictionary<string, string>();
+
+            using (var sshclient = new SshClient(ConnectionInfo))
+            {
+                sshclient.Connect();
+
+                try
+                {
+                    // The two camera files must each hold 9 fixed-size records laid end to end.
+                    // Any read or parse failure lands in the empty catch below, so nothing here
+                    // stops the SSH sections that follow.
+                    var bytes = File.ReadAllBytes(folderpath + path + filename_cam);
+                    var bytes2 = File.ReadAllBytes(folderpath + path + filename_cam2);
+
+                    int size = Marshal.SizeOf(typeof(camera_setting));
+                    int size2 = Marshal.SizeOf(typeof(camera_setting2));
+
+                    // Record i starts at byte size * i. If size were 40, record 3 would cover
+                    // bytes 120 to 159. A short file makes Take return fewer bytes, and the
+                    // resulting exception skips reloadCameraSetting.
+                    for (int i = 0; i < 9; i++)
+                    {
+                        nwevent_camera_ip[i] = this.BytesToStructure<camera_setting>(bytes.Skip(size * i).Take(size).ToArray());
+                        nwevent_camera_ip2[i] = this.BytesToStructure<camera_setting2>(bytes2.Skip(size2 * i).Take(size2).ToArray());
+                    }
+
+                    // This only runs when both files were read and all 18 records converted.
+                    // Otherwise the arrays keep whatever they held before.
+                    reloadCameraSetting();
+                }
+                catch
+                {
+                }
+
+                // The 32 entries map "0" to "31" onto themselves, so a channel value from the
+                // device selects the matching item directly.
+                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.F() + nameOnLoad_datafile))
+                {
+                    var data = sshcmd.Execute();
+                    arrLine = data.Split('\n');
+                    for (int _ich = 0; _ich < 32; _ich++)
+                    {
+                        ip_info.Add(_ich.ToString(), _ich.ToString());
+                    }
+
+                    // Length - 1 skips the last element, which is the empty string left after a
+                    // trailing newline in the command output.
+                    for (int i = 0; i < arrLine.Length - 1; i++)
+                    {
+                        arrColumn = arrLine[i].Split(',');
+                        // The same combo box is rebound on every column. Only the last column's
+                        // value stays selected.
+                        for (int _ichip = 0; _ichip < arrColumn.Length; _ichip++)
+                        {
+                            Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.f(), true);
+                            ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[_ichip]));
+                        }
+                    }
+                    // Cleared so the next section can Add its own keys without a duplicate-key
+                    // exception.
+                    ip_info.Clear();
+                }
+
+                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.F() + nameOnLoad_gsconfig))
+                {
+                    var data = sshcmd.Execute();
+                    arrLine = data.Split('\n');
+                    // Invoke blocks until the delegate has run, so the captured i still has the
+                    // current iteration's value. Each line overwrites the text, and only the last
+                    // one before the trailing empty element is kept.
+                    for (int i = 0; i < arrLine.Length - 1; i++)
+                    {
+                        Invoke(new Action(() =>
+                        {
+                            this.Controls.Find("tvLogo", true)[0].Text = arrLine[i];
+                        }));
+                    }
+                }
+
+                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.G()))
+                {
+                    // Keys are display text and values are what the device reports. SelectedValue
+                    // below matches against the values.
+                    ip_info.Add(StringEnum.ANISNameValue.g(), StringEnum.ANISNameValue.H());
+                    ip_info.Add(StringEnum.ANISNameValue.h(), StringEnum.ANISNameValue.I());
+                    ip_info.Add(StringEnum.ANISNameValue.i(), StringEnum.ANISNameValue.J());
+                    ip_info.Add(StringEnum.ANISNameValue.j(), StringEnum.ANISNameValue.K());
+                    ip_info.Add(StringEnum.ANISNameValue.k(), StringEnum.ANISNameValue.L());
+                    ip_info.Add(StringEnum.ANISNameValue.l(), StringEnum.ANISNameValue.M());
+                    ip_info.Add(StringEnum.ANISNameValue.m(), StringEnum.ANISNameValue.N());
+                    ip_info.Add(StringEnum.ANISNameValue.n(), StringEnum.ANISNameValue.O());
+                    ip_info.Add(StringEnum.ANISNameValue.o(), StringEnum.ANISNameValue.P());
+                    ip_info.Add(StringEnum.ANISNameValue.p(), StringEnum.ANISNameValue.Q());
+                    ip_info.Add(StringEnum.ANISNameValue.q(), StringEnum.ANISNameValue.R());
+                    ip_info.Add(StringEnum.ANISNameValue.r(), StringEnum.ANISNameValue.S());
+                    ip_info.Add(StringEnum.ANISNameValue.s(), StringEnum.ANISNameValue.T());
+                    ip_info.Add(StringEnum.ANISNameValue.t(), StringEnum.ANISNameValue.U());
+                    ip_info.Add(StringEnum.ANISNameValue.u(), StringEnum.ANISNameValue.V());
+                    ip_info.Add(StringEnum.ANISNameValue.v(), StringEnum.ANISNameValue.W());
+
+                    // The command runs only after ip_info is filled, but the order does not matter
+                    // for the output. It matters only that the dictionary is ready before binding.
+                    var data = sshcmd.Execute();
+                    arrLine = data.Split('\n');
+                    for (int i = 0; i < arrLine.Length - 1; i++)
+                    {
+                        arrColumn = arrLine[i].Split(',');
+                        for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                        {
+                            Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.w(), true);
+                            ((ComboBox)(arrCbCh[0])).DataSource = new BindingSource(ip_info, null);
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                        }
+                    }
+
+                    ip_info.Clear();
+                }
+
+                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.X()))
+                {
+                    ip_info.Add(StringEnum.ANISNameValue.x(), StringEnum.ANISNameValue.I());
+                    ip_info.Add(StringEnum.ANISNameValue.Y(), StringEnum.ANISNameValue.H());
+
+                    #region Zone
+                    // This output has a fixed line layout. Line 0 holds the zone values, lines 1
+                    // to 6 the face channels, 7 MIS_IO, 8 RS485, 9 RS485 display, and 10 the
+                    // button state. Output with fewer lines throws IndexOutOfRange, and no catch
+                    // here handles it.
+                    var data = sshcmd.Execute();
+                    arrLine = data.Split('\n');
+                    arrColumn = arrLine[0].Split(',');
+                    for (int j = 0; j < arrColumn.Length; j++)
+                    {
+                        // Control names carry a 1-based suffix. Column j feeds the box numbered j
+                        // + 1.
+                        Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.y() + (j + 1).ToString(), true);
+                        ((ComboBox)(arrCbCh[0])).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[j]));
+                    }
+                    #endregion
+
+                    ip_info.Clear();
+
+                    #region FaceChannel
+                    // Here key and value are the same string, so the displayed text equals the
+                    // stored value.
+                    ip_info.Add(StringEnum.ANISNameValue.I(), StringEnum.ANISNameValue.I());
+                    ip_info.Add(StringEnum.ANISNameValue.J(), StringEnum.ANISNameValue.J());
+                    ip_info.Add(StringEnum.ANISNameValue.K(), StringEnum.ANISNameValue.K());
+                    ip_info.Add(StringEnum.ANISNameValue.L(), StringEnum.ANISNameValue.L());
+                    ip_info.Add(StringEnum.ANISNameValue.M(), StringEnum.ANISNameValue.M());
+                    ip_info.Add(StringEnum.ANISNameValue.N(), StringEnum.ANISNameValue.N());
+                    ip_info.Add(StringEnum.ANISNameValue.O(), StringEnum.ANISNameValue.O());
+                    ip_info.Add(StringEnum.ANISNameValue.P(), StringEnum.ANISNameValue.P());
+                    ip_info.Add(StringEnum.ANISNameValue.Q(), StringEnum.ANISNameValue.Q());
+
+                    // Lines 1 to 6 map to the row number in the control name. Column iadv maps to
+                    // the 1-based column suffix.
+                    for (int i = 1; i < 7; i++)
+                    {
+                        arrColumn = arrLine[i].Split(',');
+                        for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                        {
+                            Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.Z() + i + StringEnum.ANISNameValue.z() + (iadv + 1).ToString(), true);
+                            ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                        }
+                    }
+                    #endregion
+
+                    ip_info.Clear();
+
+                    #region MIS_IO
+                    ip_info.Add(StringEnum.ANISNameValue.aA(), StringEnum.ANISNameValue.H());
+                    ip_info.Add(StringEnum.ANISNameValue.aa(), StringEnum.ANISNameValue.I());
+                    ip_info.Add(StringEnum.ANISNameValue.aB(), StringEnum.ANISNameValue.J());
+                    ip_info.Add(StringEnum.ANISNameValue.ab(), StringEnum.ANISNameValue.K());
+
+                    arrColumn = arrLine[7].Split(',');
+                    for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                    {
+                        Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aC(), true);
+                        ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                    }
+                    #endregion
+
+                    ip_info.Clear();
+
+                    #region RS485
+                    ip_info.Add(StringEnum.ANISNameValue.ac(), StringEnum.ANISNameValue.H());
+                    ip_info.Add(StringEnum.ANISNameValue.aD(), StringEnum.ANISNameValue.I());
+                    ip_info.Add(StringEnum.ANISNameValue.ad(), StringEnum.ANISNameValue.J());
+
+                    arrColumn = arrLine[8].Split(',');
+                    for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                    {
+                        Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aE(), true);
+                        ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                    }
+                    #endregion
+
+                    ip_info.Clear();
+
+                    #region RS485_Display
+                    ip_info.Add(StringEnum.ANISNameValue.aA(), StringEnum.ANISNameValue.H());
+                    ip_info.Add(StringEnum.ANISNameValue.ae(), StringEnum.ANISNameValue.I());
+
+                    arrColumn = arrLine[9].Split(',');
+                    for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                    {
+                        Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aF(), true);
+                        ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                    }
+                    #endregion
+
+                    ip_info.Clear();
+
+                    #region Button_On/Off
+                    ip_info.Add(StringEnum.ANISNameValue.af(), StringEnum.ANISNameValue.H());
+                    ip_info.Add(StringEnum.ANISNameValue.aG(), StringEnum.ANISNameValue.I());
+
+                    arrColumn = arrLine[10].Split(',');
+                    for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                    {
+                        Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.ag(), true);
+                        ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                    }
+                    #endregion
+
+                    ip_info.Clear();
+                }
+
+                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.aH()))
+                {
+                    // Index 0 gets special text and value. Indexes 1 to 99 use their own number as
+                    // both key and value, which gives 100 entries in all.
+                    string[] day_cmb1_item = new string[100];
+                    string[] day_cmb2_item = new string[100];
+
+                    for (int i = 0; i <= day_cmb2_item.Length - 1; i++)
+                    {
+                        if (i == 0)
+                        {
+                            day_cmb2_item[i] = StringEnum.ANISNameValue.H();
+                            day_cmb1_item[i] = StringEnum.ANISNameValue.ah();
+                        }
+                        else
+                        {
+                            day_cmb2_item[i] = i.ToString();
+                            day_cmb1_item[i] = i.ToString();
+                        }
+                    }
+                    // The indexer assigns rather than adds, so a repeated key would overwrite
+                    // instead of throw. The dictionary was cleared just before this, though.
+                    for (int j = 0; j < day_cmb1_item.Length; j++)
+                    {
+                        ip_info[day_cmb1_item[j]] = day_cmb2_item[j];
+                    }
+
+                    #region AC_On_Time_Control
+                    var data = sshcmd.Execute();
+                    arrLine = data.Split('\n');
+                    // Every line except the last 16 is processed. Line i goes to the box with
+                    // suffix i + 1.
+                    for (int i = 0; i < arrLine.Length - 16; i++)
+                    {
+                        arrColumn = arrLine[i].Split(',');
+                        for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                        {
+                            Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aI() + (i + 1).ToString(), true);
+                            ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                        }
+                    }
+                    #endregion
+
+                    // The handler is detached while LabelTime is rebound and the defaults are
+                    // applied. Otherwise change_lanugage would fire on each intermediate text
+                    // change and overwrite all 15 boxes. It is reattached only after the refresh.
+                    LabelTime.TextChanged -= change_lanugage;
+                    LabelTime.DataSource = new BindingSource(ip_info, null);
+                    Invoke(new Action(defaultTime));
+                    Invoke(new Action(language));
+                    Invoke(new Action(refresh_language));
+                    LabelTime.TextChanged += change_lanugage;
+                    ip_info.Clear();
+
+                }
+
+                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.ai()))
+                {
+                    ip_info.Add(StringEnum.ANISNameValue.g(), StringEnum.ANISNameValue.I());
+                    ip_info.Add(StringEnum.ANISNameValue.aJ(), StringEnum.ANISNameValue.H());
+
+                    #region System
+                    var data = sshcmd.Execute();
+                    arrLine = data.Split('\n');
+                    // Line 0 holds the language value, line 1 the LCD text, line 2 the time zone,
+                    // and line 3 the IP config. They are read in a different order from their line
+                    // numbers.
+                    arrColumn = arrLine[0].Split(',');
+                    for (int j = 0; j < arrColumn.Length; j++)
+                    {
+                        Control[] _cbo_lang = Controls.Find(StringEnum.ANISNameValue.aj(), true);
+                        ((ComboBox)_cbo_lang[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).DisplayMember = "Key"));
+                        Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).ValueMember = "Value"));
+                        Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).SelectedValue = arrColumn[j]));
+                    }
+                    #endregion
+                    ip_info.Clear();
+
+                    #region Device_Time_ZONE
+                    ip_info.Add(StringEnum.ANISNameValue.ae(), StringEnum.ANISNameValue.I());
+                    ip_info.Add(StringEnum.ANISNameValue.aA(), StringEnum.ANISNameValue.H());
+
+                    arrColumn = arrLine[2].Split(',');
+                    for (int j = 0; j < arrColumn.Length; j++)
+                    {
+                        Control[] _rgbstatus = Controls.Find(StringEnum.ANISNameValue.aK(), true);
+                        ((ComboBox)(_rgbstatus[0])).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).DisplayMember = "Key"));
+                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).ValueMember = "Value"));
+                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).SelectedValue = arrColumn[j]));
+                    }
+                    #endregion
+                    ip_info.Clear();
+
+                    #region IP_CONFIG
+                    ip_info.Add(StringEnum.ANISNameValue.ak(), StringEnum.ANISNameValue.H());
+                    ip_info.Add(StringEnum.ANISNameValue.aL(), StringEnum.ANISNameValue.I());
+                    ip_info.Add(StringEnum.ANISNameValue.al(), StringEnum.ANISNameValue.J());
+                    ip_info.Add(StringEnum.ANISNameValue.aM(), StringEnum.ANISNameValue.K());
+                    ip_info.Add(StringEnum.ANISNameValue.am(), StringEnum.ANISNameValue.L());
+                    ip_info.Add(StringEnum.ANISNameValue.aN(), StringEnum.ANISNameValue.M());
+                    ip_info.Add(StringEnum.ANISNameValue.an(), StringEnum.ANISNameValue.N());
+                    ip_info.Add(StringEnum.ANISNameValue.aO(), StringEnum.ANISNameValue.O());
+
+                    arrColumn = arrLine[3].Split(',');
+                    for (int j = 0; j < arrColumn.Length; j++)
+                    {
+                        Control[] _rgbstatus = Controls.Find(StringEnum.ANISNameValue.ao(), true);
+                        ((ComboBox)(_rgbstatus[0])).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).DisplayMember = "Key"));
+                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).ValueMember = "Value"));
+                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).SelectedValue = arrColumn[j]));
+                    }
+                    ip_info.Clear();
+                    #endregion
+
+                    #region LCD_CONFIG
+                    // This sets plain text instead of a bound list, so the ip_info state does not
+                    // matter here.
+                    arrColumn = arrLine[1].Split(',');
+                    for (int j = 0; j < arrColumn.Length; j++)
+                    {
+                        Control[] _url = Controls.Find(StringEnum.ANISNameValue.aP(), true);
+                        Invoke(new Action(() => _url[0].Text = arrColumn[j]));
+                    }
+                    #endregion
+                    ip_info.Clear();
+                }
+
+                sshclient.Disconnect();
+            }
+
+            // bolinputend is set only after the whole SSH read and the final check, so anything
+            // polling it sees the form fully loaded. An exception in any section leaves it false.
+            Invoke(new Action(CheckCbAllDevice));
+            bolinputend = true;
+        }
+
+        /// <summary>
+        /// Depth-first: each control comes before its own children, and the whole tree under top is
+        /// covered, not only direct children.
+        /// </summary>
+        public static List<T> GetAllControls<T>(Control top) where T : Control
+        {
+            List<T> controlList = new List<T>();
+
+            foreach (Control control in top.Controls)
+            {
+                if (control is T)
+                {
+                    controlList.Add((T)control);
+                }
+                controlList.AddRange(GetAllControls<T>(control));
+            }
+            return controlList;
+        }
+
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            // Every control in the tree gets double buffering, including nested ones.
+            List <Control> allList = GetAllControls<Control>(this);
+
+            foreach (var v in allList)
+            {
+                EnableDoubleBuffering(v);
+            }
+
+            tvClinentId.Text = StringEnum.ANISNameValue.aQ();
+            Initial_load();
+            AIpool.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
+            AIpool.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
+        }
+
+        /// <summary>
+        /// This sets a non-public instance property by reflection, because the property is not
+        /// reachable through the public Control API.
+        /// </summary>
+        public static void EnableDoubleBuffering(Control control)
+        {
+            control.GetType().InvokeMember(StringEnum.ANISNameValue.ap(),
+                System.Reflection.BindingFlags.SetProperty |
+                System.Reflection.BindingFlags.Instance |
+                System.Reflection.BindingFlags.NonPublic,
+                null,
+                    control,
+                        new object[] { true });
+        }
+
+        /// <summary>
+        /// filepath is inserted between the file's base name and extension. For example, "a.txt"
+        /// with "_2" becomes "a_2.txt".
+        /// </summary>
+        private void writedata(string filepath)
+        {
+            frmPublicDefinitions _frmpublic = new frmPublicDefinitions();
+            _frmpublic.frmmain = this;
+
+            // All six text fields start from the same value before createFolder runs on the UI
+            // thread.
+            _frmpublic.t1 = StringEnum.ANISNameValue.C();
+            _frmpublic.t2 = StringEnum.ANISNameValue.C();
+            _frmpublic.t3 = StringEnum.ANISNameValue.C();
+            _frmpublic.t4 = StringEnum.ANISNameValue.C();
+            _frmpublic.t5 = StringEnum.ANISNameValue.C();
+            _frmpublic.t6 = StringEnum.ANISNameValue.C();
+            _frmpublic.obj = null;
+
+            // The camera arrays are refreshed from the form first, so the byte files below hold
+            // the current settings.
+            applyCameraSetting();
+
+            Invoke(new Action(_frmpublic.createFolder));
+
+            // Only this directory is created here. The folderpath + path directory used for the
+            // writers below must already exist, or the StreamWriter constructors throw.
+            Directory.CreateDirectory(StringEnum.ANISNameValue.aq() + path);
+
+            StreamWriter streamWriter1 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(filename_datafile) + filepath + Path.GetExtension(filename_datafile), false);
+            StreamWriter streamWriter2 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(filename_gsconfig) + filepath + Path.GetExtension(filename_gsconfig), false);
+            StreamWriter streamWriter3 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(filename_adv) + filepath + Path.GetExtension(filename_adv), false);
+            StreamWriter streamWriter4 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(filename_wiegand) + filepath + Path.GetExtension(filename_wiegand), false);
+            StreamWriter streamWriter5 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(nameOnLoad_gsconfig) + filepath + Path.GetExtension(nameOnLoad_gsconfig), false);
+            StreamWriter streamWriter6 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(nameOnLoad_datafile) + filepath + Path.GetExtension(nameOnLoad_datafile), false);
+
+            // The nine records are written in index order with no header. This is the layout
+            // textboxinput reads back with Skip(size * i).
+            File.WriteAllBytes(folderpath + path + Path.GetFileNameWithoutExtension(filename_cam) + filepath + Path.GetExtension(filename_cam),
+            StructureToBytes<camera_setting>(nwevent_camera_ip[0]).Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[1]))
+            .Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[2])).Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[3]))
+            .Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[4])).Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[5]))
+            .Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[6])).Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[7]))
+            .Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[8])).ToArray());
+
+            File.WriteAllBytes(folderpath + path + Path.GetFileNameWithoutExtension(filename_cam2) + filepath + Path.GetExtension(filename_cam2),
+            StructureToBytes<camera_setting2>(nwevent_camera_ip2[0]).Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[1]))
+            .Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[2])).Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[3]))
+            .Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[4])).Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[5]))
+            .Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[6])).Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[7]))
+            .Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[8])).ToArray());
+
+            // t3 goes to the gsconfig file and t2 to the adv file. The pairing is not in numeric
+            // order, so keep it if the fields are renumbered.
+            streamWriter1.Write(_frmpublic.t1);
+            streamWriter2.Write(_frmpublic.t3);
+            streamWriter3.Write(_frmpublic.t2);
+            streamWriter4.Write(_frmpublic.t4);
+            streamWriter5.Write(_frmpublic.t5);
+            streamWriter6.Write(_frmpublic.t6);
+
+            // The writers are closed by hand, not with using. An exception earlier in the method
+            // leaves the files open.
+            streamWriter1.Close();
+            streamWriter2.Close();
+            streamWriter3.Close();
+            streamWriter4.Close();
+            streamWriter5.Close();
+            streamWriter6.Close();
+        }
+
+        private void tsmDownload_Click(object sender, EventArgs e)
+        {
+            frmProgressPublic _frmpublic = new frmProgressPublic();
+            _frmpublic.frmmain = this;
+            if (!connectionStatus)
+            {
+                CenterMessageBox.Show(this, StringEnum.ANISNameValue.aR(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return;
+            }
+            else
+            {
+                // Every entry of arr_city must be true. A single false blocks the download with a
+                // stop message.
+                bool[] _boolarr = Array.FindAll(arr_city, _item => _item == false);
+                if (_boolarr.Count() > 0)
+                {
+                    CenterMessageBox.Show(this, StringEnum.ANISNameValue.aS(), StringEnum.ANISNameValue.@as(), MessageBoxButtons.OK, MessageBoxIcon.Stop); return;
+                }
+                else
+                {
+                    // The default button is Cancel, so pressing Enter does not start the download.
+                    if (CenterMessageBox.Show(this, StringEnum.ANISNameValue.aT(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) != DialogResult.OK) { return; }
+
+                    titleName = StringEnum.ANISNameValue.at();
+                    path = StringEnum.ANISNameValue.D();
+
+                    // A fresh connection with a 10 second timeout is built from the current text
+                    // boxes each time, so edits to the host or credentials take effect.
+                    ConnectionInfo = null;
+                    ConnectionInfo = new PasswordConnectionInfo(tvClinentId.Text, TextBoxUserName, TextBoxPassword);
+                    ConnectionInfo.Timeout = TimeSpan.FromSeconds(10);
+
+                    bolinputend = false;
+                    change_language();
+
+                    _frmpublic.fpmain = new frmProgressMain();
+                    // The download runs on a worker thread. bolinputend was reset to false above
+                    // so it can mark completion.
+                    Task.Factory.StartNew(new Action(_frmpublic.download));
+
+                }
+            }
+
+        }
+
+        private void tsmRegister_Click(object sender, EventArgs e)
+        {
+            // An empty host stops registration before any connection state is reset.
+            if(tvClinentId.Text == String.Empty)
+            {
+                CenterMessageBox.Show(this, StringEnum.ANISNameValue.aU(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return;
+            }
+
+            titleName = StringEnum.ANISNameValue.at();
+            path = StringEnum.ANISNameValue.D();
+
+            ConnectionInfo = null;
+            bolinputend = false;
+            tvClinentId.Focus();
+            SameChannel = 0;
+
+            // datainput runs on a worker thread with ConnectionInfo cleared and SameChannel reset
+            // to 0.
+            Task.Factory.StartNew(new Action(datainput));
+
+        }
+
+        private void progressBarInit()
+        {
+
+            List<Control> allList = GetAllControls<Control>(this);
+            foreach (var v in allList)
+            {
+                // Only Button controls are re-enabled. Other controls keep their current state.
+                if (v is Button)
+                {
+                    Invoke(new Action(() => v.Enabled = true));
+                }
+            }
+            Invoke(new Action(progressBarShow));
+        }
+
+        private void change_language()
+        {
+            Invoke(new Action(change_language_ui));
+        }
+
+        private void button_manual_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!connectionStatus) { CenterMessageBox.Show(this, StringEnum.ANISNameValue.aR(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+
+                // titleName and path are set before writedata, which builds the output file paths
+                // from path.
+                titleName = tbManualTitle.Text;
+
+                if (titleName == StringEnum.ANISNameValue.C())
+                {
+                    CenterMessageBox.Show(this, StringEnum.ANISNameValue.au(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return;
+                }
+
+                path = tbManualTitle.Text + StringEnum.ANISNameValue.aV();
+
+                DialogResult dialogResult = MessageBox.Show(StringEnum.ANISNameValue.av() + tbManualTitle.Text + StringEnum.ANISNameValue.aW() + AddComboBox.Text + StringEnum.ANISNameValue.aw(), StringEnum.ANISNameValue.aX(), MessageBoxButtons.YesNo);
+                if (dialogResult == DialogResult.No) { return; }
+
+                // This passes the same value used in the title check above as the file name
+                // suffix.
+                this.writedata(StringEnum.ANISNameValue.C());
+
+                Initial_reload();
+
+                AIpool.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
+                AIpool.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
+
+                CenterMessageBox.Show(this, StringEnum.ANISNameValue.ax(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception _ex)
+            {
+                CenterMessageBox.Show(this, _ex.Message, StringEnum.ANISNameValue.@as(), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
+        }
+
+        private void load_event(object sender, EventArgs e)
+        {
+            Task.Factory.StartNew(new Action(Initial_load_task));
+        }
+
+        private void change_lanugage(object sender, EventArgs e)
+        {
+            try
+            {
+                ComboBox _cb = (ComboBox)sender;
+
+                // LabelTime's text is used as a numeric index for all 15 time combo boxes.
+                // Non-numeric text, or an index outside a box's items, throws and falls to
+                // reload_language.
+                for (int i = 1; i <= 15; i++)
+                {
+                    Control[] _cbchannelname = Controls.Find(StringEnum.ANISNameValue.aI() + i.ToString(), true);
+                    ((ComboBox)_cbchannelname[0]).SelectedIndex = Convert.ToInt32(LabelTime.Text);
+                }
+            }
+            catch (Exception)
+            {
+                Invoke(new Action(reload_language));
+            }
+
+        }
+
+        /// <summary>
+        /// Sets the box's index from its own text. Non-numeric or out-of-range text is silently
+        /// ignored.
+        /// </summary>
+        private void normal_lanugage(object sender, EventArgs e)
+        {
+            try
+            {
+                ComboBox _cb = (ComboBox)sender;
+                _cb.SelectedIndex = Convert.ToInt32(_cb.Text);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void load_data(object sender, EventArgs e)
+        {
+            ConnectionInfo = null;
+            bolinputend = false;
+            tvClinentId.Focus();
+            ConnectionInfo = new PasswordConnectionInfo(tvClinentId.Text, TextBoxUserName, TextBoxPassword);
+            ConnectionInfo.Timeout = TimeSpan.FromSeconds(10);
+            Task.Factory.StartNew(new Action(inputdata));
+        }
+
+        private void verified_ipaddress(object sender, EventArgs e)
+        {
+            Stopwatch stopwatch = new Stopwatch();
+            // The port boxes go through the same CheckIpString test as the address boxes.
+            TextBox[] _textboxs = { tbDeviceTimeZoneIP, tbDeviceTimeZonePort, tbDeviceSyncClockIP, tbDeviceSyncClockPort };
+
+            for (int i = 0; i < 4; i++)
+            {
+                // The first entry that fails ends the check. No confirmation is shown, and the
+                // form is released through unbox and progressBarInit.
+                string str = _textboxs[i].Text;
+
+                if (!CheckIpString(str))
+                {
+                    ConnectionInfo = null;
+                    stopwatch.Stop();
+                    bolinputend = true;
+                    Thread.Sleep(100);
+                    Invoke(new Action(unbox));
+                    progressBarInit();
+                    return;
+                }
+            }
+
+            DialogResult _dialog = CenterMessageBox.Show(this, StringEnum.ANISNameValue.aY(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+            if (_dialog == DialogResult.OK)
+            {
+                // A second confirmation follows the warning, with Cancel as the default. The style
+                // check starts only after OK.
+                _dialog = CenterMessageBox.Show(this, StringEnum.ANISNameValue.aT(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
+                if (_dialog != DialogResult.OK) { return; }
+            }
+
+            frmProgressMain fpm = new frmProgressMain();
+
+            Task.Factory.StartNew(new Action(fpm.verified_style));
+        }
+    }
+}

@@ -1,0 +1,836 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Renci.SshNet;
+using Clipboard = System.Windows.Forms.Clipboard;
+
+namespace SOLNEFEN
+{
+    public partial class frmMain : Form
+    {
+        #region 선언문
+        /// <summary>
+        /// Sends one command line over the shell and returns the trimmed text read back. Each call
+        /// wraps the same stream in a new reader and writer, so nothing buffered by an earlier
+        /// reader is carried over.
+        /// </summary>
+        private static string sr_command(ShellStream Stream, string SendString)
+        {
+            StringBuilder sb = new StringBuilder();
+            StreamReader reader = new StreamReader(Stream);
+            StreamWriter writer = new StreamWriter(Stream);
+            // Without AutoFlush the command would sit in the writer's buffer and the wait below
+            // would never see output.
+            writer.AutoFlush = true;
+            WriteStream(SendString, writer, Stream);
+            sb.AppendLine(ReadStream(reader));
+            string ReturnValue = sb.ToString();
+            return ReturnValue.Trim();
+        }
+        private static void WriteStream(string cmd, StreamWriter writer, ShellStream stream)
+        {
+            writer.WriteLine(cmd);
+            // Blocks the UI-independent caller until the shell has produced any output, polling
+            // every 500 ms; if the remote side never answers, this loop never ends.
+            while (stream.Length == 0)
+            {
+                System.Threading.Thread.Sleep(500);
+            }
+        }
+        private static string ReadStream(StreamReader reader)
+        {
+            StringBuilder sb = new StringBuilder();
+            String result;
+            // ReadLine returns null only when the reader sees no more data, so the result holds
+            // whatever had arrived by then, which may be only part of the command's output.
+            while ((result = reader.ReadLine()) != null)
+            {
+                sb.AppendLine(result);
+            }
+            return sb.ToString();
+        }
+        #endregion
+
+        #region //08 버튼//ch setting open
+        private void setting_resolution_Click(object sender, EventArgs e)
+        {
+
+
+            if (tb == false)
+            {
+                CenterMessageBox.Show(this, Strings.sq.aR(), Strings.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            //camera setting here 19 jul 2017
+
+            applyCameraSetting();
+            // The third character of the sender button's name is a digit; subtracting 48 ('0') and
+            // 1 maps '1'..'9' to array index 0..8 into tt and tu. A non-digit there gives an index
+            // outside the arrays.
+            int ch = ((Button)sender).Name[2] - 48 - 1; //ch name의 부호 맞춰주기 - ch1~ch9 ch0~ch 8
+
+            frmResolutionDialog frm1 = new frmResolutionDialog();
+            frm1.camera = tt[ch];
+            frm1.camera2 = tu[ch];
+            if (frm1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {
+                tt[ch] = frm1.camera;
+                tu[ch] = frm1.camera2;
+                reloadCameraSetting();
+            }
+        }
+        #endregion
+
+
+        #region // remote control open
+        private void btnBrowser_Click(object sender, EventArgs e)
+        {
+
+            frmRemoteControl subform = new frmRemoteControl();
+            subform.StartPosition = FormStartPosition.CenterParent;
+            subform.SendIp = uq.Text;
+
+            subform.Show();
+        }
+        #endregion
+        private void initList()
+        {
+
+            aef.Items.Clear();
+            List<string> ch_list = new List<string>();
+            ch_list.Clear();
+            string strFilepath = Strings.sq.ay();
+            StreamReader sr = new StreamReader(strFilepath);
+
+            ImageList il = new ImageList();
+            il.ImageSize = new Size(1, 20);  //image adjust size
+            aef.SmallImageList = il;
+
+            while (sr.Peek() > -1)
+            {
+                string oldLine = sr.ReadLine();
+                // A line without '|' yields a one-element array, so section[1] below would throw
+                // for a matching key.
+                string[] section = oldLine.Split('|');
+                // Each line is compared against every formatted channel key from 1 to 256, so a
+                // line whose key matches none is skipped and one that matches adds exactly one
+                // row.
+                for (int i = 1; i <= 256; i++)
+                {
+
+                    if (section[0] == Strings.sq.az() + i.ToString(Strings.sq.at()) + Strings.sq.BA())
+                    {
+                        // Substring(1, 3) assumes the key has at least four characters, with the
+                        // three characters after the first being the channel number.
+                        aef.Items.Add(new ListViewItem(new string[] { Strings.sq.C(), section[0].Substring(1, 3), section[1] }, 0));
+                    }
+                }
+            }
+            sr.Close();
+            aef.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
+            aef.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
+        }
+        private void btnCh_Modify_Click(object sender, EventArgs e)
+        {
+            apply_modify();//버튼 클릭시 글자만 바꿀 때
+        }
+        void apply_modify()
+        {
+            // The source is opened before the copy is overwritten, then read line by line while
+            // the rewritten lines go to the copy; the copy is finally written back over the source
+            // and removed.
+            StreamReader sr = new StreamReader(Strings.sq.ay());
+            System.IO.File.Copy(Strings.sq.ay(), Strings.sq.aZ(), true);
+
+            //원본 파일 복사한 새 파일을 생성합니다.
+            StreamWriter sw_temp = new StreamWriter(Strings.sq.aZ());
+            //file copy
+            while (sr.Peek() > -1)
+            {
+                string oldLine = sr.ReadLine();
+                string[] section = oldLine.Split('|');
+                // Only the line whose key matches the channel in ar is replaced with the text in
+                // aS; all other lines are written back unchanged, so line order and count are
+                // kept.
+                if (section[0] == Strings.sq.az() + ar.Text + Strings.sq.BA())
+                {
+                    sw_temp.WriteLine(Strings.sq.az() + ar.Text + Strings.sq.Ba() + aS.Text);
+                }
+                else
+                {
+                    sw_temp.WriteLine(oldLine);
+                }
+
+            }
+            sr.Close();
+            sw_temp.Close();
+            //원본으로 복구
+
+            //복사한 파일을 원본 파일 위치로 덮어씁니다.
+            System.IO.File.Copy(Strings.sq.aZ(), Strings.sq.ay(), true);
+            System.IO.File.Delete(Strings.sq.aZ());
+            //복사본 삭제
+
+            initList();
+        }
+        #region make ch reg & del btn
+
+
+        private void btnCh_del_Click(object sender, EventArgs e)
+        {
+            DialogResult diaRes = CenterMessageBox.Show(this, Strings.sq.av() + ar.Text + Strings.sq.aW() + aS.Text + Strings.sq.BB(), Strings.sq.aX(), MessageBoxButtons.YesNo);
+            if (diaRes == System.Windows.Forms.DialogResult.No)
+            {
+                return;
+            }
+            try
+            {
+                // Deleting the channel's folder and clearing aS happen before apply_modify, so the
+                // list entry is rewritten with an empty name; the catch path clears it as well
+                // even when the folder delete fails.
+                Directory.Delete(Strings.sq.aq() + ar.Text, true);
+                aS.Clear();
+                apply_modify();
+            }
+            catch
+            {
+                CenterMessageBox.Show(this, ar.Text + Strings.sq.Bb(), Strings.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                aS.Clear();
+                apply_modify();
+            }
+        }
+
+        private void listView1_Click(object sender, EventArgs e)
+        {
+
+            ListViewItem ListItem;
+            List<string> ch_list = new List<string>();
+            ch_list.Clear();
+            aef.Items.Clear();
+            string strFilepath = Strings.sq.BC();
+            StreamReader sr = new StreamReader(strFilepath);
+            while (sr.Peek() > -1)
+            {
+                string oldLine = sr.ReadLine();
+                string[] section = oldLine.Split('|');
+                for (int i = 1; i <= 256; i++)
+                {
+
+                    if (section[0] == Strings.sq.az() + i.ToString(Strings.sq.at()) + Strings.sq.BA())
+                    {
+                        ListItem = aef.Items.Add(section[0].Substring(1, 3));
+                        ListItem.SubItems.Add(section[1]);
+
+                    }
+                }
+            }
+            sr.Close();
+        }
+        #endregion
+        private void listView1_DoubleClick(object sender, EventArgs e)
+        {
+            try
+            {
+                if (aef.SelectedItems.Count == 0)
+                {
+                    return;
+                }
+                ListViewItem ListItem = new ListViewItem();
+
+                ListItem = aef.SelectedItems[(0)];
+                ar.Text = ListItem.SubItems[(1)].Text;
+                aS.Text = ListItem.SubItems[(2)].Text;
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+        //setting form files restore by click
+        private void btnCh_cancell_Click(object sender, EventArgs e)
+        {
+            List<Control> contList = GetAllControls<Control>(this);
+            StreamWriter sw_temp = new StreamWriter(Strings.sq.ay(), false);
+            // Rewrites the list file from scratch with channels 1 to 100, each with an empty name,
+            // dropping any other entries.
+            for (int i = 1; i <= 100; i++)
+            {
+                // The ?? operand is never used because string concatenation never yields null.
+                sw_temp.WriteLine(Strings.sq.az() + i.ToString(Strings.sq.at()) + Strings.sq.Ba() ?? Strings.sq.C());
+            }
+            sw_temp.Close();
+        }
+        #region posbtn Click
+        private void btnsetpos(object sender, EventArgs e)
+        {
+
+            if (tb == false)
+            {
+                CenterMessageBox.Show(this, Strings.sq.aR(), Strings.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            Button button = (Button)sender;
+            string gettex = Strings.sq.C();
+            string gettexid = Strings.sq.C();
+            float gettexx = 0;
+            float gettexy = 0;
+            string gettexfontsize = Strings.sq.C();
+
+            string buttonName = button.Name;
+            // Each position button maps to one title text box, one title id and one pair of X and
+            // Y boxes; float.Parse throws if a coordinate box holds no number.
+            if (buttonName == Strings.sq.Bc())
+            {
+                gettex = ui.Text;
+                gettexid = Strings.sq.I();
+                gettexx = float.Parse(aG.Text);
+                gettexy = float.Parse(ak.Text);
+                gettexfontsize = (string)adt.SelectedValue;
+            }
+            else if (buttonName == Strings.sq.BD())
+            {
+                gettex = ve.Text;
+                gettexid = Strings.sq.J();
+                gettexx = float.Parse(ag.Text);
+                gettexy = float.Parse(aL.Text);
+                gettexfontsize = (string)adt.SelectedValue;
+            }
+            else if (buttonName == Strings.sq.Bd())
+            {
+                gettex = wc.Text;
+                gettexid = Strings.sq.K();
+                gettexx = float.Parse(aH.Text);
+                gettexy = float.Parse(al.Text);
+                gettexfontsize = (string)adt.SelectedValue;
+            }
+            else if (buttonName == Strings.sq.BE())
+            {
+                gettex = vq.Text;
+                gettexid = Strings.sq.L();
+                gettexx = float.Parse(ah.Text);
+                gettexy = float.Parse(aM.Text);
+                gettexfontsize = (string)adt.SelectedValue;
+            }
+            else if (buttonName == Strings.sq.Be())
+            {
+                gettex = ab.Text;
+                gettexid = Strings.sq.M();
+                gettexx = float.Parse(aI.Text);
+                gettexy = float.Parse(am.Text);
+                gettexfontsize = (string)adt.SelectedValue;
+            }
+            else if (buttonName == Strings.sq.BF())
+            {
+                gettex = xm.Text;
+                gettexid = Strings.sq.N();
+                gettexx = float.Parse(ai.Text);
+                gettexy = float.Parse(aN.Text);
+                gettexfontsize = (string)adt.SelectedValue;
+            }
+            else if (buttonName == Strings.sq.Bf())
+            {
+                gettex = xa.Text;
+                gettexid = Strings.sq.O();
+                gettexx = float.Parse(aJ.Text);
+                gettexy = float.Parse(an.Text);
+                gettexfontsize = (string)adt.SelectedValue;
+            }
+            else if (buttonName == Strings.sq.BG())
+            {
+                gettex = wo.Text;
+                gettexid = Strings.sq.P();
+                gettexx = float.Parse(aj.Text);
+                gettexy = float.Parse(aO.Text);
+                gettexfontsize = (string)adt.SelectedValue;
+            }
+            else if (buttonName == Strings.sq.Bg())
+            {
+                gettex = aF.Text;
+                gettexid = Strings.sq.Q();
+                gettexx = float.Parse(aK.Text);
+                gettexy = float.Parse(ao.Text);
+                gettexfontsize = (string)adt.SelectedValue;
+            }
+
+            frmtp = new frmTitlePos(this);
+            frmtp.StartPosition = FormStartPosition.CenterParent;
+            frmtp.form1 = this;
+            frmtp.GetText = gettex;
+            frmtp.GetTextID = gettexid;
+            frmtp.GetTextX = gettexx;
+            frmtp.GetTextY = gettexy;
+            frmtp.GetFontSize = gettexfontsize;
+
+            // The dialog reports the chosen position back through setposcomp with the same id,
+            // which picks the X and Y boxes to update.
+            frmtp.ShowDialog();
+
+        }
+
+
+        public void setposcomp(string getPos, string getPosId)
+        {
+            // getPos is expected as "x|y"; a value without '|' makes split_result[1] throw.
+            string[] split_result = getPos.Split('|');
+            if (getPosId == Strings.sq.I())
+            {
+                aG.Text = split_result[0];
+                ak.Text = split_result[1];
+            }
+            else if (getPosId == Strings.sq.J())
+            {
+                ag.Text = split_result[0];
+                aL.Text = split_result[1];
+            }
+            else if (getPosId == Strings.sq.K())
+            {
+                aH.Text = split_result[0];
+                al.Text = split_result[1];
+            }
+            else if (getPosId == Strings.sq.L())
+            {
+                ah.Text = split_result[0];
+                aM.Text = split_result[1];
+            }
+            else if (getPosId == Strings.sq.M())
+            {
+                aI.Text = split_result[0];
+                am.Text = split_result[1];
+            }
+            else if (getPosId == Strings.sq.N())
+            {
+                ai.Text = split_result[0];
+                aN.Text = split_result[1];
+            }
+            else if (getPosId == Strings.sq.O())
+            {
+                aJ.Text = split_result[0];
+                an.Text = split_result[1];
+            }
+            else if (getPosId == Strings.sq.P())
+            {
+                aj.Text = split_result[0];
+                aO.Text = split_result[1];
+            }
+            else if (getPosId == Strings.sq.Q())
+            {
+                aK.Text = split_result[0];
+                ao.Text = split_result[1];
+            }
+
+        }
+        #endregion
+        /// <summary>
+        /// 다른 폼에서 데이터 접근시 사용되는 property
+        /// </summary>
+        /// 
+        public string GetPos { get { return tw; } set { tw = value; } }
+        public string GetPosId { get { return tx; } set { tx = value; } }
+
+        private void btnMenu_Click(object sender, EventArgs e)
+        {
+            ta = null;
+            bolinputend = false;
+            uq.Focus();
+            acv.Items.Clear();
+            acu.Items.Clear();
+            act.Items.Clear();
+            acs.Items.Clear();
+            acr.Items.Clear();
+            acq.Items.Clear();
+            Task.Factory.StartNew(SearchNET);
+
+        }
+        //G/Q config에서 get버튼 클릭시 이벤트
+        private void btnGetSet_Click(object sender, EventArgs e)
+        {
+            List<string> res = new List<string>();
+            ta = null;
+            bolinputend = false;
+            uq.Focus();
+            Task.Factory.StartNew(global_query_on);
+        }
+
+        private void btnApply_Click(object sender, EventArgs e)
+        {
+            List<string> res = new List<string>();
+            ta = null;
+            bolinputend = false;
+            uq.Focus();
+            Task.Factory.StartNew(wav_to_sql);
+
+        }
+
+        private void btnRead_Click(object sender, EventArgs e) //G/Q get
+        {
+            ta = null;
+            bolinputend = false;
+            uq.Focus();
+            // Connection info is built on the UI thread from the current address text before the
+            // background read starts, so later edits to uq do not affect this read.
+            ta = new PasswordConnectionInfo(uq.Text, te, tf);
+            ta.Timeout = TimeSpan.FromSeconds(10);
+            Task.Factory.StartNew(G_setRead);
+        }
+
+        private void txb_c_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            TextBox tBox = (TextBox)sender;
+            StringInfo getLength = new StringInfo(tBox.Text);
+            e.Cancel = false;
+            // Fewer text elements than UTF-16 units means the text holds combining marks or
+            // surrogate pairs, which is rejected.
+            if (getLength.LengthInTextElements < tBox.Text.Length)   //TextElements for some mark
+            {
+                CenterMessageBox.Show(this, Strings.sq.BH(), Strings.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                e.Cancel = true;
+            }
+            // The length limit of 20 text elements is enforced only once focus has left the box.
+            if (getLength.LengthInTextElements > 20)
+            {
+                if (this.ActiveControl != tBox)
+                {
+                    CenterMessageBox.Show(this, Strings.sq.Bh(), Strings.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    e.Cancel = true;
+                }
+            }
+        }
+
+        public bool CheckIpString(string strIP)
+        {
+            //입력 문자열 IP 설정
+            if (String.IsNullOrEmpty(strIP)) return false;
+            if (strIP.Length < 7 || strIP.Length > 15) return false;
+
+            Match pattern = Regex.Match(strIP, Strings.sq.BI());
+            if (pattern.Success)
+            {
+                // Groups 1 to 4 are the four octets; each must parse as a Byte, so "256" fails
+                // while "255" passes.
+                for (int i = 1; i < 5; ++i)
+                {
+                    if (!chkByte(pattern.Groups[i].Value))
+                    {
+                        return false;
+                    }
+                }
+            }
+            else return false; // 패턴 정규화 제대로 사용되었는지 체크    
+
+            return true;
+        }
+
+        private static bool chkByte(string Num)
+        {
+            Byte bytTemp;
+            return Byte.TryParse(Num, out bytTemp);
+        }
+
+        private void txb_IP_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            IPAddress tempIPx;
+            TextBox tBox = (TextBox)sender;
+            e.Cancel = false;
+            // An empty box is accepted; any other text must parse as an IP address.
+            if (!IPAddress.TryParse(tBox.Text, out tempIPx) && tBox.Text != Strings.sq.C())
+            {
+                CenterMessageBox.Show(this, Strings.sq.Bi(), Strings.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                e.Cancel = true;
+            }
+        }
+
+        private void frmMain_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter moves focus to the next control and Shift+Enter to the previous one;
+            // Ctrl+Enter is left alone.
+            if (e.KeyCode == Keys.Return && !e.Control)
+            {
+                this.SelectNextControl(this.ActiveControl, !e.Shift, true, true, true);
+            }
+        }
+        private void frmMain_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (int)Keys.Return || e.KeyChar == (int)Keys.Escape)
+            {
+                // Swallows Enter and Escape so they do not beep or trigger default buttons after
+                // KeyDown has moved focus.
+                e.Handled = true;
+                return;
+            }
+        }
+        private void comboBox2_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            /*같은 값이 들어가 있으면 경고창 닫히면 combobox 빨간선 나옴 */
+            ue = null;
+            ComboBox textBox = (ComboBox)sender;
+            ty = new HashSet<string>();
+            tz = new HashSet<string>();
+            ua = new HashSet<string>();
+            ub = new HashSet<string>();
+            uc = new HashSet<string>();
+            ud = new HashSet<string>();
+            int COUNT = 1;
+
+            // The first pass fills the set for the group from all its boxes; the second pass adds
+            // the same texts again, so Add fails at the first box of the group whenever the first
+            // pass left the set below the group size.
+            if (textBox.Name.Contains(Strings.sq.BJ()) && this.ActiveControl != textBox)
+            {
+                COUNT = 4;
+
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    ty.Add((string)ue[0].Text);
+                }
+            }
+            else if (textBox.Name.Contains(Strings.sq.Bj()) && this.ActiveControl != textBox)
+            {
+                COUNT = 4;
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    tz.Add((string)ue[0].Text);
+                }
+            }
+            else if (textBox.Name.Contains(Strings.sq.BK()) && this.ActiveControl != textBox)
+            {
+                COUNT = 4;
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    ua.Add((string)ue[0].Text);
+                }
+            }
+            else if (textBox.Name.Contains(Strings.sq.Bk()) && this.ActiveControl != textBox)
+            {
+                COUNT = 6; //gop
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    ub.Add((string)ue[0].Text);
+                }
+            }
+            else if (textBox.Name.Contains(Strings.sq.BL()) && this.ActiveControl != textBox)
+            {
+                COUNT = 6; //iqfactor
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    uc.Add((string)ue[0].Text);
+                }
+            }
+            else if (textBox.Name.Contains(Strings.sq.Bl()) && this.ActiveControl != textBox)
+            {
+                COUNT = 9; //resol
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    ud.Add((string)ue[0].Text);
+                }
+            }
+
+            // uf[n] becomes true when two boxes of group n share a value and false once the set
+            // already holds the full count of distinct values.
+            if (textBox.Name.Contains(Strings.sq.BJ()) && this.ActiveControl != textBox)  //when there is contents using controls.Find and Contains is key
+            {
+                COUNT = 4;
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+
+                    if (ty.Count < 4)
+                    {
+                        if (!ty.Add((string)ue[0].Text))
+                        {
+                            uf[0] = true;
+                            return;
+                        }
+
+                    }
+                    else
+                    {
+                        uf[0] = false;
+                    }
+                }
+            }
+            else if (textBox.Name.Contains(Strings.sq.Bj()) && this.ActiveControl != textBox)
+            {
+                COUNT = 4;
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+
+                    if (tz.Count < 4)
+                    {
+                        if (!tz.Add((string)ue[0].Text))
+                        {
+                            uf[1] = true;
+                            return;
+                        }
+
+                    }
+                    else
+                    {
+                        uf[1] = false;
+                    }
+                }
+            }
+            else if (textBox.Name.Contains(Strings.sq.BK()) && this.ActiveControl != textBox)
+            {
+                COUNT = 4;
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+
+                    if (ua.Count < 4)
+                    {
+                        if (!ua.Add((string)ue[0].Text))
+                        {
+                            uf[2] = true;
+                            return;
+                        }
+
+                    }
+                    else
+                    {
+                        uf[2] = false;
+                    }
+                }
+            }
+            else if (textBox.Name.Contains(Strings.sq.Bk()) && this.ActiveControl != textBox)
+            {
+                COUNT = 6;
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+
+                    if (ub.Count < 6)
+                    {
+                        if (!ub.Add((string)ue[0].Text))
+                        {
+                            uf[3] = true;
+                            return;
+                        }
+
+                    }
+                    else
+                    {
+                        uf[3] = false;
+                    }
+                }
+
+            }
+            else if (textBox.Name.Contains(Strings.sq.BL()) && this.ActiveControl != textBox)
+            {
+                COUNT = 6;
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+
+                    if (uc.Count < 6)
+                    {
+                        if (!uc.Add((string)ue[0].Text))
+                        {
+                            uf[4] = true;
+                            return;
+                        }
+
+                    }
+                    else
+                    {
+                        uf[4] = false;
+                    }
+                }
+            }
+            else if (textBox.Name.Contains(Strings.sq.Bl()) && this.ActiveControl != textBox)
+            {
+                COUNT = 9;
+                for (int i = 1; i <= COUNT; i++)
+                {
+                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+
+                    if (ud.Count < 9)
+                    {
+                        if (!ud.Add((string)ue[0].Text))
+                        {
+                            uf[5] = true;
+                            return;
+                        }
+
+                    }
+                    else
+                    {
+                        uf[5] = false;
+                    }
+                }
+            }
+        }
+
+        private void ckdisable_Click(object sender, EventArgs e)
+        {
+            if (abz.Checked)
+            {
+                aP.ReadOnly = true;
+                ap.ReadOnly = true;
+                aQ.ReadOnly = true;
+                aq.ReadOnly = true;
+            }
+            else
+            {
+                aP.ReadOnly = false;
+                ap.ReadOnly = false;
+                aQ.ReadOnly = false;
+                aq.ReadOnly = false;
+            }
+        }
+        private void list_column2_changed(object sender, ColumnWidthChangedEventArgs e)
+        {
+            // Keeps this column hidden by snapping its width back to zero whenever it is widened.
+            if (aeg.Width > 1)
+            {
+                aeg.Width = 0;
+            }
+        }
+
+        private void frmMain_SizeChanged(object sender, EventArgs e)
+        {
+            if (this.WindowState == FormWindowState.Minimized)
+            {
+                // Setting opacity to zero while minimized keeps the window from showing during
+                // restore; Refresh repaints before it becomes visible again.
+                this.Opacity = 0.0;
+            }
+            else if (this.WindowState != FormWindowState.Minimized)
+            {
+                this.Refresh();
+                this.Opacity = 1.0;
+            }
+        }
+        #region onvif 자동검색 폼 런칭
+        private void btnOnvif_Click(object sender, EventArgs e)
+        {
+            ONVIF_GETSET.frmOnvif frm = new ONVIF_GETSET.frmOnvif();
+            frm.Show();
+        }
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            // ug is disposed only on an explicit dispose, not from the finalizer path.
+            if (disposing && ug != null)
+            {
+                ug.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

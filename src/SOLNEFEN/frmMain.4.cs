@@ -1,0 +1,4646 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+namespace SOLNEFEN
+{
+    public partial class frmMain : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Builds every control on the form. Nine item rows sit at y = 88, 119, 150, 181, 212, 244,
+        /// 275, 306 and 338, about 31 px apart. Each row has the same columns: code at x 55, name
+        /// at 196, two short fields at 608 and 704, two read-only fields at 800 and 939, a button
+        /// at 1077, two combos at 1141 and 1291, and three numeric boxes at 1443, 1523 and 1593. A
+        /// hidden 12 px box sits at 1664. Any change to one row has to be copied to the other eight
+        /// to keep them alike.
+        /// </summary>
+        private void C()
+        {
+            // The components container owns the ErrorProvider, ImageList and ToolTip created
+            // below, so they are disposed together with the form.
+            this.ug = new System.ComponentModel.Container();
+            // The resource manager is keyed on frmMain; the error icon and the form icon are read
+            // from it by name further down.
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
+            // Combos ur through xu are the two per-row drop-downs at x 1140/1141 and 1291, two for
+            // each of the nine rows.
+            this.ur = new System.Windows.Forms.ComboBox();
+            this.us = new System.Windows.Forms.ComboBox();
+            this.uv = new System.Windows.Forms.ComboBox();
+            this.uw = new System.Windows.Forms.ComboBox();
+            this.vh = new System.Windows.Forms.ComboBox();
+            this.vi = new System.Windows.Forms.ComboBox();
+            this.vt = new System.Windows.Forms.ComboBox();
+            this.vu = new System.Windows.Forms.ComboBox();
+            this.wf = new System.Windows.Forms.ComboBox();
+            this.wg = new System.Windows.Forms.ComboBox();
+            this.wr = new System.Windows.Forms.ComboBox();
+            this.ws = new System.Windows.Forms.ComboBox();
+            this.xd = new System.Windows.Forms.ComboBox();
+            this.xe = new System.Windows.Forms.ComboBox();
+            this.xo = new System.Windows.Forms.ComboBox();
+            this.xp = new System.Windows.Forms.ComboBox();
+            this.xt = new System.Windows.Forms.ComboBox();
+            this.xu = new System.Windows.Forms.ComboBox();
+            // aG through ao are eighteen hidden text boxes in two strips at y 5 and y 35, nine per
+            // strip. Their x steps of about 43 px follow the nine rows in order.
+            this.aG = new System.Windows.Forms.TextBox();
+            this.ag = new System.Windows.Forms.TextBox();
+            this.aH = new System.Windows.Forms.TextBox();
+            this.ah = new System.Windows.Forms.TextBox();
+            this.aI = new System.Windows.Forms.TextBox();
+            this.ai = new System.Windows.Forms.TextBox();
+            this.aJ = new System.Windows.Forms.TextBox();
+            this.aj = new System.Windows.Forms.TextBox();
+            this.aK = new System.Windows.Forms.TextBox();
+            this.ak = new System.Windows.Forms.TextBox();
+            this.aL = new System.Windows.Forms.TextBox();
+            this.al = new System.Windows.Forms.TextBox();
+            this.aM = new System.Windows.Forms.TextBox();
+            this.am = new System.Windows.Forms.TextBox();
+            this.aN = new System.Windows.Forms.TextBox();
+            this.an = new System.Windows.Forms.TextBox();
+            this.aO = new System.Windows.Forms.TextBox();
+            this.ao = new System.Windows.Forms.TextBox();
+            this.ac = new System.Windows.Forms.TextBox();
+            this.aD = new System.Windows.Forms.TextBox();
+            // The NumericUpDown boxes come in threes per row: one-decimal, integer, one-decimal.
+            // Only the first and the integer one get key handlers.
+            this.xv = new System.Windows.Forms.NumericUpDown();
+            this.ad = new System.Windows.Forms.TextBox();
+            this.aE = new System.Windows.Forms.TextBox();
+            this.ae = new System.Windows.Forms.TextBox();
+            this.xw = new System.Windows.Forms.NumericUpDown();
+            this.xx = new System.Windows.Forms.NumericUpDown();
+            this.aF = new System.Windows.Forms.TextBox();
+            this.af = new System.Windows.Forms.TextBox();
+            this.we = new System.Windows.Forms.TextBox();
+            this.wh = new System.Windows.Forms.TextBox();
+            this.wi = new System.Windows.Forms.NumericUpDown();
+            this.wj = new System.Windows.Forms.TextBox();
+            this.wk = new System.Windows.Forms.TextBox();
+            this.wl = new System.Windows.Forms.TextBox();
+            this.wm = new System.Windows.Forms.NumericUpDown();
+            this.wn = new System.Windows.Forms.NumericUpDown();
+            this.wo = new System.Windows.Forms.TextBox();
+            this.wp = new System.Windows.Forms.TextBox();
+            this.wq = new System.Windows.Forms.TextBox();
+            this.wt = new System.Windows.Forms.TextBox();
+            this.wu = new System.Windows.Forms.NumericUpDown();
+            this.wv = new System.Windows.Forms.TextBox();
+            this.ww = new System.Windows.Forms.TextBox();
+            this.wx = new System.Windows.Forms.TextBox();
+            this.wy = new System.Windows.Forms.NumericUpDown();
+            this.wz = new System.Windows.Forms.NumericUpDown();
+            this.xa = new System.Windows.Forms.TextBox();
+            this.xb = new System.Windows.Forms.TextBox();
+            this.xc = new System.Windows.Forms.TextBox();
+            this.xf = new System.Windows.Forms.TextBox();
+            this.xg = new System.Windows.Forms.NumericUpDown();
+            this.xh = new System.Windows.Forms.TextBox();
+            this.xi = new System.Windows.Forms.TextBox();
+            this.xj = new System.Windows.Forms.TextBox();
+            this.xk = new System.Windows.Forms.NumericUpDown();
+            this.xl = new System.Windows.Forms.NumericUpDown();
+            this.xm = new System.Windows.Forms.TextBox();
+            this.xn = new System.Windows.Forms.TextBox();
+            this.Z = new System.Windows.Forms.TextBox();
+            this.z = new System.Windows.Forms.TextBox();
+            this.xq = new System.Windows.Forms.NumericUpDown();
+            this.aA = new System.Windows.Forms.TextBox();
+            this.aa = new System.Windows.Forms.TextBox();
+            this.aB = new System.Windows.Forms.TextBox();
+            this.xr = new System.Windows.Forms.NumericUpDown();
+            this.xs = new System.Windows.Forms.NumericUpDown();
+            this.ab = new System.Windows.Forms.TextBox();
+            this.aC = new System.Windows.Forms.TextBox();
+            this.vg = new System.Windows.Forms.TextBox();
+            this.vj = new System.Windows.Forms.TextBox();
+            this.vk = new System.Windows.Forms.NumericUpDown();
+            this.vl = new System.Windows.Forms.TextBox();
+            this.vm = new System.Windows.Forms.TextBox();
+            this.vn = new System.Windows.Forms.TextBox();
+            this.vo = new System.Windows.Forms.NumericUpDown();
+            this.vp = new System.Windows.Forms.NumericUpDown();
+            this.vq = new System.Windows.Forms.TextBox();
+            this.vr = new System.Windows.Forms.TextBox();
+            this.vs = new System.Windows.Forms.TextBox();
+            this.vv = new System.Windows.Forms.TextBox();
+            this.vw = new System.Windows.Forms.NumericUpDown();
+            this.vx = new System.Windows.Forms.TextBox();
+            this.vy = new System.Windows.Forms.TextBox();
+            this.vz = new System.Windows.Forms.TextBox();
+            this.wa = new System.Windows.Forms.NumericUpDown();
+            this.wb = new System.Windows.Forms.NumericUpDown();
+            this.wc = new System.Windows.Forms.TextBox();
+            this.wd = new System.Windows.Forms.TextBox();
+            this.uu = new System.Windows.Forms.TextBox();
+            this.ux = new System.Windows.Forms.TextBox();
+            this.uy = new System.Windows.Forms.NumericUpDown();
+            this.uz = new System.Windows.Forms.TextBox();
+            this.va = new System.Windows.Forms.TextBox();
+            this.vb = new System.Windows.Forms.TextBox();
+            this.vc = new System.Windows.Forms.NumericUpDown();
+            this.vd = new System.Windows.Forms.NumericUpDown();
+            this.ve = new System.Windows.Forms.TextBox();
+            this.vf = new System.Windows.Forms.TextBox();
+            this.ut = new System.Windows.Forms.TextBox();
+            this.uq = new System.Windows.Forms.TextBox();
+            this.un = new System.Windows.Forms.TextBox();
+            this.up = new System.Windows.Forms.NumericUpDown();
+            this.uo = new System.Windows.Forms.TextBox();
+            this.um = new System.Windows.Forms.TextBox();
+            this.ul = new System.Windows.Forms.TextBox();
+            this.uk = new System.Windows.Forms.NumericUpDown();
+            this.uj = new System.Windows.Forms.NumericUpDown();
+            this.ui = new System.Windows.Forms.TextBox();
+            this.uh = new System.Windows.Forms.TextBox();
+            // The ErrorProvider is created with the container, so it lives as long as the form.
+            this.xy = new System.Windows.Forms.ErrorProvider(this.ug);
+            this.yi = new System.Windows.Forms.GroupBox();
+            this.yj = new System.Windows.Forms.ComboBox();
+            this.yk = new System.Windows.Forms.Label();
+            this.yl = new System.Windows.Forms.Label();
+            this.ym = new System.Windows.Forms.Label();
+            this.yn = new System.Windows.Forms.Label();
+            this.yo = new System.Windows.Forms.Label();
+            this.yp = new System.Windows.Forms.Label();
+            this.yq = new System.Windows.Forms.Label();
+            this.yr = new System.Windows.Forms.Label();
+            this.ys = new System.Windows.Forms.Label();
+            this.yt = new System.Windows.Forms.Label();
+            this.yu = new System.Windows.Forms.Label();
+            this.yv = new System.Windows.Forms.Label();
+            this.yw = new System.Windows.Forms.Label();
+            this.yx = new System.Windows.Forms.Label();
+            this.yy = new System.Windows.Forms.Label();
+            this.yz = new System.Windows.Forms.Label();
+            this.za = new System.Windows.Forms.ComboBox();
+            this.zb = new System.Windows.Forms.ComboBox();
+            this.zc = new System.Windows.Forms.ComboBox();
+            this.zd = new System.Windows.Forms.ComboBox();
+            this.ze = new System.Windows.Forms.ComboBox();
+            this.zf = new System.Windows.Forms.ComboBox();
+            this.zg = new System.Windows.Forms.ComboBox();
+            this.zh = new System.Windows.Forms.ComboBox();
+            this.zi = new System.Windows.Forms.ComboBox();
+            this.zj = new System.Windows.Forms.ComboBox();
+            this.zk = new System.Windows.Forms.ComboBox();
+            this.zl = new System.Windows.Forms.ComboBox();
+            this.zm = new System.Windows.Forms.ComboBox();
+            this.zn = new System.Windows.Forms.ComboBox();
+            this.zo = new System.Windows.Forms.ComboBox();
+            // The ImageList and ToolTip are also tied to the container; the ToolTip carries the
+            // hover text set on labels and group boxes.
+            this.xz = new System.Windows.Forms.ImageList(this.ug);
+            this.ya = new System.Windows.Forms.ToolTip(this.ug);
+            this.yc = new System.Windows.Forms.Label();
+            this.yd = new System.Windows.Forms.Label();
+            this.yf = new System.Windows.Forms.Label();
+            this.yh = new System.Windows.Forms.Label();
+            this.zp = new System.Windows.Forms.Label();
+            this.zr = new System.Windows.Forms.Label();
+            this.zu = new System.Windows.Forms.Label();
+            this.zv = new System.Windows.Forms.GroupBox();
+            this.zw = new System.Windows.Forms.ComboBox();
+            this.zx = new System.Windows.Forms.ComboBox();
+            this.zy = new System.Windows.Forms.ComboBox();
+            this.zz = new System.Windows.Forms.ComboBox();
+            this.aaa = new System.Windows.Forms.ComboBox();
+            this.aab = new System.Windows.Forms.ComboBox();
+            this.aac = new System.Windows.Forms.ComboBox();
+            this.aad = new System.Windows.Forms.ComboBox();
+            this.aae = new System.Windows.Forms.ComboBox();
+            this.aaf = new System.Windows.Forms.ComboBox();
+            this.aag = new System.Windows.Forms.ComboBox();
+            this.aah = new System.Windows.Forms.ComboBox();
+            this.aai = new System.Windows.Forms.ComboBox();
+            this.aaj = new System.Windows.Forms.ComboBox();
+            this.aak = new System.Windows.Forms.ComboBox();
+            this.aal = new System.Windows.Forms.ComboBox();
+            this.aam = new System.Windows.Forms.ComboBox();
+            this.aan = new System.Windows.Forms.ComboBox();
+            this.aao = new System.Windows.Forms.ComboBox();
+            this.aap = new System.Windows.Forms.ComboBox();
+            this.aaq = new System.Windows.Forms.ComboBox();
+            this.aar = new System.Windows.Forms.ComboBox();
+            this.aas = new System.Windows.Forms.ComboBox();
+            this.aat = new System.Windows.Forms.ComboBox();
+            this.aau = new System.Windows.Forms.ComboBox();
+            this.aav = new System.Windows.Forms.ComboBox();
+            this.aaw = new System.Windows.Forms.ComboBox();
+            this.aax = new System.Windows.Forms.ComboBox();
+            this.aay = new System.Windows.Forms.ComboBox();
+            this.aaz = new System.Windows.Forms.ComboBox();
+            this.aba = new System.Windows.Forms.ComboBox();
+            this.abb = new System.Windows.Forms.ComboBox();
+            this.abc = new System.Windows.Forms.ComboBox();
+            this.abd = new System.Windows.Forms.Label();
+            this.abe = new System.Windows.Forms.Label();
+            this.abf = new System.Windows.Forms.Label();
+            this.abg = new System.Windows.Forms.Label();
+            this.abh = new System.Windows.Forms.Label();
+            this.abi = new System.Windows.Forms.Label();
+            this.abj = new System.Windows.Forms.Label();
+            this.abl = new System.Windows.Forms.Label();
+            this.abn = new System.Windows.Forms.Label();
+            this.abq = new System.Windows.Forms.Label();
+            this.abs = new System.Windows.Forms.Label();
+            this.abw = new System.Windows.Forms.GroupBox();
+            this.abx = new System.Windows.Forms.ComboBox();
+            this.aby = new System.Windows.Forms.GroupBox();
+            this.abz = new System.Windows.Forms.CheckBox();
+            this.aca = new System.Windows.Forms.Label();
+            this.acb = new System.Windows.Forms.Button();
+            this.acc = new System.Windows.Forms.Button();
+            this.acd = new System.Windows.Forms.Label();
+            this.ace = new System.Windows.Forms.Label();
+            this.acf = new System.Windows.Forms.Label();
+            this.aP = new System.Windows.Forms.TextBox();
+            this.acg = new System.Windows.Forms.Label();
+            this.ap = new System.Windows.Forms.TextBox();
+            this.ach = new System.Windows.Forms.Label();
+            this.aQ = new System.Windows.Forms.TextBox();
+            this.aq = new System.Windows.Forms.TextBox();
+            this.aci = new System.Windows.Forms.GroupBox();
+            this.afd = new System.Windows.Forms.Button();
+            this.acj = new System.Windows.Forms.Label();
+            this.ack = new System.Windows.Forms.Label();
+            this.acl = new System.Windows.Forms.Label();
+            this.acm = new System.Windows.Forms.Label();
+            this.acn = new System.Windows.Forms.Label();
+            this.aco = new System.Windows.Forms.Label();
+            this.acp = new System.Windows.Forms.Button();
+            this.acq = new System.Windows.Forms.ComboBox();
+            this.acr = new System.Windows.Forms.ComboBox();
+            this.acs = new System.Windows.Forms.ComboBox();
+            this.act = new System.Windows.Forms.ComboBox();
+            this.acu = new System.Windows.Forms.ComboBox();
+            this.acv = new System.Windows.Forms.ComboBox();
+            this.acw = new System.Windows.Forms.Label();
+            this.acx = new System.Windows.Forms.Button();
+            this.acy = new System.Windows.Forms.Button();
+            this.aR = new System.Windows.Forms.TextBox();
+            this.acz = new System.Windows.Forms.Label();
+            this.ada = new System.Windows.Forms.Label();
+            this.adb = new System.Windows.Forms.Label();
+            this.adc = new System.Windows.Forms.Label();
+            this.ade = new System.Windows.Forms.ComboBox();
+            this.adf = new System.Windows.Forms.ComboBox();
+            this.adg = new System.Windows.Forms.ComboBox();
+            this.adh = new System.Windows.Forms.GroupBox();
+            this.adi = new System.Windows.Forms.Label();
+            this.adj = new System.Windows.Forms.Label();
+            this.adk = new System.Windows.Forms.Label();
+            this.adl = new System.Windows.Forms.Label();
+            this.adm = new System.Windows.Forms.ComboBox();
+            this.adn = new System.Windows.Forms.ComboBox();
+            this.ado = new System.Windows.Forms.ComboBox();
+            this.adp = new System.Windows.Forms.ComboBox();
+            this.adq = new System.Windows.Forms.GroupBox();
+            this.adr = new System.Windows.Forms.ComboBox();
+            this.ads = new System.Windows.Forms.GroupBox();
+            this.adt = new System.Windows.Forms.ComboBox();
+            this.adu = new System.Windows.Forms.GroupBox();
+            this.adv = new System.Windows.Forms.ComboBox();
+            this.adw = new System.Windows.Forms.GroupBox();
+            this.adx = new System.Windows.Forms.ComboBox();
+            this.ady = new System.Windows.Forms.GroupBox();
+            this.adz = new System.Windows.Forms.ComboBox();
+            this.aea = new System.Windows.Forms.GroupBox();
+            this.aeb = new System.Windows.Forms.Button();
+            this.aec = new System.Windows.Forms.Button();
+            this.ar = new System.Windows.Forms.TextBox();
+            this.aS = new System.Windows.Forms.TextBox();
+            this.aed = new System.Windows.Forms.Button();
+            this.aee = new System.Windows.Forms.Button();
+            this.aef = new System.Windows.Forms.ListView();
+            this.aeg = new System.Windows.Forms.ColumnHeader();
+            this.aeh = new System.Windows.Forms.ColumnHeader();
+            this.aei = new System.Windows.Forms.ColumnHeader();
+            this.aeq = new System.Windows.Forms.Label();
+            this.yb = new System.Windows.Forms.Button();
+            this.ye = new System.Windows.Forms.Button();
+            this.yg = new System.Windows.Forms.Button();
+            this.zq = new System.Windows.Forms.Button();
+            this.zs = new System.Windows.Forms.Button();
+            this.zt = new System.Windows.Forms.Button();
+            this.abk = new System.Windows.Forms.Button();
+            this.abm = new System.Windows.Forms.Button();
+            this.abo = new System.Windows.Forms.Button();
+            this.abp = new System.Windows.Forms.Button();
+            this.abr = new System.Windows.Forms.Button();
+            this.abt = new System.Windows.Forms.Button();
+            this.abu = new System.Windows.Forms.Button();
+            this.abv = new System.Windows.Forms.Button();
+            this.aej = new System.Windows.Forms.Button();
+            this.aek = new System.Windows.Forms.Button();
+            this.ael = new System.Windows.Forms.Button();
+            this.aem = new System.Windows.Forms.Button();
+            this.aen = new System.Windows.Forms.Button();
+            this.aeo = new System.Windows.Forms.Button();
+            this.aep = new System.Windows.Forms.Button();
+            // Two BackgroundWorkers are created here, but no DoWork handler is attached in this
+            // method.
+            this.aer = new System.ComponentModel.BackgroundWorker();
+            this.aes = new System.Windows.Forms.Button();
+            this.aet = new System.ComponentModel.BackgroundWorker();
+            this.afc = new System.Windows.Forms.Label();
+            this.afb = new System.Windows.Forms.Label();
+            this.afa = new System.Windows.Forms.Label();
+            this.aez = new System.Windows.Forms.Label();
+            this.aey = new System.Windows.Forms.Label();
+            this.aex = new System.Windows.Forms.Label();
+            this.aew = new System.Windows.Forms.Label();
+            this.aev = new System.Windows.Forms.Label();
+            this.aeu = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.xv)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xw)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xx)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wm)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wn)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wz)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xg)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xq)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xr)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vw)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wa)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wb)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vd)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.up)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uj)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xy)).BeginInit();
+            // Layout is suspended on every group box and on the form while hundreds of properties
+            // are set. Otherwise each Location, Size or Controls.Add would trigger its own layout
+            // pass. Every SuspendLayout here needs a matching ResumeLayout at the end.
+            this.yi.SuspendLayout();
+            this.zv.SuspendLayout();
+            this.abw.SuspendLayout();
+            this.aby.SuspendLayout();
+            this.aci.SuspendLayout();
+            this.adh.SuspendLayout();
+            this.adq.SuspendLayout();
+            this.ads.SuspendLayout();
+            this.adu.SuspendLayout();
+            this.adw.SuspendLayout();
+            this.ady.SuspendLayout();
+            this.aea.SuspendLayout();
+            // The form itself is suspended last and resumed last, after all child groups.
+            this.SuspendLayout();
+            // 
+            // ur
+            // 
+            this.ur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ur.FormattingEnabled = true;
+            this.ur.Location = new System.Drawing.Point(1140, 88);
+            this.ur.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            // Control names come from pa.sq calls rather than literals. Any code that finds
+            // controls by Name depends on those calls returning distinct values.
+            this.ur.Name = pa.sq.BM();
+            this.ur.Size = new System.Drawing.Size(143, 23);
+            // TabIndex numbers follow a fixed per-row scheme. Row one uses 7 to 18, row two 19 to
+            // 30, and so on in steps of 12, up to 103 to 114 for row nine. This combo is the 8th
+            // stop of row one.
+            this.ur.TabIndex = 14;
+            // The same-named method A is wired to KeyDown, KeyPress, Validating and Load. Each
+            // binding picks the overload that matches the delegate type. Renaming or removing one
+            // overload breaks only that binding.
+            this.ur.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.ur.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // us
+            // 
+            this.us.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.us.FormattingEnabled = true;
+            // The second combo of each row sits 150 px to the right of the first and takes the
+            // next TabIndex.
+            this.us.Location = new System.Drawing.Point(1291, 88);
+            this.us.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.us.Name = pa.sq.Bm();
+            this.us.Size = new System.Drawing.Size(143, 23);
+            this.us.TabIndex = 15;
+            this.us.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.us.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // uv
+            // 
+            this.uv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.uv.FormattingEnabled = true;
+            this.uv.Location = new System.Drawing.Point(1291, 119);
+            this.uv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            // Row two's combos get TabIndex 26 and 27, which is 12 more than row one's 14 and 15.
+            this.uv.Name = pa.sq.BN();
+            this.uv.Size = new System.Drawing.Size(143, 23);
+            this.uv.TabIndex = 27;
+            this.uv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.uv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // uw
+            // 
+            this.uw.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.uw.FormattingEnabled = true;
+            // This combo is at x 1141, one pixel off row one's 1140, and 141 px wide instead of
+            // 143.
+            this.uw.Location = new System.Drawing.Point(1141, 119);
+            this.uw.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.uw.Name = pa.sq.Bn();
+            this.uw.Size = new System.Drawing.Size(141, 23);
+            this.uw.TabIndex = 26;
+            this.uw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.uw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vh
+            // 
+            this.vh.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.vh.FormattingEnabled = true;
+            // Rows are not declared in screen order: vh/vi are row four (y 181) and vt/vu are row
+            // three (y 150).
+            this.vh.Location = new System.Drawing.Point(1291, 181);
+            this.vh.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vh.Name = pa.sq.BO();
+            this.vh.Size = new System.Drawing.Size(143, 23);
+            this.vh.TabIndex = 51;
+            this.vh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vi
+            // 
+            this.vi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.vi.FormattingEnabled = true;
+            this.vi.Location = new System.Drawing.Point(1141, 181);
+            this.vi.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vi.Name = pa.sq.Bo();
+            this.vi.Size = new System.Drawing.Size(141, 23);
+            this.vi.TabIndex = 50;
+            this.vi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vt
+            // 
+            this.vt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.vt.FormattingEnabled = true;
+            this.vt.Location = new System.Drawing.Point(1291, 150);
+            this.vt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vt.Name = pa.sq.BP();
+            this.vt.Size = new System.Drawing.Size(143, 23);
+            this.vt.TabIndex = 39;
+            this.vt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vu
+            // 
+            this.vu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.vu.FormattingEnabled = true;
+            this.vu.Location = new System.Drawing.Point(1141, 150);
+            this.vu.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vu.Name = pa.sq.Bp();
+            this.vu.Size = new System.Drawing.Size(141, 23);
+            this.vu.TabIndex = 38;
+            this.vu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wf
+            // 
+            this.wf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.wf.FormattingEnabled = true;
+            // wf/wg are row eight (y 306), with TabIndex 98/99 following the 12-per-row scheme.
+            this.wf.Location = new System.Drawing.Point(1291, 306);
+            this.wf.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wf.Name = pa.sq.BQ();
+            this.wf.Size = new System.Drawing.Size(143, 23);
+            this.wf.TabIndex = 99;
+            this.wf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wg
+            // 
+            this.wg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.wg.FormattingEnabled = true;
+            this.wg.Location = new System.Drawing.Point(1141, 306);
+            this.wg.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wg.Name = pa.sq.Bq();
+            this.wg.Size = new System.Drawing.Size(141, 23);
+            this.wg.TabIndex = 98;
+            this.wg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wr
+            // 
+            this.wr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.wr.FormattingEnabled = true;
+            this.wr.Location = new System.Drawing.Point(1291, 275);
+            this.wr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wr.Name = pa.sq.BR();
+            this.wr.Size = new System.Drawing.Size(143, 23);
+            this.wr.TabIndex = 87;
+            this.wr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // ws
+            // 
+            this.ws.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ws.FormattingEnabled = true;
+            this.ws.Location = new System.Drawing.Point(1141, 275);
+            this.ws.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ws.Name = pa.sq.Br();
+            this.ws.Size = new System.Drawing.Size(141, 23);
+            this.ws.TabIndex = 86;
+            this.ws.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.ws.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xd
+            // 
+            this.xd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.xd.FormattingEnabled = true;
+            this.xd.Location = new System.Drawing.Point(1291, 244);
+            this.xd.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xd.Name = pa.sq.BS();
+            this.xd.Size = new System.Drawing.Size(143, 23);
+            this.xd.TabIndex = 75;
+            this.xd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xe
+            // 
+            this.xe.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.xe.FormattingEnabled = true;
+            this.xe.Location = new System.Drawing.Point(1141, 244);
+            this.xe.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xe.Name = pa.sq.Bs();
+            this.xe.Size = new System.Drawing.Size(141, 23);
+            this.xe.TabIndex = 74;
+            this.xe.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xe.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xo
+            // 
+            this.xo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.xo.FormattingEnabled = true;
+            this.xo.Location = new System.Drawing.Point(1291, 212);
+            this.xo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xo.Name = pa.sq.BT();
+            this.xo.Size = new System.Drawing.Size(143, 23);
+            this.xo.TabIndex = 63;
+            this.xo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xp
+            // 
+            this.xp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.xp.FormattingEnabled = true;
+            this.xp.Location = new System.Drawing.Point(1141, 212);
+            this.xp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xp.Name = pa.sq.Bt();
+            this.xp.Size = new System.Drawing.Size(141, 23);
+            this.xp.TabIndex = 62;
+            this.xp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xt
+            // 
+            this.xt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.xt.FormattingEnabled = true;
+            // xt/xu are row nine (y 338), with TabIndex 110/111, the last row's combo pair.
+            this.xt.Location = new System.Drawing.Point(1291, 338);
+            this.xt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xt.Name = pa.sq.BU();
+            this.xt.Size = new System.Drawing.Size(143, 23);
+            this.xt.TabIndex = 111;
+            this.xt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xu
+            // 
+            this.xu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.xu.FormattingEnabled = true;
+            this.xu.Location = new System.Drawing.Point(1141, 338);
+            this.xu.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xu.Name = pa.sq.Bu();
+            this.xu.Size = new System.Drawing.Size(141, 23);
+            this.xu.TabIndex = 110;
+            this.xu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // aG
+            // 
+            this.aG.Location = new System.Drawing.Point(581, 5);
+            this.aG.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aG.Name = pa.sq.BV();
+            this.aG.Size = new System.Drawing.Size(35, 22);
+            // All eighteen hidden boxes share TabIndex 244. That is harmless because TabStop is
+            // false on each.
+            this.aG.TabIndex = 244;
+            this.aG.TabStop = false;
+            // Each hidden box starts with the same pa.sq.H() text, so all eighteen begin with an
+            // identical value.
+            this.aG.Text = pa.sq.H();
+            this.aG.Visible = false;
+            // 
+            // ag
+            // 
+            this.ag.Location = new System.Drawing.Point(625, 5);
+            this.ag.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ag.Name = pa.sq.Bv();
+            this.ag.Size = new System.Drawing.Size(33, 22);
+            this.ag.TabIndex = 244;
+            this.ag.TabStop = false;
+            this.ag.Text = pa.sq.H();
+            this.ag.Visible = false;
+            // 
+            // aH
+            // 
+            this.aH.Location = new System.Drawing.Point(668, 5);
+            this.aH.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aH.Name = pa.sq.BW();
+            this.aH.Size = new System.Drawing.Size(33, 22);
+            this.aH.TabIndex = 244;
+            this.aH.TabStop = false;
+            this.aH.Text = pa.sq.H();
+            this.aH.Visible = false;
+            // 
+            // ah
+            // 
+            this.ah.Location = new System.Drawing.Point(711, 5);
+            this.ah.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ah.Name = pa.sq.Bw();
+            this.ah.Size = new System.Drawing.Size(33, 22);
+            this.ah.TabIndex = 244;
+            this.ah.TabStop = false;
+            this.ah.Text = pa.sq.H();
+            this.ah.Visible = false;
+            // 
+            // aI
+            // 
+            this.aI.Location = new System.Drawing.Point(748, 5);
+            this.aI.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aI.Name = pa.sq.BX();
+            this.aI.Size = new System.Drawing.Size(33, 22);
+            this.aI.TabIndex = 244;
+            this.aI.TabStop = false;
+            this.aI.Text = pa.sq.H();
+            this.aI.Visible = false;
+            // 
+            // ai
+            // 
+            this.ai.Location = new System.Drawing.Point(791, 5);
+            this.ai.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ai.Name = pa.sq.Bx();
+            this.ai.Size = new System.Drawing.Size(33, 22);
+            this.ai.TabIndex = 244;
+            this.ai.TabStop = false;
+            this.ai.Text = pa.sq.H();
+            this.ai.Visible = false;
+            // 
+            // aJ
+            // 
+            this.aJ.Location = new System.Drawing.Point(833, 5);
+            this.aJ.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aJ.Name = pa.sq.BY();
+            this.aJ.Size = new System.Drawing.Size(33, 22);
+            this.aJ.TabIndex = 244;
+            this.aJ.TabStop = false;
+            this.aJ.Text = pa.sq.H();
+            this.aJ.Visible = false;
+            // 
+            // aj
+            // 
+            this.aj.Location = new System.Drawing.Point(876, 5);
+            this.aj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aj.Name = pa.sq.By();
+            this.aj.Size = new System.Drawing.Size(33, 22);
+            this.aj.TabIndex = 244;
+            this.aj.TabStop = false;
+            this.aj.Text = pa.sq.H();
+            this.aj.Visible = false;
+            // 
+            // aK
+            // 
+            this.aK.Location = new System.Drawing.Point(919, 5);
+            this.aK.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aK.Name = pa.sq.BZ();
+            this.aK.Size = new System.Drawing.Size(33, 22);
+            this.aK.TabIndex = 244;
+            this.aK.TabStop = false;
+            this.aK.Text = pa.sq.H();
+            this.aK.Visible = false;
+            // 
+            // ak
+            // 
+            this.ak.Location = new System.Drawing.Point(581, 35);
+            this.ak.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ak.Name = pa.sq.Bz();
+            this.ak.Size = new System.Drawing.Size(35, 22);
+            this.ak.TabIndex = 244;
+            this.ak.TabStop = false;
+            this.ak.Text = pa.sq.H();
+            this.ak.Visible = false;
+            // 
+            // aL
+            // 
+            this.aL.Location = new System.Drawing.Point(625, 35);
+            this.aL.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aL.Name = pa.sq.bA();
+            this.aL.Size = new System.Drawing.Size(33, 22);
+            this.aL.TabIndex = 244;
+            this.aL.TabStop = false;
+            this.aL.Text = pa.sq.H();
+            this.aL.Visible = false;
+            // 
+            // al
+            // 
+            this.al.Location = new System.Drawing.Point(668, 35);
+            this.al.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.al.Name = pa.sq.ba();
+            this.al.Size = new System.Drawing.Size(33, 22);
+            this.al.TabIndex = 244;
+            this.al.TabStop = false;
+            this.al.Text = pa.sq.H();
+            this.al.Visible = false;
+            // 
+            // aM
+            // 
+            this.aM.Location = new System.Drawing.Point(711, 35);
+            this.aM.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aM.Name = pa.sq.bB();
+            this.aM.Size = new System.Drawing.Size(33, 22);
+            this.aM.TabIndex = 244;
+            this.aM.TabStop = false;
+            this.aM.Text = pa.sq.H();
+            this.aM.Visible = false;
+            // 
+            // am
+            // 
+            this.am.Location = new System.Drawing.Point(748, 35);
+            this.am.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.am.Name = pa.sq.bb();
+            this.am.Size = new System.Drawing.Size(33, 22);
+            this.am.TabIndex = 244;
+            this.am.TabStop = false;
+            this.am.Text = pa.sq.H();
+            this.am.Visible = false;
+            // 
+            // aN
+            // 
+            this.aN.Location = new System.Drawing.Point(791, 35);
+            this.aN.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aN.Name = pa.sq.bC();
+            this.aN.Size = new System.Drawing.Size(33, 22);
+            this.aN.TabIndex = 244;
+            this.aN.TabStop = false;
+            this.aN.Text = pa.sq.H();
+            this.aN.Visible = false;
+            // 
+            // an
+            // 
+            this.an.Location = new System.Drawing.Point(833, 35);
+            this.an.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.an.Name = pa.sq.bc();
+            this.an.Size = new System.Drawing.Size(33, 22);
+            this.an.TabIndex = 244;
+            this.an.TabStop = false;
+            this.an.Text = pa.sq.H();
+            this.an.Visible = false;
+            // 
+            // aO
+            // 
+            this.aO.Location = new System.Drawing.Point(876, 35);
+            this.aO.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aO.Name = pa.sq.bD();
+            this.aO.Size = new System.Drawing.Size(33, 22);
+            this.aO.TabIndex = 244;
+            this.aO.TabStop = false;
+            this.aO.Text = pa.sq.H();
+            this.aO.Visible = false;
+            // 
+            // ao
+            // 
+            this.ao.Location = new System.Drawing.Point(919, 35);
+            this.ao.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ao.Name = pa.sq.bd();
+            this.ao.Size = new System.Drawing.Size(33, 22);
+            this.ao.TabIndex = 244;
+            this.ao.TabStop = false;
+            this.ao.Text = pa.sq.H();
+            this.ao.Visible = false;
+            // 
+            // ac
+            // 
+            this.ac.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            // The IME is forced off on numeric and code fields so single-byte input is the
+            // default. Only the 333 px name fields turn it on.
+            this.ac.ImeMode = System.Windows.Forms.ImeMode.Off;
+            // The hidden per-row box at x 1664 is 12 px wide. Its TabIndex values run 129, 142,
+            // 155, ... 233, in steps of 13, from row one to row nine.
+            this.ac.Location = new System.Drawing.Point(1664, 338);
+            this.ac.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ac.Name = pa.sq.be();
+            this.ac.Size = new System.Drawing.Size(12, 22);
+            this.ac.TabIndex = 233;
+            this.ac.TabStop = false;
+            this.ac.Visible = false;
+            // 
+            // aD
+            // 
+            this.aD.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aD.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.aD.Location = new System.Drawing.Point(608, 338);
+            this.aD.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aD.Name = pa.sq.bF();
+            // The 88 px boxes at x 608 and 704 take key handlers but no Validating handler. Any
+            // check on them has to happen in A's key handling or elsewhere.
+            this.aD.Size = new System.Drawing.Size(88, 22);
+            this.aD.TabIndex = 105;
+            this.aD.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.aD.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xv
+            // 
+            this.xv.DecimalPlaces = 1;
+            this.xv.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xv.ImeMode = System.Windows.Forms.ImeMode.Off;
+            // The decimal is built from int bits {lo, mid, hi, flags}. Flags 65536 is 1 << 16,
+            // which puts a scale of 1 in bits 16 to 23. So {1,0,0,65536} means 1 / 10 = 0.1.
+            this.xv.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.xv.Location = new System.Drawing.Point(1443, 338);
+            this.xv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            // Same encoding: {99,0,0,65536} is 99 / 10 = 9.9, the highest value this box accepts.
+            // Minimum is left at the default 0, so the range is 0.0 to 9.9.
+            this.xv.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            65536});
+            // The one-decimal box at x 1443 is centered. The other two numeric boxes of each row
+            // are right-aligned.
+            this.xv.Name = pa.sq.bf();
+            this.xv.Size = new System.Drawing.Size(75, 22);
+            this.xv.TabIndex = 112;
+            this.xv.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.xv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // ad
+            // 
+            this.ad.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ad.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.ad.Location = new System.Drawing.Point(939, 338);
+            this.ad.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ad.Name = pa.sq.bG();
+            // The 132 px fields at x 800 and 939 are read-only. Their values must be set from
+            // code, and the user cannot edit them.
+            this.ad.ReadOnly = true;
+            this.ad.Size = new System.Drawing.Size(132, 22);
+            this.ad.TabIndex = 108;
+            // 
+            // aE
+            // 
+            this.aE.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aE.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.aE.Location = new System.Drawing.Point(800, 338);
+            this.aE.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aE.Name = pa.sq.bg();
+            this.aE.ReadOnly = true;
+            this.aE.Size = new System.Drawing.Size(132, 22);
+            this.aE.TabIndex = 107;
+            // 
+            // ae
+            // 
+            this.ae.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ae.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.ae.Location = new System.Drawing.Point(704, 338);
+            this.ae.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ae.Name = pa.sq.bH();
+            this.ae.Size = new System.Drawing.Size(88, 22);
+            this.ae.TabIndex = 106;
+            this.ae.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.ae.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xw
+            // 
+            this.xw.DecimalPlaces = 1;
+            this.xw.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xw.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xw.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.xw.Location = new System.Drawing.Point(1593, 338);
+            this.xw.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            // {10,0,0,0} has scale 0, so this is the whole number 10, not 1.0. Range is 0.0 to
+            // 10.0.
+            this.xw.Maximum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.xw.Name = pa.sq.bh();
+            this.xw.Size = new System.Drawing.Size(67, 22);
+            this.xw.TabIndex = 114;
+            // The x 1593 box has no KeyDown or KeyPress handler in any row, unlike its two
+            // neighbours.
+            this.xw.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // xx
+            // 
+            this.xx.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xx.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xx.Location = new System.Drawing.Point(1523, 338);
+            this.xx.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xx.Name = pa.sq.bI();
+            this.xx.Size = new System.Drawing.Size(67, 22);
+            this.xx.TabIndex = 113;
+            this.xx.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.xx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // aF
+            // 
+            this.aF.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            // ImeMode.On for the name field opens the IME on focus so Japanese input is ready.
+            // Each row's 333 px name box does this.
+            this.aF.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.aF.Location = new System.Drawing.Point(196, 338);
+            this.aF.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aF.Name = pa.sq.bi();
+            this.aF.Size = new System.Drawing.Size(333, 22);
+            this.aF.TabIndex = 104;
+            this.aF.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.aF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // The name field's Validating goes to A, while the code field next to it validates
+            // through a. The two checks are different methods.
+            this.aF.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            // 
+            // af
+            // 
+            this.af.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.af.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.af.Location = new System.Drawing.Point(55, 338);
+            this.af.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.af.Name = pa.sq.bJ();
+            this.af.Size = new System.Drawing.Size(132, 22);
+            this.af.TabIndex = 103;
+            this.af.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.af.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // Code fields at x 55 validate through a. The same a also handles uq, the form's own
+            // Validating, and aep's Click.
+            this.af.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // we
+            // 
+            this.we.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.we.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.we.Location = new System.Drawing.Point(1664, 306);
+            this.we.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.we.Name = pa.sq.bj();
+            this.we.Size = new System.Drawing.Size(12, 22);
+            this.we.TabIndex = 220;
+            this.we.TabStop = false;
+            this.we.Visible = false;
+            // 
+            // wh
+            // 
+            this.wh.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wh.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wh.Location = new System.Drawing.Point(608, 306);
+            this.wh.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wh.Name = pa.sq.bK();
+            this.wh.Size = new System.Drawing.Size(88, 22);
+            this.wh.TabIndex = 93;
+            this.wh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wi
+            // 
+            this.wi.DecimalPlaces = 1;
+            this.wi.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wi.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wi.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.wi.Location = new System.Drawing.Point(1443, 306);
+            this.wi.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wi.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            65536});
+            this.wi.Name = pa.sq.bk();
+            this.wi.Size = new System.Drawing.Size(75, 22);
+            this.wi.TabIndex = 100;
+            this.wi.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.wi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wj
+            // 
+            this.wj.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wj.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wj.Location = new System.Drawing.Point(939, 306);
+            this.wj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wj.Name = pa.sq.bL();
+            this.wj.ReadOnly = true;
+            this.wj.Size = new System.Drawing.Size(132, 22);
+            this.wj.TabIndex = 96;
+            // 
+            // wk
+            // 
+            this.wk.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wk.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wk.Location = new System.Drawing.Point(800, 306);
+            this.wk.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wk.Name = pa.sq.bl();
+            this.wk.ReadOnly = true;
+            this.wk.Size = new System.Drawing.Size(132, 22);
+            this.wk.TabIndex = 95;
+            // 
+            // wl
+            // 
+            this.wl.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wl.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wl.Location = new System.Drawing.Point(704, 306);
+            this.wl.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wl.Name = pa.sq.bM();
+            this.wl.Size = new System.Drawing.Size(88, 22);
+            this.wl.TabIndex = 94;
+            this.wl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wm
+            // 
+            this.wm.DecimalPlaces = 1;
+            this.wm.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wm.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wm.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.wm.Location = new System.Drawing.Point(1593, 306);
+            this.wm.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wm.Maximum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.wm.Name = pa.sq.bm();
+            this.wm.Size = new System.Drawing.Size(67, 22);
+            this.wm.TabIndex = 102;
+            this.wm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // wn
+            // 
+            this.wn.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wn.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wn.Location = new System.Drawing.Point(1523, 306);
+            this.wn.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wn.Name = pa.sq.bN();
+            this.wn.Size = new System.Drawing.Size(67, 22);
+            this.wn.TabIndex = 101;
+            this.wn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.wn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wo
+            // 
+            this.wo.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wo.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.wo.Location = new System.Drawing.Point(196, 306);
+            this.wo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wo.Name = pa.sq.bn();
+            this.wo.Size = new System.Drawing.Size(333, 22);
+            this.wo.TabIndex = 92;
+            this.wo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wo.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            // 
+            // wp
+            // 
+            this.wp.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wp.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wp.Location = new System.Drawing.Point(55, 306);
+            this.wp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wp.Name = pa.sq.bO();
+            this.wp.Size = new System.Drawing.Size(132, 22);
+            this.wp.TabIndex = 91;
+            this.wp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wp.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // wq
+            // 
+            this.wq.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wq.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wq.Location = new System.Drawing.Point(1664, 275);
+            this.wq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wq.Name = pa.sq.bo();
+            this.wq.Size = new System.Drawing.Size(12, 22);
+            this.wq.TabIndex = 207;
+            this.wq.TabStop = false;
+            this.wq.Visible = false;
+            // 
+            // wt
+            // 
+            this.wt.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wt.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wt.Location = new System.Drawing.Point(608, 275);
+            this.wt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wt.Name = pa.sq.bP();
+            this.wt.Size = new System.Drawing.Size(88, 22);
+            this.wt.TabIndex = 81;
+            this.wt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wu
+            // 
+            this.wu.DecimalPlaces = 1;
+            this.wu.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wu.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wu.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.wu.Location = new System.Drawing.Point(1443, 275);
+            this.wu.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wu.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            65536});
+            this.wu.Name = pa.sq.bp();
+            this.wu.Size = new System.Drawing.Size(75, 22);
+            this.wu.TabIndex = 88;
+            this.wu.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.wu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wv
+            // 
+            this.wv.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wv.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wv.Location = new System.Drawing.Point(939, 275);
+            this.wv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wv.Name = pa.sq.bQ();
+            this.wv.ReadOnly = true;
+            this.wv.Size = new System.Drawing.Size(132, 22);
+            this.wv.TabIndex = 84;
+            // 
+            // ww
+            // 
+            this.ww.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ww.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.ww.Location = new System.Drawing.Point(800, 275);
+            this.ww.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ww.Name = pa.sq.bq();
+            this.ww.ReadOnly = true;
+            this.ww.Size = new System.Drawing.Size(132, 22);
+            this.ww.TabIndex = 83;
+            // 
+            // wx
+            // 
+            this.wx.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wx.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wx.Location = new System.Drawing.Point(704, 275);
+            this.wx.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wx.Name = pa.sq.bR();
+            this.wx.Size = new System.Drawing.Size(88, 22);
+            this.wx.TabIndex = 82;
+            this.wx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wy
+            // 
+            this.wy.DecimalPlaces = 1;
+            this.wy.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wy.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wy.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.wy.Location = new System.Drawing.Point(1593, 275);
+            this.wy.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wy.Maximum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.wy.Name = pa.sq.br();
+            this.wy.Size = new System.Drawing.Size(67, 22);
+            this.wy.TabIndex = 90;
+            this.wy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // wz
+            // 
+            this.wz.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wz.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wz.Location = new System.Drawing.Point(1523, 275);
+            this.wz.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wz.Name = pa.sq.bS();
+            this.wz.Size = new System.Drawing.Size(67, 22);
+            this.wz.TabIndex = 89;
+            this.wz.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.wz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xa
+            // 
+            this.xa.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xa.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.xa.Location = new System.Drawing.Point(196, 275);
+            this.xa.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xa.Name = pa.sq.bs();
+            this.xa.Size = new System.Drawing.Size(333, 22);
+            this.xa.TabIndex = 80;
+            this.xa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xa.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xa.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            // 
+            // xb
+            // 
+            this.xb.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xb.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xb.Location = new System.Drawing.Point(55, 275);
+            this.xb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xb.Name = pa.sq.bT();
+            this.xb.Size = new System.Drawing.Size(132, 22);
+            this.xb.TabIndex = 79;
+            this.xb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xb.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // xc
+            // 
+            this.xc.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xc.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xc.Location = new System.Drawing.Point(1664, 244);
+            this.xc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xc.Name = pa.sq.bt();
+            this.xc.Size = new System.Drawing.Size(12, 22);
+            this.xc.TabIndex = 194;
+            this.xc.TabStop = false;
+            this.xc.Visible = false;
+            // 
+            // xf
+            // 
+            this.xf.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xf.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xf.Location = new System.Drawing.Point(608, 244);
+            this.xf.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xf.Name = pa.sq.bU();
+            this.xf.Size = new System.Drawing.Size(88, 22);
+            this.xf.TabIndex = 69;
+            this.xf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xg
+            // 
+            this.xg.DecimalPlaces = 1;
+            this.xg.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xg.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xg.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.xg.Location = new System.Drawing.Point(1443, 244);
+            this.xg.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xg.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            65536});
+            this.xg.Name = pa.sq.bu();
+            this.xg.Size = new System.Drawing.Size(75, 22);
+            this.xg.TabIndex = 76;
+            this.xg.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.xg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xh
+            // 
+            this.xh.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xh.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xh.Location = new System.Drawing.Point(939, 244);
+            this.xh.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xh.Name = pa.sq.bV();
+            this.xh.ReadOnly = true;
+            this.xh.Size = new System.Drawing.Size(132, 22);
+            this.xh.TabIndex = 72;
+            // 
+            // xi
+            // 
+            this.xi.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xi.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xi.Location = new System.Drawing.Point(800, 244);
+            this.xi.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xi.Name = pa.sq.bv();
+            this.xi.ReadOnly = true;
+            this.xi.Size = new System.Drawing.Size(132, 22);
+            this.xi.TabIndex = 71;
+            // 
+            // xj
+            // 
+            this.xj.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xj.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xj.Location = new System.Drawing.Point(704, 244);
+            this.xj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xj.Name = pa.sq.bW();
+            this.xj.Size = new System.Drawing.Size(88, 22);
+            this.xj.TabIndex = 70;
+            this.xj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xk
+            // 
+            this.xk.DecimalPlaces = 1;
+            this.xk.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xk.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xk.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.xk.Location = new System.Drawing.Point(1593, 244);
+            this.xk.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xk.Maximum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.xk.Name = pa.sq.bw();
+            this.xk.Size = new System.Drawing.Size(67, 22);
+            this.xk.TabIndex = 78;
+            this.xk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // xl
+            // 
+            this.xl.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xl.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xl.Location = new System.Drawing.Point(1523, 244);
+            this.xl.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xl.Name = pa.sq.bX();
+            this.xl.Size = new System.Drawing.Size(67, 22);
+            this.xl.TabIndex = 77;
+            this.xl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.xl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xm
+            // 
+            this.xm.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xm.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.xm.Location = new System.Drawing.Point(196, 244);
+            this.xm.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xm.Name = pa.sq.bx();
+            this.xm.Size = new System.Drawing.Size(333, 22);
+            this.xm.TabIndex = 68;
+            this.xm.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xm.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xm.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            // 
+            // xn
+            // 
+            this.xn.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xn.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xn.Location = new System.Drawing.Point(55, 244);
+            this.xn.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xn.Name = pa.sq.bY();
+            this.xn.Size = new System.Drawing.Size(132, 22);
+            this.xn.TabIndex = 67;
+            this.xn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xn.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // Z
+            // 
+            this.Z.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.Z.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.Z.Location = new System.Drawing.Point(1664, 212);
+            this.Z.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.Z.Name = pa.sq.by();
+            this.Z.Size = new System.Drawing.Size(12, 22);
+            this.Z.TabIndex = 181;
+            this.Z.TabStop = false;
+            this.Z.Visible = false;
+            // 
+            // z
+            // 
+            this.z.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.z.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.z.Location = new System.Drawing.Point(608, 212);
+            this.z.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.z.Name = pa.sq.bZ();
+            this.z.Size = new System.Drawing.Size(88, 22);
+            this.z.TabIndex = 57;
+            this.z.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.z.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xq
+            // 
+            this.xq.DecimalPlaces = 1;
+            this.xq.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xq.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xq.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.xq.Location = new System.Drawing.Point(1443, 212);
+            this.xq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xq.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            65536});
+            this.xq.Name = pa.sq.bz();
+            this.xq.Size = new System.Drawing.Size(75, 22);
+            this.xq.TabIndex = 64;
+            this.xq.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.xq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xq.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // aA
+            // 
+            this.aA.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aA.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.aA.Location = new System.Drawing.Point(939, 212);
+            this.aA.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aA.Name = pa.sq.CA();
+            this.aA.ReadOnly = true;
+            this.aA.Size = new System.Drawing.Size(132, 22);
+            this.aA.TabIndex = 60;
+            // 
+            // aa
+            // 
+            this.aa.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aa.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.aa.Location = new System.Drawing.Point(800, 212);
+            this.aa.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aa.Name = pa.sq.Ca();
+            this.aa.ReadOnly = true;
+            this.aa.Size = new System.Drawing.Size(132, 22);
+            this.aa.TabIndex = 59;
+            // 
+            // aB
+            // 
+            this.aB.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aB.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.aB.Location = new System.Drawing.Point(704, 212);
+            this.aB.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aB.Name = pa.sq.CB();
+            this.aB.Size = new System.Drawing.Size(88, 22);
+            this.aB.TabIndex = 58;
+            this.aB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.aB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // xr
+            // 
+            this.xr.DecimalPlaces = 1;
+            this.xr.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xr.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xr.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.xr.Location = new System.Drawing.Point(1593, 212);
+            this.xr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xr.Maximum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.xr.Name = pa.sq.Cb();
+            this.xr.Size = new System.Drawing.Size(67, 22);
+            this.xr.TabIndex = 66;
+            this.xr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // xs
+            // 
+            this.xs.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.xs.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.xs.Location = new System.Drawing.Point(1523, 212);
+            this.xs.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.xs.Name = pa.sq.CC();
+            this.xs.Size = new System.Drawing.Size(67, 22);
+            this.xs.TabIndex = 65;
+            this.xs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.xs.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.xs.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // ab
+            // 
+            this.ab.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ab.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.ab.Location = new System.Drawing.Point(196, 212);
+            this.ab.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ab.Name = pa.sq.Cc();
+            this.ab.Size = new System.Drawing.Size(333, 22);
+            this.ab.TabIndex = 56;
+            this.ab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.ab.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.ab.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            // 
+            // aC
+            // 
+            this.aC.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aC.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.aC.Location = new System.Drawing.Point(55, 212);
+            this.aC.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aC.Name = pa.sq.CD();
+            this.aC.Size = new System.Drawing.Size(132, 22);
+            this.aC.TabIndex = 55;
+            this.aC.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.aC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.aC.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // vg
+            // 
+            this.vg.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vg.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vg.Location = new System.Drawing.Point(1664, 181);
+            this.vg.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vg.Name = pa.sq.Cd();
+            this.vg.Size = new System.Drawing.Size(12, 22);
+            this.vg.TabIndex = 168;
+            this.vg.TabStop = false;
+            this.vg.Visible = false;
+            // 
+            // vj
+            // 
+            this.vj.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vj.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vj.Location = new System.Drawing.Point(608, 181);
+            this.vj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vj.Name = pa.sq.CE();
+            this.vj.Size = new System.Drawing.Size(88, 22);
+            this.vj.TabIndex = 45;
+            this.vj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vk
+            // 
+            this.vk.DecimalPlaces = 1;
+            this.vk.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vk.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vk.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.vk.Location = new System.Drawing.Point(1443, 181);
+            this.vk.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vk.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            65536});
+            this.vk.Name = pa.sq.Ce();
+            this.vk.Size = new System.Drawing.Size(75, 22);
+            this.vk.TabIndex = 52;
+            this.vk.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.vk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vk.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vl
+            // 
+            this.vl.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vl.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vl.Location = new System.Drawing.Point(939, 181);
+            this.vl.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vl.Name = pa.sq.CF();
+            this.vl.ReadOnly = true;
+            this.vl.Size = new System.Drawing.Size(132, 22);
+            this.vl.TabIndex = 48;
+            // 
+            // vm
+            // 
+            this.vm.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vm.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vm.Location = new System.Drawing.Point(800, 181);
+            this.vm.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vm.Name = pa.sq.Cf();
+            this.vm.ReadOnly = true;
+            this.vm.Size = new System.Drawing.Size(132, 22);
+            this.vm.TabIndex = 47;
+            // 
+            // vn
+            // 
+            this.vn.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vn.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vn.Location = new System.Drawing.Point(704, 181);
+            this.vn.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vn.Name = pa.sq.CG();
+            this.vn.Size = new System.Drawing.Size(88, 22);
+            this.vn.TabIndex = 46;
+            this.vn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vo
+            // 
+            this.vo.DecimalPlaces = 1;
+            this.vo.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vo.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vo.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.vo.Location = new System.Drawing.Point(1593, 181);
+            this.vo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vo.Maximum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.vo.Name = pa.sq.Cg();
+            this.vo.Size = new System.Drawing.Size(67, 22);
+            this.vo.TabIndex = 54;
+            this.vo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // vp
+            // 
+            this.vp.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vp.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vp.Location = new System.Drawing.Point(1523, 181);
+            this.vp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vp.Name = pa.sq.CH();
+            this.vp.Size = new System.Drawing.Size(67, 22);
+            this.vp.TabIndex = 53;
+            this.vp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.vp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vq
+            // 
+            this.vq.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vq.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.vq.Location = new System.Drawing.Point(196, 181);
+            this.vq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vq.Name = pa.sq.Ch();
+            this.vq.Size = new System.Drawing.Size(333, 22);
+            this.vq.TabIndex = 44;
+            this.vq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vq.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vq.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            // 
+            // vr
+            // 
+            this.vr.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vr.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vr.Location = new System.Drawing.Point(55, 181);
+            this.vr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vr.Name = pa.sq.CI();
+            this.vr.Size = new System.Drawing.Size(132, 22);
+            this.vr.TabIndex = 43;
+            this.vr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vr.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // vs
+            // 
+            this.vs.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vs.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vs.Location = new System.Drawing.Point(1664, 150);
+            this.vs.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vs.Name = pa.sq.Ci();
+            this.vs.Size = new System.Drawing.Size(12, 22);
+            this.vs.TabIndex = 155;
+            this.vs.TabStop = false;
+            this.vs.Visible = false;
+            // 
+            // vv
+            // 
+            this.vv.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vv.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vv.Location = new System.Drawing.Point(608, 150);
+            this.vv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vv.Name = pa.sq.CJ();
+            this.vv.Size = new System.Drawing.Size(88, 22);
+            this.vv.TabIndex = 33;
+            this.vv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vw
+            // 
+            this.vw.DecimalPlaces = 1;
+            this.vw.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vw.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vw.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.vw.Location = new System.Drawing.Point(1443, 150);
+            this.vw.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vw.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            65536});
+            this.vw.Name = pa.sq.Cj();
+            this.vw.Size = new System.Drawing.Size(75, 22);
+            this.vw.TabIndex = 40;
+            this.vw.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.vw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vx
+            // 
+            this.vx.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vx.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vx.Location = new System.Drawing.Point(939, 150);
+            this.vx.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vx.Name = pa.sq.CK();
+            this.vx.ReadOnly = true;
+            this.vx.Size = new System.Drawing.Size(132, 22);
+            this.vx.TabIndex = 36;
+            // 
+            // vy
+            // 
+            this.vy.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vy.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vy.Location = new System.Drawing.Point(800, 150);
+            this.vy.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vy.Name = pa.sq.Ck();
+            this.vy.ReadOnly = true;
+            this.vy.Size = new System.Drawing.Size(132, 22);
+            this.vy.TabIndex = 35;
+            // 
+            // vz
+            // 
+            this.vz.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vz.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vz.Location = new System.Drawing.Point(704, 150);
+            this.vz.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vz.Name = pa.sq.CL();
+            this.vz.Size = new System.Drawing.Size(88, 22);
+            this.vz.TabIndex = 34;
+            this.vz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wa
+            // 
+            this.wa.DecimalPlaces = 1;
+            this.wa.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wa.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wa.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.wa.Location = new System.Drawing.Point(1593, 150);
+            this.wa.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wa.Maximum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.wa.Name = pa.sq.Cl();
+            this.wa.Size = new System.Drawing.Size(67, 22);
+            this.wa.TabIndex = 42;
+            this.wa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // wb
+            // 
+            this.wb.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wb.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wb.Location = new System.Drawing.Point(1523, 150);
+            this.wb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wb.Name = pa.sq.CM();
+            this.wb.Size = new System.Drawing.Size(67, 22);
+            this.wb.TabIndex = 41;
+            this.wb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.wb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // wc
+            // 
+            this.wc.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wc.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.wc.Location = new System.Drawing.Point(196, 150);
+            this.wc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wc.Name = pa.sq.Cm();
+            this.wc.Size = new System.Drawing.Size(333, 22);
+            this.wc.TabIndex = 32;
+            this.wc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wc.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            // 
+            // wd
+            // 
+            this.wd.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.wd.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.wd.Location = new System.Drawing.Point(55, 150);
+            this.wd.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.wd.Name = pa.sq.CN();
+            this.wd.Size = new System.Drawing.Size(132, 22);
+            this.wd.TabIndex = 31;
+            this.wd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.wd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wd.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // uu
+            // 
+            this.uu.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.uu.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.uu.Location = new System.Drawing.Point(1664, 119);
+            this.uu.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.uu.Name = pa.sq.Cn();
+            this.uu.Size = new System.Drawing.Size(12, 22);
+            this.uu.TabIndex = 142;
+            this.uu.TabStop = false;
+            this.uu.Visible = false;
+            // 
+            // ux
+            // 
+            this.ux.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ux.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.ux.Location = new System.Drawing.Point(608, 119);
+            this.ux.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ux.Name = pa.sq.CO();
+            this.ux.Size = new System.Drawing.Size(88, 22);
+            this.ux.TabIndex = 21;
+            this.ux.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.ux.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // uy
+            // 
+            this.uy.DecimalPlaces = 1;
+            this.uy.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.uy.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.uy.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.uy.Location = new System.Drawing.Point(1443, 119);
+            this.uy.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.uy.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            65536});
+            this.uy.Name = pa.sq.Co();
+            this.uy.Size = new System.Drawing.Size(75, 22);
+            this.uy.TabIndex = 28;
+            this.uy.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.uy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.uy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // uz
+            // 
+            this.uz.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.uz.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.uz.Location = new System.Drawing.Point(939, 119);
+            this.uz.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.uz.Name = pa.sq.CP();
+            this.uz.ReadOnly = true;
+            this.uz.Size = new System.Drawing.Size(132, 22);
+            this.uz.TabIndex = 24;
+            // 
+            // va
+            // 
+            this.va.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.va.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.va.Location = new System.Drawing.Point(800, 119);
+            this.va.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.va.Name = pa.sq.Cp();
+            this.va.ReadOnly = true;
+            this.va.Size = new System.Drawing.Size(132, 22);
+            this.va.TabIndex = 23;
+            // 
+            // vb
+            // 
+            this.vb.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vb.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vb.Location = new System.Drawing.Point(704, 119);
+            this.vb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vb.Name = pa.sq.CQ();
+            this.vb.Size = new System.Drawing.Size(88, 22);
+            this.vb.TabIndex = 22;
+            this.vb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // vc
+            // 
+            this.vc.DecimalPlaces = 1;
+            this.vc.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vc.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vc.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.vc.Location = new System.Drawing.Point(1593, 119);
+            this.vc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vc.Maximum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.vc.Name = pa.sq.Cq();
+            this.vc.Size = new System.Drawing.Size(67, 22);
+            this.vc.TabIndex = 30;
+            this.vc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // vd
+            // 
+            this.vd.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vd.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vd.Location = new System.Drawing.Point(1523, 119);
+            this.vd.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vd.Name = pa.sq.CR();
+            this.vd.Size = new System.Drawing.Size(67, 22);
+            this.vd.TabIndex = 29;
+            this.vd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.vd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // ve
+            // 
+            this.ve.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ve.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.ve.Location = new System.Drawing.Point(196, 119);
+            this.ve.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ve.Name = pa.sq.Cr();
+            this.ve.Size = new System.Drawing.Size(333, 22);
+            this.ve.TabIndex = 20;
+            this.ve.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.ve.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.ve.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            // 
+            // vf
+            // 
+            this.vf.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.vf.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.vf.Location = new System.Drawing.Point(55, 119);
+            this.vf.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.vf.Name = pa.sq.CS();
+            this.vf.Size = new System.Drawing.Size(132, 22);
+            this.vf.TabIndex = 19;
+            this.vf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.vf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vf.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // ut
+            // 
+            this.ut.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ut.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.ut.Location = new System.Drawing.Point(1664, 88);
+            this.ut.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ut.Name = pa.sq.Cs();
+            this.ut.Size = new System.Drawing.Size(12, 22);
+            this.ut.TabIndex = 129;
+            this.ut.TabStop = false;
+            this.ut.Visible = false;
+            // 
+            // uq
+            // 
+            this.uq.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.uq.Location = new System.Drawing.Point(20, 30);
+            this.uq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.uq.Name = pa.sq.CT();
+            this.uq.Size = new System.Drawing.Size(181, 22);
+            // uq is the first tab stop (TabIndex 0) and has no Font override, unlike the row
+            // fields. It validates through a like the code fields.
+            this.uq.TabIndex = 0;
+            this.uq.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // un
+            // 
+            this.un.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.un.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.un.Location = new System.Drawing.Point(608, 88);
+            this.un.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.un.Name = pa.sq.Ct();
+            this.un.Size = new System.Drawing.Size(88, 22);
+            this.un.TabIndex = 9;
+            this.un.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.un.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // up
+            // 
+            this.up.DecimalPlaces = 1;
+            this.up.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.up.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.up.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.up.Location = new System.Drawing.Point(1443, 88);
+            this.up.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.up.Maximum = new decimal(new int[] {
+            99,
+            0,
+            0,
+            65536});
+            this.up.Name = pa.sq.CU();
+            this.up.Size = new System.Drawing.Size(75, 22);
+            this.up.TabIndex = 16;
+            this.up.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.up.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.up.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // uo
+            // 
+            this.uo.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.uo.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.uo.Location = new System.Drawing.Point(939, 88);
+            this.uo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.uo.Name = pa.sq.Cu();
+            this.uo.ReadOnly = true;
+            this.uo.Size = new System.Drawing.Size(132, 22);
+            this.uo.TabIndex = 12;
+            // 
+            // um
+            // 
+            this.um.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.um.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.um.Location = new System.Drawing.Point(800, 88);
+            this.um.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.um.Name = pa.sq.CV();
+            this.um.ReadOnly = true;
+            this.um.Size = new System.Drawing.Size(132, 22);
+            this.um.TabIndex = 11;
+            // 
+            // ul
+            // 
+            this.ul.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ul.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.ul.Location = new System.Drawing.Point(704, 88);
+            this.ul.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ul.Name = pa.sq.Cv();
+            this.ul.Size = new System.Drawing.Size(88, 22);
+            this.ul.TabIndex = 10;
+            this.ul.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.ul.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // uk
+            // 
+            this.uk.DecimalPlaces = 1;
+            this.uk.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.uk.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.uk.Increment = new decimal(new int[] {
+            1,
+            0,
+            0,
+            65536});
+            this.uk.Location = new System.Drawing.Point(1593, 88);
+            this.uk.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.uk.Maximum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.uk.Name = pa.sq.CW();
+            this.uk.Size = new System.Drawing.Size(67, 22);
+            this.uk.TabIndex = 18;
+            this.uk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // uj
+            // 
+            this.uj.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.uj.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.uj.Location = new System.Drawing.Point(1523, 88);
+            this.uj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.uj.Name = pa.sq.Cw();
+            this.uj.Size = new System.Drawing.Size(67, 22);
+            this.uj.TabIndex = 17;
+            this.uj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.uj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.uj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            // 
+            // ui
+            // 
+            this.ui.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ui.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.ui.Location = new System.Drawing.Point(196, 88);
+            this.ui.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ui.Name = pa.sq.CX();
+            this.ui.Size = new System.Drawing.Size(333, 22);
+            this.ui.TabIndex = 8;
+            this.ui.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.ui.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.ui.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            // 
+            // uh
+            // 
+            this.uh.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.uh.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.uh.Location = new System.Drawing.Point(55, 88);
+            this.uh.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.uh.Name = pa.sq.Cx();
+            this.uh.Size = new System.Drawing.Size(132, 22);
+            this.uh.TabIndex = 7;
+            this.uh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
+            this.uh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.uh.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            // 
+            // xy
+            // 
+            this.xy.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
+            // ContainerControl must be the form so the ErrorProvider can place its icons next to
+            // controls inside it.
+            this.xy.ContainerControl = this;
+            // The error icon is loaded from the form's resources by a key from pa.sq. A missing
+            // key makes GetObject return null, and the cast then gives a null icon.
+            this.xy.Icon = ((System.Drawing.Icon)(resources.GetObject(pa.sq.CY())));
+            // 
+            // yi
+            // 
+            this.yi.BackColor = System.Drawing.SystemColors.Window;
+            this.yi.Controls.Add(this.yj);
+            this.yi.Controls.Add(this.yk);
+            this.yi.Controls.Add(this.yl);
+            this.yi.Controls.Add(this.ym);
+            this.yi.Controls.Add(this.yn);
+            this.yi.Controls.Add(this.yo);
+            this.yi.Controls.Add(this.yp);
+            this.yi.Controls.Add(this.yq);
+            this.yi.Controls.Add(this.yr);
+            this.yi.Controls.Add(this.ys);
+            this.yi.Controls.Add(this.yt);
+            this.yi.Controls.Add(this.yu);
+            this.yi.Controls.Add(this.yv);
+            this.yi.Controls.Add(this.yw);
+            this.yi.Controls.Add(this.yx);
+            this.yi.Controls.Add(this.yy);
+            this.yi.Controls.Add(this.yz);
+            this.yi.Controls.Add(this.za);
+            this.yi.Controls.Add(this.zb);
+            this.yi.Controls.Add(this.zc);
+            this.yi.Controls.Add(this.zd);
+            this.yi.Controls.Add(this.ze);
+            this.yi.Controls.Add(this.zf);
+            this.yi.Controls.Add(this.zg);
+            this.yi.Controls.Add(this.zh);
+            this.yi.Controls.Add(this.zi);
+            this.yi.Controls.Add(this.zj);
+            this.yi.Controls.Add(this.zk);
+            this.yi.Controls.Add(this.zl);
+            this.yi.Controls.Add(this.zm);
+            this.yi.Controls.Add(this.zn);
+            this.yi.Controls.Add(this.zo);
+            // The error icon for the whole group goes at its top right corner.
+            this.xy.SetIconAlignment(this.yi, System.Windows.Forms.ErrorIconAlignment.TopRight);
+            // Padding of -80 moves the icon 80 px inward from the right edge, so it shows inside
+            // the 273 px box instead of beside it.
+            this.xy.SetIconPadding(this.yi, -80);
+            this.yi.Location = new System.Drawing.Point(17, 389);
+            this.yi.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.yi.Name = pa.sq.Cy();
+            this.yi.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.yi.Size = new System.Drawing.Size(273, 439);
+            this.yi.TabIndex = 266;
+            this.yi.TabStop = false;
+            this.yi.Text = pa.sq.CZ();
+            // This group's tooltip is on the group box, so it shows when hovering the frame and
+            // caption, not the child combos.
+            this.ya.SetToolTip(this.yi, pa.sq.Cz());
+            // 
+            // yj
+            // 
+            this.yj.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.yj.FormattingEnabled = true;
+            this.yj.Location = new System.Drawing.Point(51, 335);
+            this.yj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.yj.Name = pa.sq.cA();
+            this.yj.Size = new System.Drawing.Size(79, 23);
+            this.yj.TabIndex = 116;
+            // yj reacts on TextChanged, so handler c fires on every change of selection, including
+            // changes made from code.
+            this.yj.TextChanged += new System.EventHandler(this.c);
+            // 
+            // yk
+            // 
+            this.yk.AutoSize = true;
+            this.yk.Location = new System.Drawing.Point(8, 276);
+            this.yk.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yk.Name = pa.sq.ca();
+            this.yk.Size = new System.Drawing.Size(39, 15);
+            this.yk.TabIndex = 115;
+            this.yk.Text = pa.sq.cB();
+            // 
+            // yl
+            // 
+            this.yl.AutoSize = true;
+            this.yl.Location = new System.Drawing.Point(8, 245);
+            this.yl.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yl.Name = pa.sq.cb();
+            this.yl.Size = new System.Drawing.Size(39, 15);
+            this.yl.TabIndex = 115;
+            this.yl.Text = pa.sq.cC();
+            // 
+            // ym
+            // 
+            this.ym.AutoSize = true;
+            this.ym.Location = new System.Drawing.Point(8, 214);
+            this.ym.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.ym.Name = pa.sq.cc();
+            this.ym.Size = new System.Drawing.Size(39, 15);
+            this.ym.TabIndex = 115;
+            this.ym.Text = pa.sq.cD();
+            // 
+            // yn
+            // 
+            this.yn.AutoSize = true;
+            this.yn.Location = new System.Drawing.Point(13, 341);
+            this.yn.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yn.Name = pa.sq.cd();
+            this.yn.Size = new System.Drawing.Size(30, 15);
+            this.yn.TabIndex = 115;
+            this.yn.Text = pa.sq.cE();
+            // 
+            // yo
+            // 
+            this.yo.AutoSize = true;
+            this.yo.Location = new System.Drawing.Point(144, 182);
+            this.yo.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yo.Name = pa.sq.ce();
+            this.yo.Size = new System.Drawing.Size(32, 15);
+            this.yo.TabIndex = 115;
+            this.yo.Text = pa.sq.cF();
+            // 
+            // yp
+            // 
+            this.yp.AutoSize = true;
+            this.yp.Location = new System.Drawing.Point(8, 182);
+            this.yp.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yp.Name = pa.sq.cf();
+            this.yp.Size = new System.Drawing.Size(39, 15);
+            this.yp.TabIndex = 115;
+            this.yp.Text = pa.sq.cG();
+            // 
+            // yq
+            // 
+            this.yq.AutoSize = true;
+            this.yq.Location = new System.Drawing.Point(144, 151);
+            this.yq.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yq.Name = pa.sq.cg();
+            this.yq.Size = new System.Drawing.Size(33, 15);
+            this.yq.TabIndex = 115;
+            this.yq.Text = pa.sq.cH();
+            // 
+            // yr
+            // 
+            this.yr.AutoSize = true;
+            this.yr.Location = new System.Drawing.Point(8, 151);
+            this.yr.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yr.Name = pa.sq.ch();
+            this.yr.Size = new System.Drawing.Size(39, 15);
+            this.yr.TabIndex = 115;
+            this.yr.Text = pa.sq.cI();
+            // 
+            // ys
+            // 
+            this.ys.AutoSize = true;
+            this.ys.Location = new System.Drawing.Point(144, 120);
+            this.ys.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.ys.Name = pa.sq.ci();
+            this.ys.Size = new System.Drawing.Size(32, 15);
+            this.ys.TabIndex = 115;
+            this.ys.Text = pa.sq.cJ();
+            // 
+            // yt
+            // 
+            this.yt.AutoSize = true;
+            this.yt.Location = new System.Drawing.Point(8, 120);
+            this.yt.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yt.Name = pa.sq.cj();
+            this.yt.Size = new System.Drawing.Size(39, 15);
+            this.yt.TabIndex = 115;
+            this.yt.Text = pa.sq.cK();
+            // 
+            // yu
+            // 
+            this.yu.AutoSize = true;
+            this.yu.Location = new System.Drawing.Point(144, 89);
+            this.yu.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yu.Name = pa.sq.ck();
+            this.yu.Size = new System.Drawing.Size(33, 15);
+            this.yu.TabIndex = 115;
+            this.yu.Text = pa.sq.cL();
+            // 
+            // yv
+            // 
+            this.yv.AutoSize = true;
+            this.yv.Location = new System.Drawing.Point(8, 89);
+            this.yv.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yv.Name = pa.sq.cl();
+            this.yv.Size = new System.Drawing.Size(39, 15);
+            this.yv.TabIndex = 115;
+            this.yv.Text = pa.sq.cM();
+            // 
+            // yw
+            // 
+            this.yw.AutoSize = true;
+            this.yw.Location = new System.Drawing.Point(144, 58);
+            this.yw.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yw.Name = pa.sq.cm();
+            this.yw.Size = new System.Drawing.Size(33, 15);
+            this.yw.TabIndex = 115;
+            this.yw.Text = pa.sq.cN();
+            // 
+            // yx
+            // 
+            this.yx.AutoSize = true;
+            this.yx.Location = new System.Drawing.Point(8, 58);
+            this.yx.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yx.Name = pa.sq.cn();
+            this.yx.Size = new System.Drawing.Size(39, 15);
+            this.yx.TabIndex = 115;
+            this.yx.Text = pa.sq.cO();
+            // 
+            // yy
+            // 
+            this.yy.AutoSize = true;
+            this.yy.Location = new System.Drawing.Point(144, 26);
+            this.yy.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yy.Name = pa.sq.co();
+            this.yy.Size = new System.Drawing.Size(32, 15);
+            this.yy.TabIndex = 115;
+            this.yy.Text = pa.sq.cP();
+            // 
+            // yz
+            // 
+            this.yz.AutoSize = true;
+            this.yz.Location = new System.Drawing.Point(8, 26);
+            this.yz.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yz.Name = pa.sq.cp();
+            this.yz.Size = new System.Drawing.Size(39, 15);
+            this.yz.TabIndex = 115;
+            this.yz.Text = pa.sq.cQ();
+            // 
+            // za
+            // 
+            this.za.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.za.FormattingEnabled = true;
+            this.za.Location = new System.Drawing.Point(51, 272);
+            this.za.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.za.Name = pa.sq.cq();
+            this.za.Size = new System.Drawing.Size(79, 23);
+            // In yi the left-column combos take TabIndex 0 to 8 and the right column 9 to 14.
+            // Tabbing finishes the left column before moving right.
+            this.za.TabIndex = 8;
+            // Every yi combo runs D on Validated, which fires only after validation passes and
+            // focus leaves the combo. It does not fire while the selection is still changing.
+            this.za.Validated += new System.EventHandler(this.D);
+            // 
+            // zb
+            // 
+            this.zb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zb.FormattingEnabled = true;
+            this.zb.Location = new System.Drawing.Point(51, 241);
+            this.zb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zb.Name = pa.sq.cR();
+            this.zb.Size = new System.Drawing.Size(79, 23);
+            this.zb.TabIndex = 7;
+            this.zb.Validated += new System.EventHandler(this.D);
+            // 
+            // zc
+            // 
+            this.zc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zc.FormattingEnabled = true;
+            this.zc.Location = new System.Drawing.Point(181, 179);
+            this.zc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zc.Name = pa.sq.cr();
+            this.zc.Size = new System.Drawing.Size(79, 23);
+            this.zc.TabIndex = 14;
+            this.zc.Validated += new System.EventHandler(this.D);
+            // 
+            // zd
+            // 
+            this.zd.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zd.FormattingEnabled = true;
+            this.zd.Location = new System.Drawing.Point(51, 210);
+            this.zd.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zd.Name = pa.sq.cS();
+            this.zd.Size = new System.Drawing.Size(79, 23);
+            this.zd.TabIndex = 6;
+            this.zd.Validated += new System.EventHandler(this.D);
+            // 
+            // ze
+            // 
+            this.ze.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ze.FormattingEnabled = true;
+            this.ze.Location = new System.Drawing.Point(181, 148);
+            this.ze.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ze.Name = pa.sq.cs();
+            this.ze.Size = new System.Drawing.Size(79, 23);
+            this.ze.TabIndex = 13;
+            this.ze.Validated += new System.EventHandler(this.D);
+            // 
+            // zf
+            // 
+            this.zf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zf.FormattingEnabled = true;
+            this.zf.Location = new System.Drawing.Point(51, 179);
+            this.zf.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zf.Name = pa.sq.cT();
+            this.zf.Size = new System.Drawing.Size(79, 23);
+            this.zf.TabIndex = 5;
+            this.zf.Validated += new System.EventHandler(this.D);
+            // 
+            // zg
+            // 
+            this.zg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zg.FormattingEnabled = true;
+            this.zg.Location = new System.Drawing.Point(181, 116);
+            this.zg.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zg.Name = pa.sq.ct();
+            this.zg.Size = new System.Drawing.Size(79, 23);
+            this.zg.TabIndex = 12;
+            this.zg.Validated += new System.EventHandler(this.D);
+            // 
+            // zh
+            // 
+            this.zh.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zh.FormattingEnabled = true;
+            this.zh.Location = new System.Drawing.Point(51, 148);
+            this.zh.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zh.Name = pa.sq.cU();
+            this.zh.Size = new System.Drawing.Size(79, 23);
+            this.zh.TabIndex = 4;
+            this.zh.Validated += new System.EventHandler(this.D);
+            // 
+            // zi
+            // 
+            this.zi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zi.FormattingEnabled = true;
+            this.zi.Location = new System.Drawing.Point(181, 85);
+            this.zi.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zi.Name = pa.sq.cu();
+            this.zi.Size = new System.Drawing.Size(79, 23);
+            this.zi.TabIndex = 11;
+            this.zi.Validated += new System.EventHandler(this.D);
+            // 
+            // zj
+            // 
+            this.zj.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zj.FormattingEnabled = true;
+            this.zj.Location = new System.Drawing.Point(51, 116);
+            this.zj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zj.Name = pa.sq.cV();
+            this.zj.Size = new System.Drawing.Size(79, 23);
+            this.zj.TabIndex = 3;
+            this.zj.Validated += new System.EventHandler(this.D);
+            // 
+            // zk
+            // 
+            this.zk.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zk.FormattingEnabled = true;
+            this.zk.Location = new System.Drawing.Point(181, 54);
+            this.zk.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zk.Name = pa.sq.cv();
+            this.zk.Size = new System.Drawing.Size(79, 23);
+            this.zk.TabIndex = 10;
+            this.zk.Validated += new System.EventHandler(this.D);
+            // 
+            // zl
+            // 
+            this.zl.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zl.FormattingEnabled = true;
+            this.zl.Location = new System.Drawing.Point(51, 85);
+            this.zl.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zl.Name = pa.sq.cW();
+            this.zl.Size = new System.Drawing.Size(79, 23);
+            this.zl.TabIndex = 2;
+            this.zl.Validated += new System.EventHandler(this.D);
+            // 
+            // zm
+            // 
+            this.zm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zm.FormattingEnabled = true;
+            this.zm.Location = new System.Drawing.Point(181, 22);
+            this.zm.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zm.Name = pa.sq.cw();
+            this.zm.Size = new System.Drawing.Size(79, 23);
+            this.zm.TabIndex = 9;
+            this.zm.Validated += new System.EventHandler(this.D);
+            // 
+            // zn
+            // 
+            this.zn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zn.FormattingEnabled = true;
+            this.zn.Location = new System.Drawing.Point(51, 54);
+            this.zn.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zn.Name = pa.sq.cX();
+            this.zn.Size = new System.Drawing.Size(79, 23);
+            this.zn.TabIndex = 1;
+            this.zn.Validated += new System.EventHandler(this.D);
+            // 
+            // zo
+            // 
+            this.zo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zo.FormattingEnabled = true;
+            this.zo.Location = new System.Drawing.Point(51, 22);
+            this.zo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zo.Name = pa.sq.cx();
+            this.zo.Size = new System.Drawing.Size(79, 23);
+            this.zo.TabIndex = 0;
+            this.zo.Validated += new System.EventHandler(this.D);
+            // 
+            // xz
+            // 
+            this.xz.ColorDepth = System.Windows.Forms.ColorDepth.Depth8Bit;
+            // 16x16 images at 8-bit colour depth; nothing in this method adds images to the list.
+            this.xz.ImageSize = new System.Drawing.Size(16, 16);
+            this.xz.TransparentColor = System.Drawing.Color.Transparent;
+            // 
+            // yc
+            // 
+            this.yc.AutoSize = true;
+            this.yc.Location = new System.Drawing.Point(19, 11);
+            this.yc.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yc.Name = pa.sq.cY();
+            this.yc.Size = new System.Drawing.Size(102, 15);
+            this.yc.TabIndex = 308;
+            this.yc.Text = pa.sq.cy();
+            this.ya.SetToolTip(this.yc, pa.sq.cZ());
+            // 
+            // yd
+            // 
+            this.yd.AutoSize = true;
+            this.yd.Location = new System.Drawing.Point(1593, 69);
+            this.yd.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yd.Name = pa.sq.cz();
+            this.yd.Size = new System.Drawing.Size(60, 15);
+            this.yd.TabIndex = 306;
+            this.yd.Text = pa.sq.DA();
+            this.ya.SetToolTip(this.yd, pa.sq.Da());
+            // 
+            // yf
+            // 
+            this.yf.AutoSize = true;
+            this.yf.Location = new System.Drawing.Point(1521, 69);
+            this.yf.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yf.Name = pa.sq.DB();
+            this.yf.Size = new System.Drawing.Size(45, 15);
+            this.yf.TabIndex = 307;
+            this.yf.Text = pa.sq.Db();
+            this.ya.SetToolTip(this.yf, pa.sq.DC());
+            // 
+            // yh
+            // 
+            this.yh.AutoSize = true;
+            this.yh.Location = new System.Drawing.Point(1441, 69);
+            this.yh.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.yh.Name = pa.sq.Dc();
+            this.yh.Size = new System.Drawing.Size(62, 15);
+            this.yh.TabIndex = 305;
+            this.yh.Text = pa.sq.DD();
+            this.ya.SetToolTip(this.yh, pa.sq.Dd());
+            // 
+            // zp
+            // 
+            this.zp.AutoSize = true;
+            this.zp.Location = new System.Drawing.Point(1292, 69);
+            this.zp.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.zp.Name = pa.sq.DE();
+            this.zp.Size = new System.Drawing.Size(75, 15);
+            this.zp.TabIndex = 304;
+            this.zp.Text = pa.sq.De();
+            this.ya.SetToolTip(this.zp, pa.sq.DF());
+            // 
+            // zr
+            // 
+            this.zr.AutoSize = true;
+            this.zr.Location = new System.Drawing.Point(1148, 69);
+            this.zr.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.zr.Name = pa.sq.Df();
+            this.zr.Size = new System.Drawing.Size(60, 15);
+            this.zr.TabIndex = 300;
+            this.zr.Text = pa.sq.DG();
+            this.ya.SetToolTip(this.zr, pa.sq.Dg());
+            // 
+            // zu
+            // 
+            this.zu.AutoSize = true;
+            this.zu.Location = new System.Drawing.Point(939, 69);
+            this.zu.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.zu.Name = pa.sq.DH();
+            this.zu.Size = new System.Drawing.Size(60, 15);
+            this.zu.TabIndex = 284;
+            this.zu.Text = pa.sq.Dh();
+            this.ya.SetToolTip(this.zu, pa.sq.DI());
+            // 
+            // zv
+            // 
+            this.zv.BackColor = System.Drawing.SystemColors.Window;
+            this.zv.Controls.Add(this.zw);
+            this.zv.Controls.Add(this.zx);
+            this.zv.Controls.Add(this.zy);
+            this.zv.Controls.Add(this.zz);
+            this.zv.Controls.Add(this.aaa);
+            this.zv.Controls.Add(this.aab);
+            this.zv.Controls.Add(this.aac);
+            this.zv.Controls.Add(this.aad);
+            this.zv.Controls.Add(this.aae);
+            this.zv.Controls.Add(this.aaf);
+            this.zv.Controls.Add(this.aag);
+            this.zv.Controls.Add(this.aah);
+            this.zv.Controls.Add(this.aai);
+            this.zv.Controls.Add(this.aaj);
+            this.zv.Controls.Add(this.aak);
+            this.zv.Controls.Add(this.aal);
+            this.zv.Controls.Add(this.aam);
+            this.zv.Controls.Add(this.aan);
+            this.zv.Controls.Add(this.aao);
+            this.zv.Controls.Add(this.aap);
+            this.zv.Controls.Add(this.aaq);
+            this.zv.Controls.Add(this.aar);
+            this.zv.Controls.Add(this.aas);
+            this.zv.Controls.Add(this.aat);
+            this.zv.Controls.Add(this.aau);
+            this.zv.Controls.Add(this.aav);
+            this.zv.Controls.Add(this.aaw);
+            this.zv.Controls.Add(this.aax);
+            this.zv.Controls.Add(this.aay);
+            this.zv.Controls.Add(this.aaz);
+            this.zv.Controls.Add(this.aba);
+            this.zv.Controls.Add(this.abb);
+            this.zv.Controls.Add(this.abc);
+            this.zv.Controls.Add(this.abd);
+            this.zv.Controls.Add(this.abe);
+            this.zv.Controls.Add(this.abf);
+            this.zv.Controls.Add(this.abg);
+            this.zv.Controls.Add(this.abh);
+            this.zv.Controls.Add(this.abi);
+            this.zv.Location = new System.Drawing.Point(304, 389);
+            this.zv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zv.Name = pa.sq.Di();
+            this.zv.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zv.Size = new System.Drawing.Size(413, 439);
+            this.zv.TabIndex = 267;
+            this.zv.TabStop = false;
+            this.zv.Text = pa.sq.DJ();
+            this.ya.SetToolTip(this.zv, pa.sq.Dj());
+            // 
+            // zw
+            // 
+            this.zw.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zw.FormattingEnabled = true;
+            this.zw.Location = new System.Drawing.Point(343, 89);
+            this.zw.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zw.Name = pa.sq.DK();
+            this.zw.Size = new System.Drawing.Size(53, 23);
+            this.zw.TabIndex = 11;
+            // Every combo in zv validates through B. B is also the Click handler of aeo, so there
+            // are separate Validating and Click overloads.
+            this.zw.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // zx
+            // 
+            this.zx.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zx.FormattingEnabled = true;
+            this.zx.Location = new System.Drawing.Point(145, 335);
+            this.zx.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zx.Name = pa.sq.Dk();
+            this.zx.Size = new System.Drawing.Size(53, 23);
+            this.zx.TabIndex = 32;
+            this.zx.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // zy
+            // 
+            this.zy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zy.FormattingEnabled = true;
+            this.zy.Location = new System.Drawing.Point(145, 210);
+            this.zy.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zy.Name = pa.sq.DL();
+            this.zy.Size = new System.Drawing.Size(53, 23);
+            this.zy.TabIndex = 17;
+            this.zy.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // zz
+            // 
+            this.zz.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.zz.FormattingEnabled = true;
+            this.zz.Location = new System.Drawing.Point(343, 210);
+            this.zz.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zz.Name = pa.sq.Dl();
+            this.zz.Size = new System.Drawing.Size(53, 23);
+            this.zz.TabIndex = 23;
+            this.zz.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aaa
+            // 
+            this.aaa.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aaa.FormattingEnabled = true;
+            this.aaa.Location = new System.Drawing.Point(15, 302);
+            this.aaa.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aaa.Name = pa.sq.DM();
+            this.aaa.Size = new System.Drawing.Size(53, 23);
+            this.aaa.TabIndex = 27;
+            this.aaa.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aab
+            // 
+            this.aab.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aab.FormattingEnabled = true;
+            this.aab.Location = new System.Drawing.Point(80, 302);
+            this.aab.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aab.Name = pa.sq.Dm();
+            this.aab.Size = new System.Drawing.Size(53, 23);
+            this.aab.TabIndex = 28;
+            this.aab.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aac
+            // 
+            this.aac.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aac.FormattingEnabled = true;
+            this.aac.Location = new System.Drawing.Point(145, 302);
+            this.aac.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aac.Name = pa.sq.DN();
+            this.aac.Size = new System.Drawing.Size(53, 23);
+            this.aac.TabIndex = 29;
+            this.aac.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aad
+            // 
+            this.aad.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aad.FormattingEnabled = true;
+            this.aad.Location = new System.Drawing.Point(145, 178);
+            this.aad.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aad.Name = pa.sq.Dn();
+            this.aad.Size = new System.Drawing.Size(53, 23);
+            this.aad.TabIndex = 14;
+            this.aad.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aae
+            // 
+            this.aae.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aae.FormattingEnabled = true;
+            this.aae.Location = new System.Drawing.Point(343, 178);
+            this.aae.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aae.Name = pa.sq.DO();
+            this.aae.Size = new System.Drawing.Size(53, 23);
+            this.aae.TabIndex = 20;
+            this.aae.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aaf
+            // 
+            this.aaf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aaf.FormattingEnabled = true;
+            this.aaf.Location = new System.Drawing.Point(209, 89);
+            this.aaf.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aaf.Name = pa.sq.Do();
+            this.aaf.Size = new System.Drawing.Size(53, 23);
+            this.aaf.TabIndex = 7;
+            this.aaf.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aag
+            // 
+            this.aag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aag.FormattingEnabled = true;
+            this.aag.Location = new System.Drawing.Point(75, 89);
+            this.aag.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aag.Name = pa.sq.DP();
+            this.aag.Size = new System.Drawing.Size(53, 23);
+            this.aag.TabIndex = 3;
+            this.aag.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aah
+            // 
+            this.aah.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aah.FormattingEnabled = true;
+            this.aah.Location = new System.Drawing.Point(280, 89);
+            this.aah.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aah.Name = pa.sq.Dp();
+            this.aah.Size = new System.Drawing.Size(53, 23);
+            this.aah.TabIndex = 10;
+            this.aah.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aai
+            // 
+            this.aai.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aai.FormattingEnabled = true;
+            this.aai.Location = new System.Drawing.Point(80, 335);
+            this.aai.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aai.Name = pa.sq.DQ();
+            this.aai.Size = new System.Drawing.Size(53, 23);
+            this.aai.TabIndex = 31;
+            this.aai.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aaj
+            // 
+            this.aaj.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aaj.FormattingEnabled = true;
+            this.aaj.Location = new System.Drawing.Point(80, 210);
+            this.aaj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aaj.Name = pa.sq.Dq();
+            this.aaj.Size = new System.Drawing.Size(53, 23);
+            this.aaj.TabIndex = 16;
+            this.aaj.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aak
+            // 
+            this.aak.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aak.FormattingEnabled = true;
+            this.aak.Location = new System.Drawing.Point(277, 210);
+            this.aak.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aak.Name = pa.sq.DR();
+            this.aak.Size = new System.Drawing.Size(53, 23);
+            this.aak.TabIndex = 22;
+            this.aak.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aal
+            // 
+            this.aal.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aal.FormattingEnabled = true;
+            this.aal.Location = new System.Drawing.Point(15, 335);
+            this.aal.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aal.Name = pa.sq.Dr();
+            this.aal.Size = new System.Drawing.Size(53, 23);
+            this.aal.TabIndex = 30;
+            this.aal.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aam
+            // 
+            this.aam.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aam.FormattingEnabled = true;
+            this.aam.Location = new System.Drawing.Point(15, 210);
+            this.aam.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aam.Name = pa.sq.DS();
+            this.aam.Size = new System.Drawing.Size(53, 23);
+            this.aam.TabIndex = 15;
+            this.aam.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aan
+            // 
+            this.aan.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aan.FormattingEnabled = true;
+            this.aan.Location = new System.Drawing.Point(212, 210);
+            this.aan.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aan.Name = pa.sq.Ds();
+            this.aan.Size = new System.Drawing.Size(53, 23);
+            this.aan.TabIndex = 21;
+            this.aan.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aao
+            // 
+            this.aao.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aao.FormattingEnabled = true;
+            this.aao.Location = new System.Drawing.Point(147, 89);
+            this.aao.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aao.Name = pa.sq.DT();
+            this.aao.Size = new System.Drawing.Size(53, 23);
+            this.aao.TabIndex = 6;
+            this.aao.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aap
+            // 
+            this.aap.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aap.FormattingEnabled = true;
+            this.aap.Location = new System.Drawing.Point(15, 271);
+            this.aap.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aap.Name = pa.sq.Dt();
+            this.aap.Size = new System.Drawing.Size(53, 23);
+            this.aap.TabIndex = 24;
+            this.aap.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aaq
+            // 
+            this.aaq.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aaq.FormattingEnabled = true;
+            this.aaq.Location = new System.Drawing.Point(12, 89);
+            this.aaq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aaq.Name = pa.sq.DU();
+            this.aaq.Size = new System.Drawing.Size(53, 23);
+            this.aaq.TabIndex = 2;
+            this.aaq.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aar
+            // 
+            this.aar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aar.FormattingEnabled = true;
+            this.aar.Location = new System.Drawing.Point(80, 271);
+            this.aar.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aar.Name = pa.sq.Du();
+            this.aar.Size = new System.Drawing.Size(53, 23);
+            this.aar.TabIndex = 25;
+            this.aar.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aas
+            // 
+            this.aas.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aas.FormattingEnabled = true;
+            this.aas.Location = new System.Drawing.Point(343, 56);
+            this.aas.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aas.Name = pa.sq.DV();
+            this.aas.Size = new System.Drawing.Size(53, 23);
+            this.aas.TabIndex = 9;
+            this.aas.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aat
+            // 
+            this.aat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aat.FormattingEnabled = true;
+            this.aat.Location = new System.Drawing.Point(145, 271);
+            this.aat.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aat.Name = pa.sq.Dv();
+            this.aat.Size = new System.Drawing.Size(53, 23);
+            this.aat.TabIndex = 26;
+            this.aat.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aau
+            // 
+            this.aau.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aau.FormattingEnabled = true;
+            this.aau.Location = new System.Drawing.Point(145, 146);
+            this.aau.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aau.Name = pa.sq.DW();
+            this.aau.Size = new System.Drawing.Size(53, 23);
+            this.aau.TabIndex = 13;
+            this.aau.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aav
+            // 
+            this.aav.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aav.FormattingEnabled = true;
+            this.aav.Location = new System.Drawing.Point(343, 146);
+            this.aav.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aav.Name = pa.sq.Dw();
+            this.aav.Size = new System.Drawing.Size(53, 23);
+            this.aav.TabIndex = 19;
+            this.aav.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aaw
+            // 
+            this.aaw.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aaw.FormattingEnabled = true;
+            this.aaw.Location = new System.Drawing.Point(209, 56);
+            this.aaw.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aaw.Name = pa.sq.DX();
+            this.aaw.Size = new System.Drawing.Size(53, 23);
+            this.aaw.TabIndex = 5;
+            this.aaw.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aax
+            // 
+            this.aax.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aax.FormattingEnabled = true;
+            this.aax.Location = new System.Drawing.Point(75, 56);
+            this.aax.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aax.Name = pa.sq.Dx();
+            this.aax.Size = new System.Drawing.Size(53, 23);
+            this.aax.TabIndex = 1;
+            this.aax.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aay
+            // 
+            this.aay.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aay.FormattingEnabled = true;
+            this.aay.Location = new System.Drawing.Point(280, 56);
+            this.aay.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aay.Name = pa.sq.DY();
+            this.aay.Size = new System.Drawing.Size(53, 23);
+            this.aay.TabIndex = 8;
+            this.aay.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aaz
+            // 
+            this.aaz.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            // aaz and aba use a 27.75 pt font with ItemHeight 46, so they render as 54 px tall
+            // boxes. Their layout spans the 146 to 200 band, which is why no other combo sits at
+            // those x ranges at y 178.
+            this.aaz.Font = new System.Drawing.Font(pa.sq.Dy(), 27.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aaz.FormattingEnabled = true;
+            // With DropDownList style the item height follows the font. The value 46 matches the
+            // 27.75 pt face.
+            this.aaz.ItemHeight = 46;
+            this.aaz.Location = new System.Drawing.Point(15, 146);
+            this.aaz.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aaz.Name = pa.sq.DZ();
+            this.aaz.Size = new System.Drawing.Size(121, 54);
+            this.aaz.TabIndex = 12;
+            this.aaz.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // aba
+            // 
+            this.aba.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.aba.Font = new System.Drawing.Font(pa.sq.Dy(), 27.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aba.FormattingEnabled = true;
+            this.aba.ItemHeight = 46;
+            this.aba.Location = new System.Drawing.Point(212, 146);
+            this.aba.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aba.Name = pa.sq.Dz();
+            this.aba.Size = new System.Drawing.Size(121, 54);
+            this.aba.TabIndex = 18;
+            this.aba.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // abb
+            // 
+            this.abb.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.abb.FormattingEnabled = true;
+            this.abb.Location = new System.Drawing.Point(147, 56);
+            this.abb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abb.Name = pa.sq.dA();
+            this.abb.Size = new System.Drawing.Size(53, 23);
+            this.abb.TabIndex = 4;
+            this.abb.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // abc
+            // 
+            this.abc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.abc.FormattingEnabled = true;
+            this.abc.Location = new System.Drawing.Point(12, 56);
+            this.abc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abc.Name = pa.sq.da();
+            this.abc.Size = new System.Drawing.Size(53, 23);
+            this.abc.TabIndex = 0;
+            // abc is TabIndex 0 in zv and sits at x 12; its row partner aaq at y 89 is TabIndex 2.
+            // So Tab moves down and right in an interleaved order, not strictly left to right.
+            this.abc.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            // 
+            // abd
+            // 
+            this.abd.AutoSize = true;
+            this.abd.Location = new System.Drawing.Point(277, 38);
+            this.abd.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abd.Name = pa.sq.dB();
+            this.abd.Size = new System.Drawing.Size(65, 15);
+            this.abd.TabIndex = 115;
+            this.abd.Text = pa.sq.db();
+            // 
+            // abe
+            // 
+            this.abe.AutoSize = true;
+            this.abe.Location = new System.Drawing.Point(209, 126);
+            this.abe.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abe.Name = pa.sq.dC();
+            this.abe.Size = new System.Drawing.Size(65, 15);
+            this.abe.TabIndex = 115;
+            this.abe.Text = pa.sq.dc();
+            // 
+            // abf
+            // 
+            this.abf.AutoSize = true;
+            this.abf.Location = new System.Drawing.Point(144, 38);
+            this.abf.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abf.Name = pa.sq.dD();
+            this.abf.Size = new System.Drawing.Size(65, 15);
+            this.abf.TabIndex = 115;
+            this.abf.Text = pa.sq.dd();
+            // 
+            // abg
+            // 
+            this.abg.AutoSize = true;
+            this.abg.Location = new System.Drawing.Point(12, 251);
+            this.abg.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abg.Name = pa.sq.dE();
+            this.abg.Size = new System.Drawing.Size(55, 15);
+            this.abg.TabIndex = 115;
+            this.abg.Text = pa.sq.de();
+            // 
+            // abh
+            // 
+            this.abh.AutoSize = true;
+            this.abh.Location = new System.Drawing.Point(12, 126);
+            this.abh.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abh.Name = pa.sq.dF();
+            this.abh.Size = new System.Drawing.Size(64, 15);
+            this.abh.TabIndex = 115;
+            this.abh.Text = pa.sq.df();
+            // 
+            // abi
+            // 
+            this.abi.AutoSize = true;
+            this.abi.Location = new System.Drawing.Point(9, 38);
+            this.abi.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abi.Name = pa.sq.dG();
+            this.abi.Size = new System.Drawing.Size(64, 15);
+            this.abi.TabIndex = 115;
+            this.abi.Text = pa.sq.dg();
+            // 
+            // abj
+            // 
+            this.abj.AutoSize = true;
+            this.abj.Location = new System.Drawing.Point(799, 69);
+            this.abj.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abj.Name = pa.sq.dH();
+            this.abj.Size = new System.Drawing.Size(60, 15);
+            this.abj.TabIndex = 287;
+            this.abj.Text = pa.sq.dh();
+            this.ya.SetToolTip(this.abj, pa.sq.dI());
+            // 
+            // abl
+            // 
+            this.abl.AutoSize = true;
+            this.abl.Location = new System.Drawing.Point(703, 69);
+            this.abl.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abl.Name = pa.sq.di();
+            this.abl.Size = new System.Drawing.Size(51, 15);
+            this.abl.TabIndex = 289;
+            this.abl.Text = pa.sq.dJ();
+            this.ya.SetToolTip(this.abl, pa.sq.dj());
+            // 
+            // abn
+            // 
+            this.abn.AutoSize = true;
+            this.abn.Location = new System.Drawing.Point(609, 69);
+            this.abn.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abn.Name = pa.sq.dK();
+            this.abn.Size = new System.Drawing.Size(51, 15);
+            this.abn.TabIndex = 291;
+            this.abn.Text = pa.sq.dk();
+            this.ya.SetToolTip(this.abn, pa.sq.dL());
+            // 
+            // abq
+            // 
+            this.abq.AutoSize = true;
+            this.abq.Location = new System.Drawing.Point(195, 69);
+            this.abq.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abq.Name = pa.sq.dl();
+            this.abq.Size = new System.Drawing.Size(75, 15);
+            this.abq.TabIndex = 295;
+            this.abq.Text = pa.sq.dM();
+            this.ya.SetToolTip(this.abq, pa.sq.dm());
+            // 
+            // abs
+            // 
+            this.abs.AutoSize = true;
+            this.abs.Location = new System.Drawing.Point(56, 69);
+            this.abs.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.abs.Name = pa.sq.dN();
+            this.abs.Size = new System.Drawing.Size(103, 15);
+            this.abs.TabIndex = 299;
+            this.abs.Text = pa.sq.dn();
+            this.ya.SetToolTip(this.abs, pa.sq.dO());
+            // 
+            // abw
+            // 
+            this.abw.BackColor = System.Drawing.SystemColors.Window;
+            this.abw.Controls.Add(this.abx);
+            this.abw.Location = new System.Drawing.Point(929, 511);
+            this.abw.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abw.Name = pa.sq.@do();
+            this.abw.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abw.Size = new System.Drawing.Size(183, 60);
+            this.abw.TabIndex = 279;
+            this.abw.TabStop = false;
+            this.abw.Text = pa.sq.dP();
+            this.ya.SetToolTip(this.abw, pa.sq.dp());
+            // 
+            // abx
+            // 
+            this.abx.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.abx.FormattingEnabled = true;
+            this.abx.Location = new System.Drawing.Point(33, 22);
+            this.abx.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            // abx and adr share TabIndex 245 in their own groups. TabIndex only orders siblings,
+            // so equal values in different parents do not clash.
+            this.abx.Name = pa.sq.f();
+            this.abx.Size = new System.Drawing.Size(116, 23);
+            this.abx.TabIndex = 245;
+            // 
+            // aby
+            // 
+            this.aby.BackColor = System.Drawing.SystemColors.Window;
+            this.aby.Controls.Add(this.abz);
+            this.aby.Controls.Add(this.aca);
+            this.aby.Controls.Add(this.acb);
+            this.aby.Controls.Add(this.acc);
+            this.aby.Controls.Add(this.acd);
+            this.aby.Controls.Add(this.ace);
+            this.aby.Controls.Add(this.acf);
+            this.aby.Controls.Add(this.aP);
+            this.aby.Controls.Add(this.acg);
+            this.aby.Controls.Add(this.ap);
+            this.aby.Controls.Add(this.ach);
+            this.aby.Controls.Add(this.aQ);
+            this.aby.Controls.Add(this.aq);
+            this.aby.Location = new System.Drawing.Point(1128, 389);
+            this.aby.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aby.Name = pa.sq.dQ();
+            this.aby.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aby.Size = new System.Drawing.Size(244, 284);
+            this.aby.TabIndex = 274;
+            this.aby.TabStop = false;
+            this.aby.Text = pa.sq.dq();
+            this.ya.SetToolTip(this.aby, pa.sq.dR());
+            // 
+            // abz
+            // 
+            this.abz.AutoSize = true;
+            this.abz.Location = new System.Drawing.Point(139, 15);
+            this.abz.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abz.Name = pa.sq.dr();
+            this.abz.Size = new System.Drawing.Size(68, 19);
+            this.abz.TabIndex = 123;
+            this.abz.Text = pa.sq.dS();
+            this.abz.UseVisualStyleBackColor = true;
+            // The check box acts on Click, which fires for mouse and keyboard toggles but not when
+            // Checked is set from code.
+            this.abz.Click += new System.EventHandler(this.k);
+            // 
+            // aca
+            // 
+            this.aca.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.aca.Font = new System.Drawing.Font(pa.sq.Dy(), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aca.Location = new System.Drawing.Point(24, 219);
+            this.aca.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.aca.Name = pa.sq.ds();
+            this.aca.Size = new System.Drawing.Size(185, 27);
+            this.aca.TabIndex = 122;
+            this.aca.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // acb
+            // 
+            this.acb.Location = new System.Drawing.Point(117, 250);
+            this.acb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acb.Name = pa.sq.dT();
+            this.acb.Size = new System.Drawing.Size(92, 26);
+            this.acb.TabIndex = 5;
+            this.acb.Text = pa.sq.dt();
+            this.acb.UseVisualStyleBackColor = true;
+            // acb uses handler E and acc uses d. aeo and aep reuse the same two caption strings
+            // (du, dt) but are wired to B and a.
+            this.acb.Click += new System.EventHandler(this.E);
+            // 
+            // acc
+            // 
+            this.acc.Location = new System.Drawing.Point(24, 250);
+            this.acc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acc.Name = pa.sq.dU();
+            this.acc.Size = new System.Drawing.Size(92, 26);
+            this.acc.TabIndex = 4;
+            this.acc.Text = pa.sq.du();
+            this.acc.UseVisualStyleBackColor = true;
+            this.acc.Click += new System.EventHandler(this.d);
+            // 
+            // acd
+            // 
+            this.acd.AutoSize = true;
+            this.acd.Location = new System.Drawing.Point(21, 20);
+            this.acd.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.acd.Name = pa.sq.dV();
+            this.acd.Size = new System.Drawing.Size(72, 15);
+            this.acd.TabIndex = 120;
+            this.acd.Text = pa.sq.dv();
+            // 
+            // ace
+            // 
+            this.ace.AutoSize = true;
+            this.ace.Location = new System.Drawing.Point(21, 202);
+            this.ace.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.ace.Name = pa.sq.dW();
+            this.ace.Size = new System.Drawing.Size(89, 15);
+            this.ace.TabIndex = 120;
+            this.ace.Text = pa.sq.dw();
+            // 
+            // acf
+            // 
+            this.acf.AutoSize = true;
+            this.acf.Location = new System.Drawing.Point(21, 158);
+            this.acf.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.acf.Name = pa.sq.dX();
+            this.acf.Size = new System.Drawing.Size(98, 15);
+            this.acf.TabIndex = 120;
+            this.acf.Text = pa.sq.dx();
+            // 
+            // aP
+            // 
+            this.aP.Location = new System.Drawing.Point(24, 39);
+            this.aP.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aP.Name = pa.sq.dY();
+            this.aP.Size = new System.Drawing.Size(184, 22);
+            this.aP.TabIndex = 0;
+            // aP, ap, aQ and aq start with text from pa.sq. aQ and aq both use EC(), so they start
+            // identical.
+            this.aP.Text = pa.sq.aQ();
+            // 
+            // acg
+            // 
+            this.acg.AutoSize = true;
+            this.acg.Location = new System.Drawing.Point(21, 112);
+            this.acg.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.acg.Name = pa.sq.dy();
+            this.acg.Size = new System.Drawing.Size(81, 15);
+            this.acg.TabIndex = 120;
+            this.acg.Text = pa.sq.dZ();
+            // 
+            // ap
+            // 
+            this.ap.Location = new System.Drawing.Point(24, 84);
+            this.ap.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ap.Name = pa.sq.dz();
+            this.ap.Size = new System.Drawing.Size(184, 22);
+            this.ap.TabIndex = 1;
+            this.ap.Text = pa.sq.EA();
+            // 
+            // ach
+            // 
+            this.ach.AutoSize = true;
+            this.ach.Location = new System.Drawing.Point(21, 68);
+            this.ach.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.ach.Name = pa.sq.Ea();
+            this.ach.Size = new System.Drawing.Size(102, 15);
+            this.ach.TabIndex = 120;
+            this.ach.Text = pa.sq.EB();
+            // 
+            // aQ
+            // 
+            this.aQ.Location = new System.Drawing.Point(24, 129);
+            this.aQ.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aQ.Name = pa.sq.Eb();
+            this.aQ.Size = new System.Drawing.Size(184, 22);
+            this.aQ.TabIndex = 2;
+            this.aQ.Text = pa.sq.EC();
+            // 
+            // aq
+            // 
+            this.aq.Location = new System.Drawing.Point(24, 174);
+            this.aq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aq.Name = pa.sq.Ec();
+            this.aq.Size = new System.Drawing.Size(184, 22);
+            this.aq.TabIndex = 3;
+            this.aq.Text = pa.sq.EC();
+            // 
+            // aci
+            // 
+            this.aci.BackColor = System.Drawing.SystemColors.Window;
+            this.aci.Controls.Add(this.afd);
+            this.aci.Controls.Add(this.acj);
+            this.aci.Controls.Add(this.ack);
+            this.aci.Controls.Add(this.acl);
+            this.aci.Controls.Add(this.acm);
+            this.aci.Controls.Add(this.acn);
+            this.aci.Controls.Add(this.aco);
+            this.aci.Controls.Add(this.acp);
+            this.aci.Controls.Add(this.acq);
+            this.aci.Controls.Add(this.acr);
+            this.aci.Controls.Add(this.acs);
+            this.aci.Controls.Add(this.act);
+            this.aci.Controls.Add(this.acu);
+            this.aci.Controls.Add(this.acv);
+            this.aci.Controls.Add(this.acw);
+            this.aci.Controls.Add(this.acx);
+            this.aci.Controls.Add(this.acy);
+            this.aci.Controls.Add(this.aR);
+            this.aci.Controls.Add(this.acz);
+            this.aci.Controls.Add(this.ada);
+            this.aci.Controls.Add(this.adb);
+            this.aci.Controls.Add(this.adc);
+            this.aci.Controls.Add(this.ade);
+            this.aci.Controls.Add(this.adf);
+            this.aci.Controls.Add(this.adg);
+            this.aci.Location = new System.Drawing.Point(729, 675);
+            this.aci.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aci.Name = pa.sq.ED();
+            this.aci.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aci.Size = new System.Drawing.Size(643, 152);
+            this.aci.TabIndex = 273;
+            this.aci.TabStop = false;
+            this.aci.Text = pa.sq.Ed();
+            this.ya.SetToolTip(this.aci, pa.sq.EE());
+            // 
+            // afd
+            // 
+            this.afd.Location = new System.Drawing.Point(384, 119);
+            this.afd.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.afd.Name = pa.sq.Ee();
+            this.afd.Size = new System.Drawing.Size(241, 28);
+            this.afd.TabIndex = 9;
+            this.afd.Text = pa.sq.EF();
+            this.afd.UseVisualStyleBackColor = true;
+            this.afd.Click += new System.EventHandler(this.J);
+            // 
+            // acj
+            // 
+            this.acj.AutoSize = true;
+            this.acj.Location = new System.Drawing.Point(544, 61);
+            this.acj.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.acj.Name = pa.sq.Ef();
+            this.acj.Size = new System.Drawing.Size(25, 15);
+            this.acj.TabIndex = 8;
+            this.acj.Text = pa.sq.EG();
+            // 
+            // ack
+            // 
+            this.ack.AutoSize = true;
+            this.ack.Location = new System.Drawing.Point(461, 61);
+            this.ack.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.ack.Name = pa.sq.Eg();
+            this.ack.Size = new System.Drawing.Size(25, 15);
+            this.ack.TabIndex = 8;
+            this.ack.Text = pa.sq.EH();
+            // 
+            // acl
+            // 
+            this.acl.AutoSize = true;
+            this.acl.Location = new System.Drawing.Point(544, 92);
+            this.acl.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.acl.Name = pa.sq.Eh();
+            this.acl.Size = new System.Drawing.Size(25, 15);
+            this.acl.TabIndex = 8;
+            this.acl.Text = pa.sq.EI();
+            // 
+            // acm
+            // 
+            this.acm.AutoSize = true;
+            this.acm.Location = new System.Drawing.Point(463, 92);
+            this.acm.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.acm.Name = pa.sq.Ei();
+            this.acm.Size = new System.Drawing.Size(25, 15);
+            this.acm.TabIndex = 8;
+            this.acm.Text = pa.sq.EJ();
+            // 
+            // acn
+            // 
+            this.acn.AutoSize = true;
+            this.acn.Location = new System.Drawing.Point(353, 92);
+            this.acn.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.acn.Name = pa.sq.Ej();
+            this.acn.Size = new System.Drawing.Size(25, 15);
+            this.acn.TabIndex = 8;
+            this.acn.Text = pa.sq.EK();
+            // 
+            // aco
+            // 
+            this.aco.AutoSize = true;
+            this.aco.Location = new System.Drawing.Point(353, 61);
+            this.aco.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.aco.Name = pa.sq.Ek();
+            this.aco.Size = new System.Drawing.Size(25, 15);
+            this.aco.TabIndex = 8;
+            this.aco.Text = pa.sq.EL();
+            // 
+            // acp
+            // 
+            this.acp.Location = new System.Drawing.Point(261, 55);
+            this.acp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acp.Name = pa.sq.El();
+            this.acp.Size = new System.Drawing.Size(84, 26);
+            this.acp.TabIndex = 7;
+            this.acp.Text = pa.sq.EM();
+            this.acp.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.acp.UseVisualStyleBackColor = true;
+            this.acp.Click += new System.EventHandler(this.K);
+            // 
+            // acq
+            // 
+            this.acq.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.acq.FormattingEnabled = true;
+            this.acq.Location = new System.Drawing.Point(575, 88);
+            this.acq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acq.Name = pa.sq.Em();
+            this.acq.Size = new System.Drawing.Size(48, 23);
+            // All six combos in this row share TabIndex 6, and the labels share 8. Among equal
+            // values the order in Controls decides the tab order.
+            this.acq.TabIndex = 6;
+            // 
+            // acr
+            // 
+            this.acr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.acr.FormattingEnabled = true;
+            this.acr.Location = new System.Drawing.Point(493, 88);
+            this.acr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acr.Name = pa.sq.EN();
+            this.acr.Size = new System.Drawing.Size(48, 23);
+            this.acr.TabIndex = 6;
+            // 
+            // acs
+            // 
+            this.acs.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.acs.FormattingEnabled = true;
+            this.acs.Location = new System.Drawing.Point(385, 88);
+            this.acs.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acs.Name = pa.sq.En();
+            this.acs.Size = new System.Drawing.Size(72, 23);
+            this.acs.TabIndex = 6;
+            // 
+            // act
+            // 
+            this.act.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.act.FormattingEnabled = true;
+            this.act.Location = new System.Drawing.Point(575, 56);
+            this.act.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.act.Name = pa.sq.EO();
+            this.act.Size = new System.Drawing.Size(48, 23);
+            this.act.TabIndex = 6;
+            // 
+            // acu
+            // 
+            this.acu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.acu.FormattingEnabled = true;
+            this.acu.Location = new System.Drawing.Point(493, 56);
+            this.acu.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acu.Name = pa.sq.Eo();
+            this.acu.Size = new System.Drawing.Size(48, 23);
+            this.acu.TabIndex = 6;
+            // 
+            // acv
+            // 
+            this.acv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.acv.FormattingEnabled = true;
+            this.acv.Location = new System.Drawing.Point(385, 56);
+            this.acv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acv.Name = pa.sq.EP();
+            this.acv.Size = new System.Drawing.Size(72, 23);
+            this.acv.TabIndex = 6;
+            // 
+            // acw
+            // 
+            this.acw.AutoSize = true;
+            this.acw.Location = new System.Drawing.Point(383, 26);
+            this.acw.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.acw.Name = pa.sq.Ep();
+            this.acw.Size = new System.Drawing.Size(75, 15);
+            this.acw.TabIndex = 5;
+            this.acw.Text = pa.sq.EQ();
+            this.ya.SetToolTip(this.acw, pa.sq.Eq());
+            // 
+            // acx
+            // 
+            this.acx.Location = new System.Drawing.Point(464, 22);
+            this.acx.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acx.Name = pa.sq.ER();
+            this.acx.Size = new System.Drawing.Size(76, 25);
+            this.acx.TabIndex = 4;
+            // acx and aee show the same pa.sq.Er() caption but call different handlers (i and C).
+            this.acx.Text = pa.sq.Er();
+            this.acx.UseVisualStyleBackColor = true;
+            this.acx.Click += new System.EventHandler(this.i);
+            // 
+            // acy
+            // 
+            this.acy.Location = new System.Drawing.Point(547, 22);
+            this.acy.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.acy.Name = pa.sq.ES();
+            this.acy.Size = new System.Drawing.Size(76, 25);
+            this.acy.TabIndex = 4;
+            this.acy.Text = pa.sq.Es();
+            this.acy.UseVisualStyleBackColor = true;
+            this.acy.Click += new System.EventHandler(this.j);
+            // 
+            // aR
+            // 
+            this.aR.Location = new System.Drawing.Point(116, 56);
+            this.aR.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aR.Name = pa.sq.aP();
+            this.aR.Size = new System.Drawing.Size(140, 22);
+            this.aR.TabIndex = 2;
+            // 
+            // acz
+            // 
+            this.acz.AutoSize = true;
+            this.acz.Location = new System.Drawing.Point(11, 60);
+            this.acz.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.acz.Name = pa.sq.ET();
+            this.acz.Size = new System.Drawing.Size(92, 15);
+            this.acz.TabIndex = 1;
+            this.acz.Text = pa.sq.Et();
+            // 
+            // ada
+            // 
+            this.ada.AutoSize = true;
+            this.ada.Location = new System.Drawing.Point(27, 92);
+            this.ada.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.ada.Name = pa.sq.EU();
+            this.ada.Size = new System.Drawing.Size(78, 15);
+            this.ada.TabIndex = 1;
+            this.ada.Text = pa.sq.Eu();
+            // 
+            // adb
+            // 
+            this.adb.AutoSize = true;
+            this.adb.Location = new System.Drawing.Point(209, 28);
+            this.adb.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.adb.Name = pa.sq.EV();
+            this.adb.Size = new System.Drawing.Size(45, 15);
+            this.adb.TabIndex = 1;
+            this.adb.Text = pa.sq.Ev();
+            // 
+            // adc
+            // 
+            this.adc.AutoSize = true;
+            this.adc.Location = new System.Drawing.Point(61, 28);
+            this.adc.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.adc.Name = pa.sq.EW();
+            this.adc.Size = new System.Drawing.Size(45, 15);
+            this.adc.TabIndex = 1;
+            this.adc.Text = pa.sq.Ew();
+            // 
+            // ade
+            // 
+            this.ade.FormattingEnabled = true;
+            this.ade.Location = new System.Drawing.Point(116, 88);
+            this.ade.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ade.Name = pa.sq.ao();
+            this.ade.Size = new System.Drawing.Size(228, 23);
+            this.ade.TabIndex = 3;
+            // 
+            // adf
+            // 
+            this.adf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adf.FormattingEnabled = true;
+            this.adf.Location = new System.Drawing.Point(264, 22);
+            this.adf.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adf.Name = pa.sq.aK();
+            this.adf.Size = new System.Drawing.Size(80, 23);
+            this.adf.TabIndex = 1;
+            // 
+            // adg
+            // 
+            this.adg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adg.FormattingEnabled = true;
+            this.adg.Location = new System.Drawing.Point(116, 22);
+            this.adg.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adg.Name = pa.sq.aj();
+            this.adg.Size = new System.Drawing.Size(80, 23);
+            this.adg.TabIndex = 0;
+            // 
+            // adh
+            // 
+            this.adh.BackColor = System.Drawing.SystemColors.Window;
+            this.adh.Controls.Add(this.adi);
+            this.adh.Controls.Add(this.adj);
+            this.adh.Controls.Add(this.adk);
+            this.adh.Controls.Add(this.adl);
+            this.adh.Controls.Add(this.adm);
+            this.adh.Controls.Add(this.adn);
+            this.adh.Controls.Add(this.ado);
+            this.adh.Controls.Add(this.adp);
+            this.adh.Location = new System.Drawing.Point(732, 572);
+            this.adh.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adh.Name = pa.sq.EX();
+            this.adh.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adh.Size = new System.Drawing.Size(383, 100);
+            this.adh.TabIndex = 272;
+            this.adh.TabStop = false;
+            this.adh.Text = pa.sq.Ex();
+            this.ya.SetToolTip(this.adh, pa.sq.EY());
+            // 
+            // adi
+            // 
+            this.adi.AutoSize = true;
+            this.adi.Location = new System.Drawing.Point(197, 62);
+            this.adi.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.adi.Name = pa.sq.Ey();
+            this.adi.Size = new System.Drawing.Size(55, 15);
+            this.adi.TabIndex = 115;
+            // adi reuses pa.sq.de(), the same caption as abg in zv.
+            this.adi.Text = pa.sq.de();
+            // 
+            // adj
+            // 
+            this.adj.AutoSize = true;
+            this.adj.Location = new System.Drawing.Point(197, 28);
+            this.adj.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.adj.Name = pa.sq.EZ();
+            this.adj.Size = new System.Drawing.Size(55, 15);
+            this.adj.TabIndex = 115;
+            this.adj.Text = pa.sq.Ez();
+            // 
+            // adk
+            // 
+            this.adk.AutoSize = true;
+            this.adk.Location = new System.Drawing.Point(8, 62);
+            this.adk.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.adk.Name = pa.sq.eA();
+            this.adk.Size = new System.Drawing.Size(55, 15);
+            this.adk.TabIndex = 115;
+            this.adk.Text = pa.sq.ea();
+            // 
+            // adl
+            // 
+            this.adl.AutoSize = true;
+            this.adl.Location = new System.Drawing.Point(3, 28);
+            this.adl.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.adl.Name = pa.sq.eB();
+            this.adl.Size = new System.Drawing.Size(60, 15);
+            this.adl.TabIndex = 115;
+            this.adl.Text = pa.sq.eb();
+            // 
+            // adm
+            // 
+            this.adm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adm.FormattingEnabled = true;
+            this.adm.Location = new System.Drawing.Point(263, 58);
+            this.adm.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adm.Name = pa.sq.eC();
+            this.adm.Size = new System.Drawing.Size(108, 23);
+            this.adm.TabIndex = 3;
+            // 
+            // adn
+            // 
+            this.adn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adn.FormattingEnabled = true;
+            this.adn.Location = new System.Drawing.Point(263, 22);
+            this.adn.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adn.Name = pa.sq.ec();
+            this.adn.Size = new System.Drawing.Size(108, 23);
+            this.adn.TabIndex = 2;
+            // 
+            // ado
+            // 
+            this.ado.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ado.FormattingEnabled = true;
+            this.ado.Location = new System.Drawing.Point(73, 58);
+            this.ado.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ado.Name = pa.sq.eD();
+            this.ado.Size = new System.Drawing.Size(108, 23);
+            this.ado.TabIndex = 1;
+            // 
+            // adp
+            // 
+            this.adp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adp.FormattingEnabled = true;
+            this.adp.Location = new System.Drawing.Point(73, 22);
+            this.adp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adp.Name = pa.sq.ed();
+            this.adp.Size = new System.Drawing.Size(108, 23);
+            this.adp.TabIndex = 0;
+            // 
+            // adq
+            // 
+            this.adq.BackColor = System.Drawing.SystemColors.Window;
+            this.adq.Controls.Add(this.adr);
+            this.adq.Location = new System.Drawing.Point(729, 511);
+            this.adq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adq.Name = pa.sq.eE();
+            this.adq.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adq.Size = new System.Drawing.Size(183, 60);
+            this.adq.TabIndex = 278;
+            this.adq.TabStop = false;
+            this.adq.Text = pa.sq.ee();
+            this.ya.SetToolTip(this.adq, pa.sq.eF());
+            // 
+            // adr
+            // 
+            this.adr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adr.FormattingEnabled = true;
+            this.adr.Location = new System.Drawing.Point(33, 22);
+            this.adr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adr.Name = pa.sq.ag();
+            this.adr.Size = new System.Drawing.Size(116, 23);
+            this.adr.TabIndex = 245;
+            // 
+            // ads
+            // 
+            this.ads.BackColor = System.Drawing.SystemColors.Window;
+            this.ads.Controls.Add(this.adt);
+            this.ads.Location = new System.Drawing.Point(729, 450);
+            this.ads.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ads.Name = pa.sq.ef();
+            this.ads.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ads.Size = new System.Drawing.Size(183, 60);
+            this.ads.TabIndex = 270;
+            this.ads.TabStop = false;
+            this.ads.Text = pa.sq.eG();
+            this.ya.SetToolTip(this.ads, pa.sq.eg());
+            // 
+            // adt
+            // 
+            this.adt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adt.FormattingEnabled = true;
+            this.adt.Location = new System.Drawing.Point(33, 22);
+            this.adt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adt.Name = pa.sq.aE();
+            this.adt.Size = new System.Drawing.Size(116, 23);
+            this.adt.TabIndex = 0;
+            // 
+            // adu
+            // 
+            this.adu.BackColor = System.Drawing.SystemColors.Window;
+            this.adu.Controls.Add(this.adv);
+            this.adu.Location = new System.Drawing.Point(929, 389);
+            this.adu.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adu.Name = pa.sq.eH();
+            this.adu.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adu.Size = new System.Drawing.Size(183, 60);
+            this.adu.TabIndex = 269;
+            this.adu.TabStop = false;
+            this.adu.Text = pa.sq.eh();
+            this.ya.SetToolTip(this.adu, pa.sq.eI());
+            // 
+            // adv
+            // 
+            this.adv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adv.FormattingEnabled = true;
+            this.adv.Location = new System.Drawing.Point(33, 22);
+            this.adv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adv.Name = pa.sq.aC();
+            this.adv.Size = new System.Drawing.Size(116, 23);
+            this.adv.TabIndex = 0;
+            // 
+            // adw
+            // 
+            this.adw.BackColor = System.Drawing.SystemColors.Window;
+            this.adw.Controls.Add(this.adx);
+            this.adw.Location = new System.Drawing.Point(929, 450);
+            this.adw.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adw.Name = pa.sq.ei();
+            this.adw.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adw.Size = new System.Drawing.Size(183, 60);
+            this.adw.TabIndex = 271;
+            this.adw.TabStop = false;
+            this.adw.Text = pa.sq.eJ();
+            this.ya.SetToolTip(this.adw, pa.sq.ej());
+            // 
+            // adx
+            // 
+            this.adx.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adx.FormattingEnabled = true;
+            this.adx.Location = new System.Drawing.Point(33, 22);
+            this.adx.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adx.Name = pa.sq.aF();
+            this.adx.Size = new System.Drawing.Size(116, 23);
+            this.adx.TabIndex = 0;
+            // 
+            // ady
+            // 
+            this.ady.BackColor = System.Drawing.SystemColors.Window;
+            this.ady.Controls.Add(this.adz);
+            this.ady.Location = new System.Drawing.Point(729, 389);
+            this.ady.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ady.Name = pa.sq.eK();
+            this.ady.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ady.Size = new System.Drawing.Size(183, 60);
+            this.ady.TabIndex = 268;
+            this.ady.TabStop = false;
+            this.ady.Text = pa.sq.ek();
+            this.ya.SetToolTip(this.ady, pa.sq.eL());
+            // 
+            // adz
+            // 
+            this.adz.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.adz.FormattingEnabled = true;
+            this.adz.Location = new System.Drawing.Point(33, 22);
+            this.adz.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.adz.Name = pa.sq.w();
+            this.adz.Size = new System.Drawing.Size(116, 23);
+            this.adz.TabIndex = 0;
+            // 
+            // aea
+            // 
+            this.aea.BackColor = System.Drawing.SystemColors.Window;
+            this.aea.Controls.Add(this.aeb);
+            this.aea.Controls.Add(this.aec);
+            this.aea.Controls.Add(this.ar);
+            this.aea.Controls.Add(this.aS);
+            this.aea.Controls.Add(this.aed);
+            this.aea.Controls.Add(this.aee);
+            this.aea.Controls.Add(this.aef);
+            this.aea.Location = new System.Drawing.Point(1389, 389);
+            this.aea.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aea.Name = pa.sq.el();
+            this.aea.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aea.Size = new System.Drawing.Size(276, 439);
+            this.aea.TabIndex = 276;
+            this.aea.TabStop = false;
+            this.aea.Text = pa.sq.eM();
+            this.ya.SetToolTip(this.aea, pa.sq.em());
+            // 
+            // aeb
+            // 
+            this.aeb.Font = new System.Drawing.Font(pa.sq.Dy(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aeb.Location = new System.Drawing.Point(185, 25);
+            this.aeb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aeb.Name = pa.sq.eN();
+            this.aeb.Size = new System.Drawing.Size(79, 25);
+            this.aeb.TabIndex = 242;
+            this.aeb.Text = pa.sq.en();
+            // aeb and aec get BottomCenter text but no Click handler in this method.
+            this.aeb.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.aeb.UseVisualStyleBackColor = true;
+            // 
+            // aec
+            // 
+            this.aec.Font = new System.Drawing.Font(pa.sq.Dy(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.aec.Location = new System.Drawing.Point(185, 50);
+            this.aec.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aec.Name = pa.sq.eO();
+            this.aec.Size = new System.Drawing.Size(79, 25);
+            this.aec.TabIndex = 242;
+            this.aec.Text = pa.sq.eo();
+            this.aec.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.aec.UseVisualStyleBackColor = true;
+            // 
+            // ar
+            // 
+            this.ar.Location = new System.Drawing.Point(12, 81);
+            this.ar.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ar.Name = pa.sq.eP();
+            // ar is read-only, so its value only comes from code, such as a list click through H.
+            this.ar.ReadOnly = true;
+            this.ar.Size = new System.Drawing.Size(77, 22);
+            this.ar.TabIndex = 241;
+            // 
+            // aS
+            // 
+            this.aS.Location = new System.Drawing.Point(96, 81);
+            this.aS.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aS.Name = pa.sq.ep();
+            this.aS.Size = new System.Drawing.Size(171, 22);
+            this.aS.TabIndex = 241;
+            // 
+            // aed
+            // 
+            this.aed.Location = new System.Drawing.Point(99, 25);
+            this.aed.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aed.Name = pa.sq.eQ();
+            this.aed.Size = new System.Drawing.Size(79, 50);
+            this.aed.TabIndex = 4;
+            this.aed.Text = pa.sq.eq();
+            this.aed.UseVisualStyleBackColor = true;
+            this.aed.Click += new System.EventHandler(this.b);
+            // 
+            // aee
+            // 
+            this.aee.Location = new System.Drawing.Point(12, 25);
+            this.aee.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aee.Name = pa.sq.eR();
+            this.aee.Size = new System.Drawing.Size(79, 50);
+            this.aee.TabIndex = 3;
+            this.aee.Text = pa.sq.Er();
+            this.aee.UseVisualStyleBackColor = true;
+            this.aee.Click += new System.EventHandler(this.C);
+            // 
+            // aef
+            // 
+            this.aef.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.aeg,
+            this.aeh,
+            this.aei});
+            // Full-row select and MultiSelect false allow exactly one row to be chosen at a time.
+            // Handler H runs on Click, so it must also cope with a click on empty space where
+            // nothing is selected.
+            this.aef.FullRowSelect = true;
+            this.aef.GridLines = true;
+            // The headers are not clickable, so no column sort can reorder the rows behind the
+            // handlers.
+            this.aef.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
+            // HideSelection false keeps the chosen row highlighted while focus moves to the edit
+            // boxes below the list.
+            this.aef.HideSelection = false;
+            this.aef.Location = new System.Drawing.Point(12, 110);
+            this.aef.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aef.MultiSelect = false;
+            this.aef.Name = pa.sq.er();
+            this.aef.Size = new System.Drawing.Size(255, 320);
+            this.aef.TabIndex = 236;
+            this.aef.UseCompatibleStateImageBehavior = false;
+            this.aef.View = System.Windows.Forms.View.Details;
+            this.aef.Click += new System.EventHandler(this.H);
+            // 
+            // aeg
+            // 
+            this.aeg.Text = pa.sq.C();
+            // A width of 0 hides the first column while its text stays readable from code. Each
+            // item's first subitem can hold a key the user never sees.
+            this.aeg.Width = 0;
+            // 
+            // aeh
+            // 
+            this.aeh.Text = pa.sq.av();
+            // The visible columns are 30 and 100 px wide, 130 px in all, inside a 255 px list.
+            this.aeh.Width = 30;
+            // 
+            // aei
+            // 
+            this.aei.Text = pa.sq.eS();
+            this.aei.Width = 100;
+            // 
+            // aeq
+            // 
+            this.aeq.AutoSize = true;
+            this.aeq.Location = new System.Drawing.Point(1076, 69);
+            this.aeq.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.aeq.Name = pa.sq.es();
+            this.aeq.Size = new System.Drawing.Size(60, 15);
+            this.aeq.TabIndex = 310;
+            this.aeq.Text = pa.sq.eT();
+            this.ya.SetToolTip(this.aeq, pa.sq.et());
+            // 
+            // yb
+            // 
+            this.yb.Location = new System.Drawing.Point(1077, 335);
+            this.yb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.yb.Name = pa.sq.eU();
+            this.yb.Size = new System.Drawing.Size(57, 29);
+            this.yb.TabIndex = 303;
+            // yb, yg, zq, zt, abk, abo, abt, abv and aek are the nine x 1077 row buttons. All
+            // share caption Es() and handler e, so e has to tell rows apart by sender.
+            this.yb.Text = pa.sq.Es();
+            this.yb.UseVisualStyleBackColor = true;
+            this.yb.Click += new System.EventHandler(this.e);
+            // 
+            // ye
+            // 
+            this.ye.Location = new System.Drawing.Point(543, 335);
+            this.ye.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ye.Name = pa.sq.Bg();
+            this.ye.Size = new System.Drawing.Size(57, 29);
+            this.ye.TabIndex = 281;
+            this.ye.Text = pa.sq.eu();
+            this.ye.UseVisualStyleBackColor = true;
+            this.ye.Click += new System.EventHandler(this.I);
+            // 
+            // yg
+            // 
+            this.yg.Location = new System.Drawing.Point(1077, 304);
+            this.yg.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.yg.Name = pa.sq.eV();
+            this.yg.Size = new System.Drawing.Size(57, 29);
+            this.yg.TabIndex = 302;
+            this.yg.Text = pa.sq.Es();
+            this.yg.UseVisualStyleBackColor = true;
+            this.yg.Click += new System.EventHandler(this.e);
+            // 
+            // zq
+            // 
+            this.zq.Location = new System.Drawing.Point(1077, 272);
+            this.zq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zq.Name = pa.sq.ev();
+            this.zq.Size = new System.Drawing.Size(57, 29);
+            this.zq.TabIndex = 297;
+            this.zq.Text = pa.sq.Es();
+            this.zq.UseVisualStyleBackColor = true;
+            this.zq.Click += new System.EventHandler(this.e);
+            // 
+            // zs
+            // 
+            this.zs.Location = new System.Drawing.Point(543, 304);
+            this.zs.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zs.Name = pa.sq.BG();
+            this.zs.Size = new System.Drawing.Size(57, 29);
+            this.zs.TabIndex = 282;
+            this.zs.Text = pa.sq.eu();
+            this.zs.UseVisualStyleBackColor = true;
+            this.zs.Click += new System.EventHandler(this.I);
+            // 
+            // zt
+            // 
+            this.zt.Location = new System.Drawing.Point(1077, 241);
+            this.zt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.zt.Name = pa.sq.eW();
+            this.zt.Size = new System.Drawing.Size(57, 29);
+            this.zt.TabIndex = 294;
+            this.zt.Text = pa.sq.Es();
+            this.zt.UseVisualStyleBackColor = true;
+            this.zt.Click += new System.EventHandler(this.e);
+            // 
+            // abk
+            // 
+            this.abk.Location = new System.Drawing.Point(1077, 210);
+            this.abk.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abk.Name = pa.sq.ew();
+            this.abk.Size = new System.Drawing.Size(57, 29);
+            this.abk.TabIndex = 292;
+            this.abk.Text = pa.sq.Es();
+            this.abk.UseVisualStyleBackColor = true;
+            this.abk.Click += new System.EventHandler(this.e);
+            // 
+            // abm
+            // 
+            this.abm.Location = new System.Drawing.Point(543, 272);
+            this.abm.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abm.Name = pa.sq.Bf();
+            this.abm.Size = new System.Drawing.Size(57, 29);
+            this.abm.TabIndex = 286;
+            this.abm.Text = pa.sq.eu();
+            this.abm.UseVisualStyleBackColor = true;
+            this.abm.Click += new System.EventHandler(this.I);
+            // 
+            // abo
+            // 
+            this.abo.Location = new System.Drawing.Point(1077, 179);
+            this.abo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abo.Name = pa.sq.eX();
+            this.abo.Size = new System.Drawing.Size(57, 29);
+            this.abo.TabIndex = 288;
+            this.abo.Text = pa.sq.Es();
+            this.abo.UseVisualStyleBackColor = true;
+            this.abo.Click += new System.EventHandler(this.e);
+            // 
+            // abp
+            // 
+            this.abp.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.abp.Location = new System.Drawing.Point(232, 21);
+            this.abp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abp.Name = pa.sq.ex();
+            this.abp.Size = new System.Drawing.Size(123, 35);
+            this.abp.TabIndex = 275;
+            this.abp.Text = pa.sq.eY();
+            this.abp.UseVisualStyleBackColor = true;
+            this.abp.Click += new System.EventHandler(this.F);
+            // 
+            // abr
+            // 
+            this.abr.Location = new System.Drawing.Point(543, 85);
+            this.abr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abr.Name = pa.sq.Bc();
+            this.abr.Size = new System.Drawing.Size(57, 29);
+            this.abr.TabIndex = 277;
+            this.abr.Text = pa.sq.eu();
+            this.abr.UseVisualStyleBackColor = true;
+            this.abr.Click += new System.EventHandler(this.I);
+            // 
+            // abt
+            // 
+            this.abt.Location = new System.Drawing.Point(1077, 148);
+            this.abt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abt.Name = pa.sq.ey();
+            this.abt.Size = new System.Drawing.Size(57, 29);
+            this.abt.TabIndex = 285;
+            this.abt.Text = pa.sq.Es();
+            this.abt.UseVisualStyleBackColor = true;
+            this.abt.Click += new System.EventHandler(this.e);
+            // 
+            // abu
+            // 
+            this.abu.Location = new System.Drawing.Point(543, 179);
+            this.abu.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abu.Name = pa.sq.BE();
+            this.abu.Size = new System.Drawing.Size(57, 29);
+            this.abu.TabIndex = 290;
+            this.abu.Text = pa.sq.eu();
+            this.abu.UseVisualStyleBackColor = true;
+            this.abu.Click += new System.EventHandler(this.I);
+            // 
+            // abv
+            // 
+            this.abv.Location = new System.Drawing.Point(1077, 116);
+            this.abv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.abv.Name = pa.sq.eZ();
+            this.abv.Size = new System.Drawing.Size(57, 29);
+            this.abv.TabIndex = 283;
+            this.abv.Text = pa.sq.Es();
+            this.abv.UseVisualStyleBackColor = true;
+            this.abv.Click += new System.EventHandler(this.e);
+            // 
+            // aej
+            // 
+            this.aej.Location = new System.Drawing.Point(543, 116);
+            this.aej.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aej.Name = pa.sq.BD();
+            this.aej.Size = new System.Drawing.Size(57, 29);
+            this.aej.TabIndex = 301;
+            this.aej.Text = pa.sq.eu();
+            this.aej.UseVisualStyleBackColor = true;
+            this.aej.Click += new System.EventHandler(this.I);
+            // 
+            // aek
+            // 
+            this.aek.Location = new System.Drawing.Point(1077, 85);
+            this.aek.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aek.Name = pa.sq.ez();
+            this.aek.Size = new System.Drawing.Size(57, 29);
+            this.aek.TabIndex = 280;
+            this.aek.Text = pa.sq.Es();
+            this.aek.UseVisualStyleBackColor = true;
+            this.aek.Click += new System.EventHandler(this.e);
+            // 
+            // ael
+            // 
+            this.ael.Location = new System.Drawing.Point(543, 241);
+            this.ael.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.ael.Name = pa.sq.BF();
+            this.ael.Size = new System.Drawing.Size(57, 29);
+            this.ael.TabIndex = 293;
+            this.ael.Text = pa.sq.eu();
+            this.ael.UseVisualStyleBackColor = true;
+            this.ael.Click += new System.EventHandler(this.I);
+            // 
+            // aem
+            // 
+            this.aem.Location = new System.Drawing.Point(543, 210);
+            this.aem.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aem.Name = pa.sq.Be();
+            this.aem.Size = new System.Drawing.Size(57, 29);
+            this.aem.TabIndex = 298;
+            this.aem.Text = pa.sq.eu();
+            this.aem.UseVisualStyleBackColor = true;
+            this.aem.Click += new System.EventHandler(this.I);
+            // 
+            // aen
+            // 
+            this.aen.Location = new System.Drawing.Point(543, 148);
+            this.aen.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aen.Name = pa.sq.Bd();
+            this.aen.Size = new System.Drawing.Size(57, 29);
+            this.aen.TabIndex = 296;
+            this.aen.Text = pa.sq.eu();
+            this.aen.UseVisualStyleBackColor = true;
+            this.aen.Click += new System.EventHandler(this.I);
+            // 
+            // aeo
+            // 
+            this.aeo.Location = new System.Drawing.Point(1312, 10);
+            this.aeo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aeo.Name = pa.sq.FA();
+            this.aeo.Size = new System.Drawing.Size(168, 46);
+            this.aeo.TabIndex = 264;
+            this.aeo.Text = pa.sq.du();
+            this.aeo.UseVisualStyleBackColor = true;
+            // aeo and aep are the two large top-right buttons, at 168x46.
+            this.aeo.Click += new System.EventHandler(this.B);
+            // 
+            // aep
+            // 
+            this.aep.Location = new System.Drawing.Point(1508, 10);
+            this.aep.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aep.Name = pa.sq.Fa();
+            this.aep.Size = new System.Drawing.Size(168, 46);
+            this.aep.TabIndex = 265;
+            this.aep.Text = pa.sq.dt();
+            this.aep.UseVisualStyleBackColor = true;
+            this.aep.Click += new System.EventHandler(this.a);
+            // 
+            // aes
+            // 
+            this.aes.Location = new System.Drawing.Point(363, 21);
+            this.aes.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.aes.Name = pa.sq.FB();
+            this.aes.Size = new System.Drawing.Size(141, 35);
+            this.aes.TabIndex = 311;
+            this.aes.Text = pa.sq.Fb();
+            this.aes.UseVisualStyleBackColor = true;
+            this.aes.Click += new System.EventHandler(this.l);
+            // 
+            // afc
+            // 
+            this.afc.AutoSize = true;
+            // afc through aeu are nine row-number labels at x 21, one per row, 31 px apart,
+            // starting at y 91. They sit 3 px below each row's fields.
+            this.afc.Location = new System.Drawing.Point(21, 91);
+            this.afc.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.afc.Name = pa.sq.FC();
+            this.afc.Size = new System.Drawing.Size(27, 15);
+            this.afc.TabIndex = 312;
+            this.afc.Text = pa.sq.Fc();
+            // 
+            // afb
+            // 
+            this.afb.AutoSize = true;
+            this.afb.Location = new System.Drawing.Point(21, 122);
+            this.afb.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.afb.Name = pa.sq.FD();
+            this.afb.Size = new System.Drawing.Size(27, 15);
+            this.afb.TabIndex = 312;
+            this.afb.Text = pa.sq.Fd();
+            // 
+            // afa
+            // 
+            this.afa.AutoSize = true;
+            this.afa.Location = new System.Drawing.Point(21, 154);
+            this.afa.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.afa.Name = pa.sq.FE();
+            this.afa.Size = new System.Drawing.Size(27, 15);
+            this.afa.TabIndex = 312;
+            this.afa.Text = pa.sq.Fe();
+            // 
+            // aez
+            // 
+            this.aez.AutoSize = true;
+            this.aez.Location = new System.Drawing.Point(21, 185);
+            this.aez.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.aez.Name = pa.sq.FF();
+            this.aez.Size = new System.Drawing.Size(27, 15);
+            this.aez.TabIndex = 312;
+            this.aez.Text = pa.sq.Ff();
+            // 
+            // aey
+            // 
+            this.aey.AutoSize = true;
+            this.aey.Location = new System.Drawing.Point(21, 216);
+            this.aey.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.aey.Name = pa.sq.FG();
+            this.aey.Size = new System.Drawing.Size(27, 15);
+            this.aey.TabIndex = 312;
+            this.aey.Text = pa.sq.Fg();
+            // 
+            // aex
+            // 
+            this.aex.AutoSize = true;
+            this.aex.Location = new System.Drawing.Point(21, 248);
+            this.aex.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.aex.Name = pa.sq.FH();
+            this.aex.Size = new System.Drawing.Size(27, 15);
+            this.aex.TabIndex = 312;
+            this.aex.Text = pa.sq.Fh();
+            // 
+            // aew
+            // 
+            this.aew.AutoSize = true;
+            this.aew.Location = new System.Drawing.Point(21, 279);
+            this.aew.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.aew.Name = pa.sq.FI();
+            this.aew.Size = new System.Drawing.Size(27, 15);
+            this.aew.TabIndex = 312;
+            this.aew.Text = pa.sq.Fi();
+            // 
+            // aev
+            // 
+            this.aev.AutoSize = true;
+            this.aev.Location = new System.Drawing.Point(21, 310);
+            this.aev.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.aev.Name = pa.sq.FJ();
+            this.aev.Size = new System.Drawing.Size(27, 15);
+            this.aev.TabIndex = 312;
+            this.aev.Text = pa.sq.Fj();
+            // 
+            // aeu
+            // 
+            this.aeu.AutoSize = true;
+            this.aeu.Location = new System.Drawing.Point(21, 341);
+            this.aeu.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.aeu.Name = pa.sq.FK();
+            this.aeu.Size = new System.Drawing.Size(27, 15);
+            this.aeu.TabIndex = 312;
+            this.aeu.Text = pa.sq.Fk();
+            // 
+            // frmMain
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // AutoSize lets the form grow to fit its children beyond the 1685x838 client size.
+            // FixedSingle and no Maximize box stop the user from resizing it.
+            this.AutoSize = true;
+            this.BackColor = System.Drawing.SystemColors.Window;
+            this.ClientSize = new System.Drawing.Size(1685, 838);
+            // Children are added in reverse of declaration order. This order sets z-order and
+            // breaks ties between equal TabIndex values.
+            this.Controls.Add(this.aeu);
+            this.Controls.Add(this.aev);
+            this.Controls.Add(this.aew);
+            this.Controls.Add(this.aex);
+            this.Controls.Add(this.aey);
+            this.Controls.Add(this.aez);
+            this.Controls.Add(this.afa);
+            this.Controls.Add(this.afb);
+            this.Controls.Add(this.afc);
+            this.Controls.Add(this.aes);
+            this.Controls.Add(this.aeq);
+            this.Controls.Add(this.yb);
+            this.Controls.Add(this.yc);
+            this.Controls.Add(this.yd);
+            this.Controls.Add(this.ye);
+            this.Controls.Add(this.yf);
+            this.Controls.Add(this.yg);
+            this.Controls.Add(this.yh);
+            this.Controls.Add(this.yi);
+            this.Controls.Add(this.zp);
+            this.Controls.Add(this.zq);
+            this.Controls.Add(this.zr);
+            this.Controls.Add(this.zs);
+            this.Controls.Add(this.zt);
+            this.Controls.Add(this.zu);
+            this.Controls.Add(this.zv);
+            this.Controls.Add(this.abj);
+            this.Controls.Add(this.abk);
+            this.Controls.Add(this.abl);
+            this.Controls.Add(this.abm);
+            this.Controls.Add(this.abn);
+            this.Controls.Add(this.abo);
+            this.Controls.Add(this.abp);
+            this.Controls.Add(this.abq);
+            this.Controls.Add(this.abr);
+            this.Controls.Add(this.abs);
+            this.Controls.Add(this.abt);
+            this.Controls.Add(this.abu);
+            this.Controls.Add(this.abv);
+            this.Controls.Add(this.abw);
+            this.Controls.Add(this.aby);
+            this.Controls.Add(this.aci);
+            this.Controls.Add(this.adh);
+            this.Controls.Add(this.adq);
+            this.Controls.Add(this.ads);
+            this.Controls.Add(this.adu);
+            this.Controls.Add(this.adw);
+            this.Controls.Add(this.ady);
+            this.Controls.Add(this.aea);
+            this.Controls.Add(this.aej);
+            this.Controls.Add(this.aek);
+            this.Controls.Add(this.ael);
+            this.Controls.Add(this.aem);
+            this.Controls.Add(this.aen);
+            this.Controls.Add(this.aeo);
+            this.Controls.Add(this.aep);
+            this.Controls.Add(this.ao);
+            this.Controls.Add(this.aO);
+            this.Controls.Add(this.aK);
+            this.Controls.Add(this.an);
+            this.Controls.Add(this.aj);
+            this.Controls.Add(this.aN);
+            this.Controls.Add(this.aJ);
+            this.Controls.Add(this.am);
+            this.Controls.Add(this.ai);
+            this.Controls.Add(this.aM);
+            this.Controls.Add(this.aI);
+            this.Controls.Add(this.al);
+            this.Controls.Add(this.ah);
+            this.Controls.Add(this.aL);
+            this.Controls.Add(this.aH);
+            this.Controls.Add(this.ak);
+            this.Controls.Add(this.ag);
+            this.Controls.Add(this.aG);
+            this.Controls.Add(this.ac);
+            this.Controls.Add(this.xt);
+            this.Controls.Add(this.xu);
+            this.Controls.Add(this.aD);
+            this.Controls.Add(this.xv);
+            this.Controls.Add(this.ad);
+            this.Controls.Add(this.aE);
+            this.Controls.Add(this.ae);
+            this.Controls.Add(this.xw);
+            this.Controls.Add(this.xx);
+            this.Controls.Add(this.aF);
+            this.Controls.Add(this.af);
+            this.Controls.Add(this.we);
+            this.Controls.Add(this.wf);
+            this.Controls.Add(this.wg);
+            this.Controls.Add(this.wh);
+            this.Controls.Add(this.wi);
+            this.Controls.Add(this.wj);
+            this.Controls.Add(this.wk);
+            this.Controls.Add(this.wl);
+            this.Controls.Add(this.wm);
+            this.Controls.Add(this.wn);
+            this.Controls.Add(this.wo);
+            this.Controls.Add(this.wp);
+            this.Controls.Add(this.wq);
+            this.Controls.Add(this.wr);
+            this.Controls.Add(this.ws);
+            this.Controls.Add(this.wt);
+            this.Controls.Add(this.wu);
+            this.Controls.Add(this.wv);
+            this.Controls.Add(this.ww);
+            this.Controls.Add(this.wx);
+            this.Controls.Add(this.wy);
+            this.Controls.Add(this.wz);
+            this.Controls.Add(this.xa);
+            this.Controls.Add(this.xb);
+            this.Controls.Add(this.xc);
+            this.Controls.Add(this.xd);
+            this.Controls.Add(this.xe);
+            this.Controls.Add(this.xf);
+            this.Controls.Add(this.xg);
+            this.Controls.Add(this.xh);
+            this.Controls.Add(this.xi);
+            this.Controls.Add(this.xj);
+            this.Controls.Add(this.xk);
+            this.Controls.Add(this.xl);
+            this.Controls.Add(this.xm);
+            this.Controls.Add(this.xn);
+            this.Controls.Add(this.Z);
+            this.Controls.Add(this.xo);
+            this.Controls.Add(this.xp);
+            this.Controls.Add(this.z);
+            this.Controls.Add(this.xq);
+            this.Controls.Add(this.aA);
+            this.Controls.Add(this.aa);
+            this.Controls.Add(this.aB);
+            this.Controls.Add(this.xr);
+            this.Controls.Add(this.xs);
+            this.Controls.Add(this.ab);
+            this.Controls.Add(this.aC);
+            this.Controls.Add(this.vg);
+            this.Controls.Add(this.vh);
+            this.Controls.Add(this.vi);
+            this.Controls.Add(this.vj);
+            this.Controls.Add(this.vk);
+            this.Controls.Add(this.vl);
+            this.Controls.Add(this.vm);
+            this.Controls.Add(this.vn);
+            this.Controls.Add(this.vo);
+            this.Controls.Add(this.vp);
+            this.Controls.Add(this.vq);
+            this.Controls.Add(this.vr);
+            this.Controls.Add(this.vs);
+            this.Controls.Add(this.vt);
+            this.Controls.Add(this.vu);
+            this.Controls.Add(this.vv);
+            this.Controls.Add(this.vw);
+            this.Controls.Add(this.vx);
+            this.Controls.Add(this.vy);
+            this.Controls.Add(this.vz);
+            this.Controls.Add(this.wa);
+            this.Controls.Add(this.wb);
+            this.Controls.Add(this.wc);
+            this.Controls.Add(this.wd);
+            this.Controls.Add(this.uu);
+            this.Controls.Add(this.uv);
+            this.Controls.Add(this.uw);
+            this.Controls.Add(this.ux);
+            this.Controls.Add(this.uy);
+            this.Controls.Add(this.uz);
+            this.Controls.Add(this.va);
+            this.Controls.Add(this.vb);
+            this.Controls.Add(this.vc);
+            this.Controls.Add(this.vd);
+            this.Controls.Add(this.ve);
+            this.Controls.Add(this.vf);
+            this.Controls.Add(this.ut);
+            this.Controls.Add(this.us);
+            this.Controls.Add(this.ur);
+            this.Controls.Add(this.uq);
+            this.Controls.Add(this.un);
+            this.Controls.Add(this.up);
+            this.Controls.Add(this.uo);
+            this.Controls.Add(this.um);
+            this.Controls.Add(this.ul);
+            this.Controls.Add(this.uk);
+            this.Controls.Add(this.uj);
+            this.Controls.Add(this.ui);
+            this.Controls.Add(this.uh);
+            // Double buffering cuts flicker when this many controls repaint at once.
+            this.DoubleBuffered = true;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            // The form icon is loaded from resources by a pa.sq key, in the same way as the error
+            // icon.
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(pa.sq.FL())));
+            this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.MaximizeBox = false;
+            this.Name = pa.sq.Fl();
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = pa.sq.FM();
+            // Load, SizeChanged and form-level Validating are wired last, after all child handlers
+            // exist.
+            this.Load += new System.EventHandler(this.A);
+            // SizeChanged runs L; with AutoSize on, layout changes made from code can trigger it
+            // as well as the user.
+            this.SizeChanged += new System.EventHandler(this.L);
+            // The form's own Validating also goes to a, the handler used by the code fields.
+            this.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            ((System.ComponentModel.ISupportInitialize)(this.xv)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xw)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xx)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wm)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wn)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wz)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xg)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xq)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xr)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xs)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vw)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wa)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wb)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.up)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uj)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xy)).EndInit();
+            // ResumeLayout(false) skips an immediate pass, and PerformLayout then runs one pass
+            // over the finished group. Groups with only one child (abw, adq, ads, adu, adw, ady)
+            // skip PerformLayout.
+            this.yi.ResumeLayout(false);
+            this.yi.PerformLayout();
+            this.zv.ResumeLayout(false);
+            this.zv.PerformLayout();
+            this.abw.ResumeLayout(false);
+            this.aby.ResumeLayout(false);
+            this.aby.PerformLayout();
+            this.aci.ResumeLayout(false);
+            this.aci.PerformLayout();
+            this.adh.ResumeLayout(false);
+            this.adh.PerformLayout();
+            this.adq.ResumeLayout(false);
+            this.ads.ResumeLayout(false);
+            this.adu.ResumeLayout(false);
+            this.adw.ResumeLayout(false);
+            this.ady.ResumeLayout(false);
+            this.aea.ResumeLayout(false);
+            this.aea.PerformLayout();
+            // The form resumes last, so its single layout pass sees every child group already laid
+            // out.
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+
+	}
+}

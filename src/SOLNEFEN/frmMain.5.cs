@@ -1,0 +1,659 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Media;
+using Renci.SshNet;
+
+namespace SOLNEFEN
+{
+    public partial class frmMain : Form
+    {
+        private static readonly string iosettingpath = pa.sq.Fm();
+        private static readonly string plcsettingpath = pa.sq.FN();
+        private static readonly string configpath = pa.sq.Fn();
+        private static readonly string checkIPpath = pa.sq.FO();
+        private static readonly string PCIDpath = pa.sq.Fo();
+        private static readonly string cameraIDpath = pa.sq.FP();
+        private static readonly string defaultpath = pa.sq.aq();
+        private static readonly string tmppath = pa.sq.Fp();
+        private static readonly string rackpath = pa.sq.FQ();
+        private static readonly string kpmpath = pa.sq.Fq();
+
+        void AlertMsg1()
+        {
+            CenterMessageBox.Show(this, pa.sq.FR(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        void AlertMsg2()
+        {
+            CenterMessageBox.Show(this, pa.sq.Fr(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        void AlertMsg3()
+        {
+            CenterMessageBox.Show(this, pa.sq.FR(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        void ComboDisplay()
+        {
+            yj.DisplayMember = pa.sq.FS();
+        }
+
+        void ComboValue()
+        {
+            yj.ValueMember = pa.sq.Fs();
+        }
+
+        void ComboIndex()
+        {
+            yj.SelectedIndex = -1;
+        }
+        void RefreshForm()
+        {
+            this.Refresh();
+        }
+
+
+        void Configurationbackup()
+        {
+        	setdeviceiptext();
+            // The progress task starts before connecting so that feedback runs while the blocking
+            // download happens on this thread.
+            Task.Factory.StartNew(TaskAction);           
+            // The connection info is built before the download, from the address in uq.Text and
+            // the stored credentials te and tf.
+            ta = new PasswordConnectionInfo(uq.Text, te, tf);
+            // A 10 s timeout limits how long a connect attempt can hang.
+            ta.Timeout = TimeSpan.FromSeconds(10);
+
+
+            GetConfigurationFiles();
+            // tv is incremented on each successful download, so this branch runs only when exactly
+            // one download has succeeded so far.
+            if (tv == 1)
+            {
+                textboxinput();
+            }
+
+            if (ti)
+            {
+                tb = true;
+
+            }
+            setreadytext();
+        }
+
+        private void TaskAction()
+        {
+            StringBuilder output = new StringBuilder();
+            // The progress loop runs in cycles of five 800 ms ticks, about 4 s per cycle, and
+            // clears the accumulated text after each cycle. It stops only once bolinputend is set,
+            // then resets the button text on the UI thread.
+            while (!bolinputend)
+            {
+                for (int i = 0; i < 5; i++)
+                {
+                    if (bolinputend)
+                    {
+                    	break;
+                    }
+                    // Invoke blocks until the UI thread has run the delegate, so this background
+                    // loop waits for each progress update to finish.
+                    this.Invoke((Action)delegate
+                    {
+                         ShowProgress(output);
+                    });
+                    Thread.Sleep(800);
+                }
+                output.Clear();
+            }
+            this.Invoke((Action)ButtonTextReset);
+        }
+
+        void ButtonTextReset()
+        {
+            aeo.Text = pa.sq.du();
+        }
+
+        void EnableAllButton()
+        {
+            
+            aef.Enabled = true;
+        }
+
+        void DisableAllButton()
+        {
+            // Only controls of type Button are disabled here. aef is disabled on its own line
+            // after the loop.
+            List<Control> listInstr = GetAllControls<Control>(this);
+            foreach (Control item in listInstr)
+            {
+                if (item is Button)
+                {
+                    item.Enabled = false;
+                }
+            }
+            aef.Enabled = false;
+        }
+
+        void viewEdge()
+        {
+            Control[] ctl;
+        	setdeviceiptext();
+        	try
+            {
+                // tg and th are taken from ar.Text. th adds a fixed suffix and forms the folder
+                // segment placed between defaultpath and each file name below.
+                tg = ar.Text;
+                th = ar.Text + pa.sq.aV();
+            }
+            catch (Exception)
+            {
+                CenterMessageBox.Show(this, pa.sq.FT(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            // The connection info and the control lookup are cleared so that nothing from an
+            // earlier run carries over.
+            ta = null;
+            ctl = null;
+            
+            ta = new PasswordConnectionInfo(uq.Text, te, tf);
+                    try
+                    {
+                        byte[] file = File.ReadAllBytes(defaultpath + th + PCIDpath);
+                        byte[] file2 = File.ReadAllBytes(defaultpath + th + cameraIDpath);
+                        int sizecam = Marshal.SizeOf(typeof(camera_setting));
+                        int sizecam2 = Marshal.SizeOf(typeof(camera_setting2));
+                        for (int i = 0; i < 9; i++)
+                        {
+                            // Each file holds nine fixed-size records laid back to back, so record
+                            // i starts at byte i * size. A file shorter than nine records gives a
+                            // short slice for the last ones, and any resulting exception is
+                            // swallowed so the rest of the form still loads.
+                            tt[i] = BytesToStructure<camera_setting>((file.Skip(i * sizecam).Take(sizecam)).ToArray());
+                            tu[i] = BytesToStructure<camera_setting2>((file2.Skip(i * sizecam2).Take(sizecam2)).ToArray());
+                        }
+                        reloadCameraSetting();
+
+                    }
+                    catch
+                    { }
+
+                    try
+                    {
+                        Dictionary<string, string> mydic = new Dictionary<string, string>();
+                        using (StreamReader sr = new StreamReader(defaultpath + th + iosettingpath, false))
+                        {
+                            mydic.Add(pa.sq.x(), pa.sq.I());
+                            mydic.Add(pa.sq.Y(), pa.sq.H());
+                            // The file is split on '\n' only, so a line ending in "\r\n" keeps its
+                            // '\r' in its last field. The number of comma fields in line 0 decides
+                            // how many numbered combo boxes, 1..n, are looked up.
+                            tc = sr.ReadToEnd().Split('\n');
+                            td = tc[0].Split(',');
+                            for (int i = 0; i < td.Length; i++)
+                            {
+                                // Controls.Find searches all nested containers. If no control has
+                                // this name, ctl[0] throws, and the outer catch then reports the
+                                // load as failed.
+                                ctl = Controls.Find(pa.sq.y() + (i + 1), true);
+                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                // The lambdas capture the loop variables ctl and i. This works
+                                // because Invoke is synchronous, so each delegate runs before the
+                                // loop moves on.
+                                this.Invoke((Action)(() => EnableFeeder(ctl)));
+                                this.Invoke((Action)(() => ActiveFeeder(ctl)));
+                                this.Invoke((Action)(() => FeederValue(ctl, i)));
+                            }
+                            // mydic is reused for every group. It is cleared before each new set
+                            // because Dictionary.Add throws on a key that is already present.
+                            mydic.Clear();
+                            mydic.Add(pa.sq.I(), pa.sq.I());
+                            mydic.Add(pa.sq.J(), pa.sq.J());
+                            mydic.Add(pa.sq.K(), pa.sq.K());
+                            mydic.Add(pa.sq.L(), pa.sq.L());
+                            mydic.Add(pa.sq.M(), pa.sq.M());
+                            mydic.Add(pa.sq.N(), pa.sq.N());
+                            mydic.Add(pa.sq.O(), pa.sq.O());
+                            mydic.Add(pa.sq.P(), pa.sq.P());
+                            mydic.Add(pa.sq.Q(), pa.sq.Q());
+                            // Lines 1 to 6 each fill their own row of combo boxes, named by the
+                            // row number followed by the column number.
+                            for (int i = 1; i < 7; i++)
+                            {
+                                td = tc[i].Split(',');
+                                for (int j = 0; j < td.Length; j++)
+                                {
+                                    ctl = Controls.Find(pa.sq.Z() + i + pa.sq.z() + (j + 1), true);
+                                    ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                    this.Invoke((Action)(() => ActiveDul(ctl)));
+                                    this.Invoke((Action)(() => EnableDul(ctl)));
+                                    this.Invoke((Action)(() => DulValue(ctl, j)));
+                                }
+                            }
+                            mydic.Clear();
+                            mydic.Add(pa.sq.aA(), pa.sq.H());
+                            mydic.Add(pa.sq.aa(), pa.sq.I());
+                            mydic.Add(pa.sq.aB(), pa.sq.J());
+                            mydic.Add(pa.sq.ab(), pa.sq.K());
+                            td = tc[7].Split(',');
+                            for (int i = 0; i < td.Length; i++)
+                            {
+                                ctl = Controls.Find(pa.sq.aC(), true);
+                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => EnableReject(ctl)));
+                                this.Invoke((Action)(() => ActiveReject(ctl)));
+                                this.Invoke((Action)(() => RejectIOEnable(ctl)));
+                            }
+                            mydic.Clear();
+                            mydic.Add(pa.sq.ac(), pa.sq.H());
+                            mydic.Add(pa.sq.aD(), pa.sq.I());
+                            mydic.Add(pa.sq.ad(), pa.sq.J());
+                            td = tc[8].Split(',');
+                            for (int i = 0; i < td.Length; i++)
+                            {
+                                ctl = Controls.Find(pa.sq.aE(), true);
+                               ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                               this.Invoke((Action)(() => EnableTruck(ctl)));
+                               this.Invoke((Action)(() => ActiveTruck(ctl)));
+                               this.Invoke((Action)(() => TruckFault(ctl)));
+                            }
+                            mydic.Clear();
+                            mydic.Add(pa.sq.aA(), pa.sq.H());
+                            mydic.Add(pa.sq.ae(), pa.sq.I());
+                            td = tc[9].Split(',');
+                            for (int i = 0; i < td.Length; i++)
+                            {
+                                ctl = Controls.Find(pa.sq.aF(), true);
+                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic,null);
+                                this.Invoke((Action)(() => EnableBandcut(ctl)));
+                                this.Invoke((Action)(() => ActiveBandcut(ctl)));
+                                this.Invoke((Action)(() => BandCutFault(ctl)));
+                            }
+                            mydic.Clear();
+                            mydic.Add(pa.sq.af(), pa.sq.H());
+                            mydic.Add(pa.sq.aG(), pa.sq.I());
+                            td = tc[10].Split(',');
+                            for (int i = 0; i < td.Length; i++)
+                            {
+                                ctl = Controls.Find(pa.sq.ag(), true);
+                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => EnableIO(ctl)));
+                                this.Invoke((Action)(() => ActiveIO(ctl)));
+                                this.Invoke((Action)(() => RolldropIOFault(ctl)));
+                            }
+                            mydic.Clear();
+                        }
+                        using (StreamReader sr = new StreamReader(defaultpath + th + plcsettingpath, false))
+                        {
+                            mydic.Add(pa.sq.g(), pa.sq.H());
+                            mydic.Add(pa.sq.h(), pa.sq.I());
+                            mydic.Add(pa.sq.i(), pa.sq.J());
+                            mydic.Add(pa.sq.j(), pa.sq.K());
+                            mydic.Add(pa.sq.k(), pa.sq.L());
+                            mydic.Add(pa.sq.l(), pa.sq.M());
+                            mydic.Add(pa.sq.m(), pa.sq.N());
+                            mydic.Add(pa.sq.n(), pa.sq.O());
+                            mydic.Add(pa.sq.o(), pa.sq.P());
+                            mydic.Add(pa.sq.p(), pa.sq.Q());
+                            mydic.Add(pa.sq.q(), pa.sq.R());
+                            mydic.Add(pa.sq.r(), pa.sq.S());
+                            mydic.Add(pa.sq.s(), pa.sq.T());
+                            mydic.Add(pa.sq.t(), pa.sq.U());
+                            mydic.Add(pa.sq.u(), pa.sq.V());
+                            mydic.Add(pa.sq.v(), pa.sq.W());
+                            tc = sr.ReadToEnd().Split('\n');
+                            int j;
+                            // Length - 1 skips the empty piece left after a trailing newline. For
+                            // example, "a\nb\n" splits into three pieces, and only the first two
+                            // are read.
+                            for (int i = 0; i < tc.Length - 1; i++)
+                            {
+                                td = tc[i].Split(',');
+                                for (j = 0; j < td.Length; j++)
+                                {
+                                    ctl = Controls.Find(pa.sq.w(), true);
+                                    ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                    this.Invoke((Action)(() => EnablePLCSetting(ctl)));
+                                    this.Invoke((Action)(() => ActivePLCSetting(ctl)));
+                                    this.Invoke((Action)(() => PLCSettingFault(ctl)));
+                                }
+                            }
+                            mydic.Clear();
+                        }
+                        using (StreamReader sr = new StreamReader(defaultpath + th + configpath, false))
+                        {
+                            // This builds 100 choices. Entry 0 pairs one fixed label with one
+                            // fixed value, and entries 1 to 99 map each number to itself.
+                            string[] dic = new string[100];
+                            string[] dic2 = new string[100];
+                            for (int i = 0; i <= dic2.Length - 1; i++)
+                            {
+                                if (i == 0)
+                                {
+                                    dic2[i] = pa.sq.H();
+                                    dic[i] = pa.sq.ah();
+                                }
+                                else
+                                {
+                                    dic2[i] = i.ToString();
+                                    dic[i] = i.ToString();
+                                }
+                            }
+                            for (int i = 0; i < dic.Length; i++)
+                            {
+                                // The indexer is used instead of Add, so a key that repeats
+                                // overwrites the earlier entry instead of throwing.
+                                mydic[dic[i]] = dic2[i];
+                            }
+                            tc = sr.ReadToEnd().Split('\n');
+                            // The last 16 lines of this file are not used for camera IP rows. A
+                            // file of 20 lines fills rows 1 to 4, and a file with 16 lines or
+                            // fewer fills none.
+                            for (int i = 0; i < tc.Length - 16; i++)
+                            {
+                                td = tc[i].Split(',');
+                                for (int j = 0; j < td.Length; j++)
+                                {
+                                    ctl = Controls.Find(pa.sq.aI() + (i + 1), true);
+                                    ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                    this.Invoke((Action)(() => EnableCameraIpsetting(ctl)));
+                                    this.Invoke((Action)(() => ActiveCameraIP(ctl)));
+                                    this.Invoke((Action)(() => CameraIPValue(ctl, j)));
+                                }
+                            }
+                            // The handler is detached while the data source is swapped and the
+                            // selection is cleared, so the rebinding does not fire
+                            // UserInfoCancel1. It is attached again afterwards.
+                            yj.TextChanged -= UserInfoCancel1;
+                            yj.DataSource = new BindingSource(mydic, null);
+                            this.Invoke((Action)ComboDisplay2);
+                            this.Invoke((Action)ComboValue2);
+                            // SelectedIndex -1 leaves the box with no choice selected after
+                            // binding, instead of showing the first entry.
+                            this.Invoke((Action)ComboIndex2);
+                            yj.TextChanged += UserInfoCancel1;
+                            mydic.Clear();
+                        }
+
+
+                        using (StreamReader sr = new StreamReader(defaultpath + th + checkIPpath, false))
+                        {
+                            mydic.Add(pa.sq.g(), pa.sq.I());
+                            mydic.Add(pa.sq.aJ(), pa.sq.H());
+                            tc = sr.ReadToEnd().Split('\n');
+                            td = tc[0].Split(',');
+                            for (int i = 0; i < td.Length; i++)
+                            {
+                                ctl = Controls.Find(pa.sq.aj(), true);
+                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => EnableComIp(ctl)));
+                                this.Invoke((Action)(() => ActiveComIp(ctl)));
+                                this.Invoke((Action)(() => ComIpErr(ctl)));
+
+                            }
+                            mydic.Clear();
+                            mydic.Add(pa.sq.ae(), pa.sq.I());
+                            mydic.Add(pa.sq.aA(), pa.sq.H());
+                            // The lines of this file are read in the order 0, 2, 3, then 1. Line 1
+                            // only enables controls and binds no data source.
+                            td = tc[2].Split(',');
+                            for (int i = 0; i < td.Length; i++)
+                            {
+                                ctl = Controls.Find(pa.sq.aK(), true);
+                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => EnableRackIP(ctl)));
+                                this.Invoke((Action)(() => ActiveRackip(ctl)));
+                                this.Invoke((Action)(() => RackIPFault(ctl)));
+                            }
+                            mydic.Clear();
+                            mydic.Add(pa.sq.ak(), pa.sq.H());
+                            mydic.Add(pa.sq.aL(), pa.sq.I());
+                            mydic.Add(pa.sq.al(), pa.sq.J());
+                            mydic.Add(pa.sq.aM(), pa.sq.K());
+                            mydic.Add(pa.sq.am(), pa.sq.L());
+                            mydic.Add(pa.sq.aN(), pa.sq.M());
+                            mydic.Add(pa.sq.an(), pa.sq.N());
+                            mydic.Add(pa.sq.aO(), pa.sq.O());
+                            td = tc[3].Split(',');
+                            for (int i = 0; i < td.Length; i++)
+                            {
+                                ctl = Controls.Find(pa.sq.ao(), true);
+                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => EnableEdgeDrillip(ctl)));
+                                this.Invoke((Action)(() => ActiveEdgedrillip(ctl)));
+                                this.Invoke((Action)(() => EdgeDrillipFault(ctl)));
+                            }
+                            mydic.Clear();
+                            td = tc[1].Split(',');
+                            for (int i = 0; i < td.Length; i++)
+                            {
+                                ctl = Controls.Find(pa.sq.aP(), true);
+                                this.Invoke((Action)(() => EnableEdgeip(ctl)));
+                            }
+                            mydic.Clear();
+
+                        }
+                        using (StreamReader sr = new StreamReader(defaultpath + th + rackpath, false))
+                        {
+                            tc = sr.ReadToEnd().Split('\n');
+                            for (int i = 0; i < tc.Length - 1; i++)
+                            {
+                                // ctl still holds whatever the last lookup in the checkIP section
+                                // returned. No new lookup is made for the rack lines.
+                                this.Invoke((Action)(() => RackValue(ctl, i)));
+                            }
+                        }
+                        using (StreamReader sr = new StreamReader(defaultpath + th + kpmpath, false))
+                        {
+                            tc = sr.ReadToEnd().Split('\n');
+                            // This offers the values 0 to 31 as both key and text.
+                            for (int i = 0; i < 32; i++)
+                            {
+                                mydic.Add(i.ToString(), i.ToString());
+                            }
+                            for (int i = 0; i < tc.Length - 1; i++)
+                            {
+                                td = tc[i].Split(',');
+                                for (int j = 0; j < td.Length; j++)
+                                {
+                                    ctl = Controls.Find(pa.sq.f(), true);
+                                    ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                    this.Invoke((Action)(() => EnableCameraGex(ctl)));
+                                    this.Invoke((Action)(() => ActiveCameraGex(ctl)));
+                                    this.Invoke((Action)(() => CameraGexValue(ctl, j)));
+                                }
+                            }
+                            mydic.Clear();
+                        }
+
+                        this.Invoke((Action)configenableback);
+                        // tb is set only after every file has been parsed without an exception
+                        // reaching the outer catch.
+                        tb = true;
+                        this.Invoke((Action)AlertMsg2Dis);
+                    }
+                    catch (Exception)
+                    {
+                        this.Invoke((Action)viewprogressbar);
+                        // The failure message includes the address text read into tg at the start.
+                        CenterMessageBox.Show(this, pa.sq.az() + tg + pa.sq.Ft(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }             
+
+                    setreadytext();
+        }
+
+        void ComboDisplay2()
+        {
+            yj.DisplayMember = pa.sq.FS();
+        }
+
+        void ComboValue2()
+        {
+            yj.ValueMember = pa.sq.Fs();
+        }
+
+        void ComboIndex2()
+        {
+            yj.SelectedIndex = -1;
+        }
+
+        void configenableback()
+        {
+            this.Refresh();
+        }
+
+        void AlertMsg2Dis()
+        {
+            CenterMessageBox.Show(this, pa.sq.FU(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        void viewprogressbar()
+        {
+            RefreshForm();
+        }
+
+        void AlertMsg2Dis2()
+        {
+            CenterMessageBox.Show(this, pa.sq.Fu(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        void GetConfigurationFiles()
+        {
+            try
+            {
+                setdeviceiptext();
+                using(ScpClient client = new ScpClient(ta))
+                {
+                    client.Connect();
+
+                    // The remote configuration is copied into defaultpath. The local files read in
+                    // viewEdge come from here.
+                    client.Download(pa.sq.FV(), new DirectoryInfo(defaultpath));
+                    client.Disconnect();
+                    tv++;
+                }
+
+                using (var ssh = new SshClient(ta))
+                {
+                    ssh.Connect();
+                    var temp22 = ssh.CreateCommand(pa.sq.Fv()).Execute().Trim();
+                    // The trimmed command output is compared exactly. Any other output, including
+                    // an error text, takes the else branch.
+                    if (temp22 == pa.sq.FW())
+                    {
+                        this.Invoke((Action)(() => textboxinput2(ssh)));
+                    }
+                    else
+                    {
+                        using (var kfcdfile = ssh.CreateCommand(pa.sq.Fw()))
+                        {
+                            tc = kfcdfile.Execute().Split('\n');
+
+                            // Length - 1 drops the piece after the final newline of the command
+                            // output.
+                            for (int i = 0; i < tc.Length - 1; i++)
+                            {
+                                // Splitting on a single space means repeated spaces produce empty
+                                // fields, so td[2] is the third raw field, not the third word.
+                                td = tc[i].Split(' ');
+
+                                // Only output lines 7, 8, 11 and 12 feed the four text fields.
+                                // messagelog1 to messagelog4 read the shared td, which still holds
+                                // this line because Invoke has not returned yet.
+                                if (i == 7)
+                                {
+                                    this.Invoke((Action)messagelog1);
+                                }
+                                if (i == 8)
+                                {
+                                    this.Invoke((Action)messagelog2);
+                                }
+                                if (i == 11)
+                                {
+                                    this.Invoke((Action)messagelog3);
+                                }
+                                if (i == 12)
+                                {
+                                    this.Invoke((Action)messagelog4);
+                                }
+                            }
+                        }
+
+
+                    }
+                    this.Invoke((Action)(() => configbak(ssh)));
+                    ssh.Disconnect();
+                    // The temporary file is removed after disconnecting. File.Delete does not
+                    // throw when the file is absent.
+                    File.Delete(defaultpath + tmppath);
+                   
+                    this.Invoke((Action)AlertMsg3Dis);
+                }
+                setreadytext();
+            }
+            catch(Exception)
+            {
+            	// Setting bolinputend stops the progress loop in TaskAction, which would otherwise
+            	// keep running after a failure.
+            	bolinputend = true;
+           		this.Invoke((Action)viewprogressbar2);
+           		setreadytext();
+                
+            }
+          }
+
+        void messagelog1()
+        {
+            aP.Text = td[2].Trim();
+        }
+
+        void messagelog2()
+        {
+            ap.Text = td[2].Trim();
+        }
+
+        void messagelog3()
+        {
+            aQ.Text = td[2].Trim();
+        }
+
+        void messagelog4()
+        {
+            aq.Text = td[2].Trim();
+        }
+
+        void AlertMsg3Dis()
+        {
+            CenterMessageBox.Show(this, pa.sq.FX(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        void viewprogressbar2()
+        {
+            CenterMessageBox.Show(this, pa.sq.FR(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        void AlertMsg4Dis()
+        {
+            CenterMessageBox.Show(this, pa.sq.Fx(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        void webdsandEdgeDs()
+        {
+            CenterMessageBox.Show(this, pa.sq.FY(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        void viewprogressbar3()
+        {
+            CenterMessageBox.Show(this, pa.sq.FR(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+    }
+}
