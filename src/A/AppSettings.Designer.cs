@@ -12,5 +12,13 @@ namespace A {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8080/")]
+        public string WebServiceUrl {
+            get {
+                return ((string)(this["WebServiceUrl"]));
+            }
+        }
     }
 }

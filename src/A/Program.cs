@@ -1,7 +1,5 @@
 using SOLNEFEN;
 using SOLNEFEN.ServiceReference3;
-using SOLNEFEN.ServiceReference4;
-using SOLNEFEN.ServiceReference5;
 using System;
 using System.Windows.Forms;
 using System.ServiceModel.Configuration;
@@ -25,6 +23,24 @@ namespace A
             // constructed.
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new frmMain());
+        }
+
+        /// <summary>
+        /// Fixed texts of the resolution dialog: the name prefixes of its width, height and
+        /// address boxes, the address its defaults use, and the text put before a number so an
+        /// empty box reads as 0.
+        /// </summary>
+        internal static class sys_def_txt
+        {
+            internal static string get_resolution_dialog_width_str() { return "width"; }
+
+            internal static string get_resolution_dialog_height_str() { return "height"; }
+
+            internal static string get_resolution_dialog_rtspUrl_str() { return "rtspUrl"; }
+
+            internal static string get_resolution_dialog_default_url_str() { return "rtsp://"; }
+
+            internal static string get_number_prefix_str() { return "0"; }
         }
     }
 }

@@ -28,7 +28,7 @@ namespace SOLNEFEN
             List<Control> allList = GetAllControls<Control>(this);
             Dictionary<string, string> ip_info = new Dictionary<string, string>();
 
-            using (var sshclient = new SshClient(ConnectionInfo))
+            using (var sshclient = new SshClient(ta))
             {
                 sshclient.Connect();
 
@@ -37,8 +37,8 @@ namespace SOLNEFEN
                     // The two camera files must each hold 9 fixed-size records laid end to end.
                     // Any read or parse failure lands in the empty catch below, so nothing here
                     // stops the SSH sections that follow.
-                    var bytes = File.ReadAllBytes(folderpath + path + filename_cam);
-                    var bytes2 = File.ReadAllBytes(folderpath + path + filename_cam2);
+                    var bytes = File.ReadAllBytes(defaultpath + th + PCIDpath);
+                    var bytes2 = File.ReadAllBytes(defaultpath + th + cameraIDpath);
 
                     int size = Marshal.SizeOf(typeof(camera_setting));
                     int size2 = Marshal.SizeOf(typeof(camera_setting2));
@@ -48,8 +48,8 @@ namespace SOLNEFEN
                     // resulting exception skips reloadCameraSetting.
                     for (int i = 0; i < 9; i++)
                     {
-                        nwevent_camera_ip[i] = this.BytesToStructure<camera_setting>(bytes.Skip(size * i).Take(size).ToArray());
-                        nwevent_camera_ip2[i] = this.BytesToStructure<camera_setting2>(bytes2.Skip(size2 * i).Take(size2).ToArray());
+                        tt[i] = this.BytesToStructure<camera_setting>(bytes.Skip(size * i).Take(size).ToArray());
+                        tu[i] = this.BytesToStructure<camera_setting2>(bytes2.Skip(size2 * i).Take(size2).ToArray());
                     }
 
                     // This only runs when both files were read and all 18 records converted.
@@ -62,10 +62,10 @@ namespace SOLNEFEN
 
                 // The 32 entries map "0" to "31" onto themselves, so a channel value from the
                 // device selects the matching item directly.
-                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.F() + nameOnLoad_datafile))
+                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.F() + kpmpath))
                 {
                     var data = sshcmd.Execute();
-                    arrLine = data.Split('\n');
+                    tc = data.Split('\n');
                     for (int _ich = 0; _ich < 32; _ich++)
                     {
                         ip_info.Add(_ich.ToString(), _ich.ToString());
@@ -73,18 +73,18 @@ namespace SOLNEFEN
 
                     // Length - 1 skips the last element, which is the empty string left after a
                     // trailing newline in the command output.
-                    for (int i = 0; i < arrLine.Length - 1; i++)
+                    for (int i = 0; i < tc.Length - 1; i++)
                     {
-                        arrColumn = arrLine[i].Split(',');
+                        td = tc[i].Split(',');
                         // The same combo box is rebound on every column. Only the last column's
                         // value stays selected.
-                        for (int _ichip = 0; _ichip < arrColumn.Length; _ichip++)
+                        for (int _ichip = 0; _ichip < td.Length; _ichip++)
                         {
                             Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.f(), true);
                             ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
-                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[_ichip]));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[_ichip]));
                         }
                     }
                     // Cleared so the next section can Add its own keys without a duplicate-key
@@ -92,18 +92,18 @@ namespace SOLNEFEN
                     ip_info.Clear();
                 }
 
-                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.F() + nameOnLoad_gsconfig))
+                using (var sshcmd = sshclient.CreateCommand(StringEnum.ANISNameValue.F() + rackpath))
                 {
                     var data = sshcmd.Execute();
-                    arrLine = data.Split('\n');
+                    tc = data.Split('\n');
                     // Invoke blocks until the delegate has run, so the captured i still has the
                     // current iteration's value. Each line overwrites the text, and only the last
                     // one before the trailing empty element is kept.
-                    for (int i = 0; i < arrLine.Length - 1; i++)
+                    for (int i = 0; i < tc.Length - 1; i++)
                     {
                         Invoke(new Action(() =>
                         {
-                            this.Controls.Find("tvLogo", true)[0].Text = arrLine[i];
+                            this.Controls.Find("tvLogo", true)[0].Text = tc[i];
                         }));
                     }
                 }
@@ -132,17 +132,17 @@ namespace SOLNEFEN
                     // The command runs only after ip_info is filled, but the order does not matter
                     // for the output. It matters only that the dictionary is ready before binding.
                     var data = sshcmd.Execute();
-                    arrLine = data.Split('\n');
-                    for (int i = 0; i < arrLine.Length - 1; i++)
+                    tc = data.Split('\n');
+                    for (int i = 0; i < tc.Length - 1; i++)
                     {
-                        arrColumn = arrLine[i].Split(',');
-                        for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                        td = tc[i].Split(',');
+                        for (int iadv = 0; iadv < td.Length; iadv++)
                         {
                             Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.w(), true);
                             ((ComboBox)(arrCbCh[0])).DataSource = new BindingSource(ip_info, null);
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
-                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
                         }
                     }
 
@@ -160,9 +160,9 @@ namespace SOLNEFEN
                     // button state. Output with fewer lines throws IndexOutOfRange, and no catch
                     // here handles it.
                     var data = sshcmd.Execute();
-                    arrLine = data.Split('\n');
-                    arrColumn = arrLine[0].Split(',');
-                    for (int j = 0; j < arrColumn.Length; j++)
+                    tc = data.Split('\n');
+                    td = tc[0].Split(',');
+                    for (int j = 0; j < td.Length; j++)
                     {
                         // Control names carry a 1-based suffix. Column j feeds the box numbered j
                         // + 1.
@@ -170,7 +170,7 @@ namespace SOLNEFEN
                         ((ComboBox)(arrCbCh[0])).DataSource = new BindingSource(ip_info, null);
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
-                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[j]));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[j]));
                     }
                     #endregion
 
@@ -193,14 +193,14 @@ namespace SOLNEFEN
                     // the 1-based column suffix.
                     for (int i = 1; i < 7; i++)
                     {
-                        arrColumn = arrLine[i].Split(',');
-                        for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                        td = tc[i].Split(',');
+                        for (int iadv = 0; iadv < td.Length; iadv++)
                         {
                             Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.Z() + i + StringEnum.ANISNameValue.z() + (iadv + 1).ToString(), true);
                             ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
-                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
                         }
                     }
                     #endregion
@@ -213,14 +213,14 @@ namespace SOLNEFEN
                     ip_info.Add(StringEnum.ANISNameValue.aB(), StringEnum.ANISNameValue.J());
                     ip_info.Add(StringEnum.ANISNameValue.ab(), StringEnum.ANISNameValue.K());
 
-                    arrColumn = arrLine[7].Split(',');
-                    for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                    td = tc[7].Split(',');
+                    for (int iadv = 0; iadv < td.Length; iadv++)
                     {
                         Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aC(), true);
                         ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
-                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
                     }
                     #endregion
 
@@ -231,14 +231,14 @@ namespace SOLNEFEN
                     ip_info.Add(StringEnum.ANISNameValue.aD(), StringEnum.ANISNameValue.I());
                     ip_info.Add(StringEnum.ANISNameValue.ad(), StringEnum.ANISNameValue.J());
 
-                    arrColumn = arrLine[8].Split(',');
-                    for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                    td = tc[8].Split(',');
+                    for (int iadv = 0; iadv < td.Length; iadv++)
                     {
                         Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aE(), true);
                         ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
-                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
                     }
                     #endregion
 
@@ -248,14 +248,14 @@ namespace SOLNEFEN
                     ip_info.Add(StringEnum.ANISNameValue.aA(), StringEnum.ANISNameValue.H());
                     ip_info.Add(StringEnum.ANISNameValue.ae(), StringEnum.ANISNameValue.I());
 
-                    arrColumn = arrLine[9].Split(',');
-                    for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                    td = tc[9].Split(',');
+                    for (int iadv = 0; iadv < td.Length; iadv++)
                     {
                         Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aF(), true);
                         ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
-                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
                     }
                     #endregion
 
@@ -265,14 +265,14 @@ namespace SOLNEFEN
                     ip_info.Add(StringEnum.ANISNameValue.af(), StringEnum.ANISNameValue.H());
                     ip_info.Add(StringEnum.ANISNameValue.aG(), StringEnum.ANISNameValue.I());
 
-                    arrColumn = arrLine[10].Split(',');
-                    for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                    td = tc[10].Split(',');
+                    for (int iadv = 0; iadv < td.Length; iadv++)
                     {
                         Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.ag(), true);
                         ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
-                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
                     }
                     #endregion
 
@@ -308,19 +308,19 @@ namespace SOLNEFEN
 
                     #region AC_On_Time_Control
                     var data = sshcmd.Execute();
-                    arrLine = data.Split('\n');
+                    tc = data.Split('\n');
                     // Every line except the last 16 is processed. Line i goes to the box with
                     // suffix i + 1.
-                    for (int i = 0; i < arrLine.Length - 16; i++)
+                    for (int i = 0; i < tc.Length - 16; i++)
                     {
-                        arrColumn = arrLine[i].Split(',');
-                        for (int iadv = 0; iadv < arrColumn.Length; iadv++)
+                        td = tc[i].Split(',');
+                        for (int iadv = 0; iadv < td.Length; iadv++)
                         {
                             Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aI() + (i + 1).ToString(), true);
                             ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
-                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = arrColumn[iadv]));
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
                         }
                     }
                     #endregion
@@ -328,12 +328,12 @@ namespace SOLNEFEN
                     // The handler is detached while LabelTime is rebound and the defaults are
                     // applied. Otherwise change_lanugage would fire on each intermediate text
                     // change and overwrite all 15 boxes. It is reattached only after the refresh.
-                    LabelTime.TextChanged -= change_lanugage;
-                    LabelTime.DataSource = new BindingSource(ip_info, null);
-                    Invoke(new Action(defaultTime));
-                    Invoke(new Action(language));
-                    Invoke(new Action(refresh_language));
-                    LabelTime.TextChanged += change_lanugage;
+                    yj.TextChanged -= change_lanugage;
+                    yj.DataSource = new BindingSource(ip_info, null);
+                    Invoke(new Action(ComboDisplay2));
+                    Invoke(new Action(ComboValue2));
+                    Invoke(new Action(ComboIndex2));
+                    yj.TextChanged += change_lanugage;
                     ip_info.Clear();
 
                 }
@@ -345,18 +345,18 @@ namespace SOLNEFEN
 
                     #region System
                     var data = sshcmd.Execute();
-                    arrLine = data.Split('\n');
+                    tc = data.Split('\n');
                     // Line 0 holds the language value, line 1 the LCD text, line 2 the time zone,
                     // and line 3 the IP config. They are read in a different order from their line
                     // numbers.
-                    arrColumn = arrLine[0].Split(',');
-                    for (int j = 0; j < arrColumn.Length; j++)
+                    td = tc[0].Split(',');
+                    for (int j = 0; j < td.Length; j++)
                     {
                         Control[] _cbo_lang = Controls.Find(StringEnum.ANISNameValue.aj(), true);
                         ((ComboBox)_cbo_lang[0]).DataSource = new BindingSource(ip_info, null);
                         Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).ValueMember = "Value"));
-                        Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).SelectedValue = arrColumn[j]));
+                        Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).SelectedValue = td[j]));
                     }
                     #endregion
                     ip_info.Clear();
@@ -365,14 +365,14 @@ namespace SOLNEFEN
                     ip_info.Add(StringEnum.ANISNameValue.ae(), StringEnum.ANISNameValue.I());
                     ip_info.Add(StringEnum.ANISNameValue.aA(), StringEnum.ANISNameValue.H());
 
-                    arrColumn = arrLine[2].Split(',');
-                    for (int j = 0; j < arrColumn.Length; j++)
+                    td = tc[2].Split(',');
+                    for (int j = 0; j < td.Length; j++)
                     {
                         Control[] _rgbstatus = Controls.Find(StringEnum.ANISNameValue.aK(), true);
                         ((ComboBox)(_rgbstatus[0])).DataSource = new BindingSource(ip_info, null);
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).ValueMember = "Value"));
-                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).SelectedValue = arrColumn[j]));
+                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).SelectedValue = td[j]));
                     }
                     #endregion
                     ip_info.Clear();
@@ -387,14 +387,14 @@ namespace SOLNEFEN
                     ip_info.Add(StringEnum.ANISNameValue.an(), StringEnum.ANISNameValue.N());
                     ip_info.Add(StringEnum.ANISNameValue.aO(), StringEnum.ANISNameValue.O());
 
-                    arrColumn = arrLine[3].Split(',');
-                    for (int j = 0; j < arrColumn.Length; j++)
+                    td = tc[3].Split(',');
+                    for (int j = 0; j < td.Length; j++)
                     {
                         Control[] _rgbstatus = Controls.Find(StringEnum.ANISNameValue.ao(), true);
                         ((ComboBox)(_rgbstatus[0])).DataSource = new BindingSource(ip_info, null);
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).ValueMember = "Value"));
-                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).SelectedValue = arrColumn[j]));
+                        Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).SelectedValue = td[j]));
                     }
                     ip_info.Clear();
                     #endregion
@@ -402,11 +402,11 @@ namespace SOLNEFEN
                     #region LCD_CONFIG
                     // This sets plain text instead of a bound list, so the ip_info state does not
                     // matter here.
-                    arrColumn = arrLine[1].Split(',');
-                    for (int j = 0; j < arrColumn.Length; j++)
+                    td = tc[1].Split(',');
+                    for (int j = 0; j < td.Length; j++)
                     {
                         Control[] _url = Controls.Find(StringEnum.ANISNameValue.aP(), true);
-                        Invoke(new Action(() => _url[0].Text = arrColumn[j]));
+                        Invoke(new Action(() => _url[0].Text = td[j]));
                     }
                     #endregion
                     ip_info.Clear();
@@ -450,10 +450,10 @@ namespace SOLNEFEN
                 EnableDoubleBuffering(v);
             }
 
-            tvClinentId.Text = StringEnum.ANISNameValue.aQ();
-            Initial_load();
-            AIpool.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
-            AIpool.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
+            uq.Text = StringEnum.ANISNameValue.aQ();
+            initList();
+            aef.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
+            aef.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
         }
 
         /// <summary>
@@ -462,13 +462,21 @@ namespace SOLNEFEN
         /// </summary>
         public static void EnableDoubleBuffering(Control control)
         {
-            control.GetType().InvokeMember(StringEnum.ANISNameValue.ap(),
-                System.Reflection.BindingFlags.SetProperty |
-                System.Reflection.BindingFlags.Instance |
-                System.Reflection.BindingFlags.NonPublic,
-                null,
-                    control,
-                        new object[] { true });
+            try
+            {
+                control.GetType().InvokeMember(StringEnum.ANISNameValue.ap(),
+                    System.Reflection.BindingFlags.SetProperty |
+                    System.Reflection.BindingFlags.Instance |
+                    System.Reflection.BindingFlags.NonPublic,
+                    null,
+                        control,
+                            new object[] { true });
+            }
+            catch (MissingMethodException)
+            {
+                // The stand-in string table gives a placeholder for the property name, and no
+                // control has a property of that name; the control keeps its default buffering.
+            }
         }
 
         /// <summary>
@@ -498,30 +506,30 @@ namespace SOLNEFEN
 
             // Only this directory is created here. The folderpath + path directory used for the
             // writers below must already exist, or the StreamWriter constructors throw.
-            Directory.CreateDirectory(StringEnum.ANISNameValue.aq() + path);
+            Directory.CreateDirectory(StringEnum.ANISNameValue.aq() + th);
 
-            StreamWriter streamWriter1 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(filename_datafile) + filepath + Path.GetExtension(filename_datafile), false);
-            StreamWriter streamWriter2 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(filename_gsconfig) + filepath + Path.GetExtension(filename_gsconfig), false);
-            StreamWriter streamWriter3 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(filename_adv) + filepath + Path.GetExtension(filename_adv), false);
-            StreamWriter streamWriter4 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(filename_wiegand) + filepath + Path.GetExtension(filename_wiegand), false);
-            StreamWriter streamWriter5 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(nameOnLoad_gsconfig) + filepath + Path.GetExtension(nameOnLoad_gsconfig), false);
-            StreamWriter streamWriter6 = new StreamWriter(folderpath + path + Path.GetFileNameWithoutExtension(nameOnLoad_datafile) + filepath + Path.GetExtension(nameOnLoad_datafile), false);
+            StreamWriter streamWriter1 = new StreamWriter(defaultpath + th + Path.GetFileNameWithoutExtension(iosettingpath) + filepath + Path.GetExtension(iosettingpath), false);
+            StreamWriter streamWriter2 = new StreamWriter(defaultpath + th + Path.GetFileNameWithoutExtension(plcsettingpath) + filepath + Path.GetExtension(plcsettingpath), false);
+            StreamWriter streamWriter3 = new StreamWriter(defaultpath + th + Path.GetFileNameWithoutExtension(configpath) + filepath + Path.GetExtension(configpath), false);
+            StreamWriter streamWriter4 = new StreamWriter(defaultpath + th + Path.GetFileNameWithoutExtension(checkIPpath) + filepath + Path.GetExtension(checkIPpath), false);
+            StreamWriter streamWriter5 = new StreamWriter(defaultpath + th + Path.GetFileNameWithoutExtension(rackpath) + filepath + Path.GetExtension(rackpath), false);
+            StreamWriter streamWriter6 = new StreamWriter(defaultpath + th + Path.GetFileNameWithoutExtension(kpmpath) + filepath + Path.GetExtension(kpmpath), false);
 
             // The nine records are written in index order with no header. This is the layout
             // textboxinput reads back with Skip(size * i).
-            File.WriteAllBytes(folderpath + path + Path.GetFileNameWithoutExtension(filename_cam) + filepath + Path.GetExtension(filename_cam),
-            StructureToBytes<camera_setting>(nwevent_camera_ip[0]).Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[1]))
-            .Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[2])).Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[3]))
-            .Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[4])).Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[5]))
-            .Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[6])).Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[7]))
-            .Concat(StructureToBytes<camera_setting>(nwevent_camera_ip[8])).ToArray());
+            File.WriteAllBytes(defaultpath + th + Path.GetFileNameWithoutExtension(PCIDpath) + filepath + Path.GetExtension(PCIDpath),
+            StructureToBytes<camera_setting>(tt[0]).Concat(StructureToBytes<camera_setting>(tt[1]))
+            .Concat(StructureToBytes<camera_setting>(tt[2])).Concat(StructureToBytes<camera_setting>(tt[3]))
+            .Concat(StructureToBytes<camera_setting>(tt[4])).Concat(StructureToBytes<camera_setting>(tt[5]))
+            .Concat(StructureToBytes<camera_setting>(tt[6])).Concat(StructureToBytes<camera_setting>(tt[7]))
+            .Concat(StructureToBytes<camera_setting>(tt[8])).ToArray());
 
-            File.WriteAllBytes(folderpath + path + Path.GetFileNameWithoutExtension(filename_cam2) + filepath + Path.GetExtension(filename_cam2),
-            StructureToBytes<camera_setting2>(nwevent_camera_ip2[0]).Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[1]))
-            .Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[2])).Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[3]))
-            .Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[4])).Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[5]))
-            .Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[6])).Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[7]))
-            .Concat(StructureToBytes<camera_setting2>(nwevent_camera_ip2[8])).ToArray());
+            File.WriteAllBytes(defaultpath + th + Path.GetFileNameWithoutExtension(cameraIDpath) + filepath + Path.GetExtension(cameraIDpath),
+            StructureToBytes<camera_setting2>(tu[0]).Concat(StructureToBytes<camera_setting2>(tu[1]))
+            .Concat(StructureToBytes<camera_setting2>(tu[2])).Concat(StructureToBytes<camera_setting2>(tu[3]))
+            .Concat(StructureToBytes<camera_setting2>(tu[4])).Concat(StructureToBytes<camera_setting2>(tu[5]))
+            .Concat(StructureToBytes<camera_setting2>(tu[6])).Concat(StructureToBytes<camera_setting2>(tu[7]))
+            .Concat(StructureToBytes<camera_setting2>(tu[8])).ToArray());
 
             // t3 goes to the gsconfig file and t2 to the adv file. The pairing is not in numeric
             // order, so keep it if the fields are renumbered.
@@ -546,7 +554,7 @@ namespace SOLNEFEN
         {
             frmProgressPublic _frmpublic = new frmProgressPublic();
             _frmpublic.frmmain = this;
-            if (!connectionStatus)
+            if (!tb)
             {
                 CenterMessageBox.Show(this, StringEnum.ANISNameValue.aR(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return;
             }
@@ -564,14 +572,14 @@ namespace SOLNEFEN
                     // The default button is Cancel, so pressing Enter does not start the download.
                     if (CenterMessageBox.Show(this, StringEnum.ANISNameValue.aT(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) != DialogResult.OK) { return; }
 
-                    titleName = StringEnum.ANISNameValue.at();
-                    path = StringEnum.ANISNameValue.D();
+                    tg = StringEnum.ANISNameValue.at();
+                    th = StringEnum.ANISNameValue.D();
 
                     // A fresh connection with a 10 second timeout is built from the current text
                     // boxes each time, so edits to the host or credentials take effect.
-                    ConnectionInfo = null;
-                    ConnectionInfo = new PasswordConnectionInfo(tvClinentId.Text, TextBoxUserName, TextBoxPassword);
-                    ConnectionInfo.Timeout = TimeSpan.FromSeconds(10);
+                    ta = null;
+                    ta = new PasswordConnectionInfo(uq.Text, te, tf);
+                    ta.Timeout = TimeSpan.FromSeconds(10);
 
                     bolinputend = false;
                     change_language();
@@ -589,22 +597,22 @@ namespace SOLNEFEN
         private void tsmRegister_Click(object sender, EventArgs e)
         {
             // An empty host stops registration before any connection state is reset.
-            if(tvClinentId.Text == String.Empty)
+            if(uq.Text == String.Empty)
             {
                 CenterMessageBox.Show(this, StringEnum.ANISNameValue.aU(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return;
             }
 
-            titleName = StringEnum.ANISNameValue.at();
-            path = StringEnum.ANISNameValue.D();
+            tg = StringEnum.ANISNameValue.at();
+            th = StringEnum.ANISNameValue.D();
 
-            ConnectionInfo = null;
+            ta = null;
             bolinputend = false;
-            tvClinentId.Focus();
+            uq.Focus();
             SameChannel = 0;
 
             // datainput runs on a worker thread with ConnectionInfo cleared and SameChannel reset
             // to 0.
-            Task.Factory.StartNew(new Action(datainput));
+            Task.Factory.StartNew(new Action(Configurationbackup));
 
         }
 
@@ -620,42 +628,88 @@ namespace SOLNEFEN
                     Invoke(new Action(() => v.Enabled = true));
                 }
             }
-            Invoke(new Action(progressBarShow));
+            Invoke(new Action(viewprogressbar));
+        }
+
+        /// <summary>
+        /// Runs on the UI thread once the device settings are loaded. arr_city gets one entry per
+        /// combo box that has a list, true when a value is selected; tsmDownload_Click sends
+        /// nothing while any entry is false.
+        /// </summary>
+        private void CheckCbAllDevice()
+        {
+            arr_city = GetAllControls<ComboBox>(this).Where(_cb => _cb.DataSource != null).Select(_cb => _cb.SelectedIndex != -1).ToArray();
+        }
+
+        /// <summary>
+        /// Sends the configuration to the device for tsmDownload_Click: on a worker, it shows the
+        /// wait window fpmain owned by the main window, runs PutConfigurationFiles, which ends
+        /// with bolinputend set and so closes fpmain, then unlocks the buttons.
+        /// </summary>
+        private sealed class frmProgressPublic
+        {
+            public frmMain frmmain;
+
+            public frmProgressMain fpmain;
+
+            public void download()
+            {
+                frmmain.Invoke(new Action(() => fpmain.Show(frmmain)));
+                frmmain.PutConfigurationFiles();
+                frmmain.Invoke(new Action(frmmain.EnableAllButton));
+            }
+        }
+
+        /// <summary>
+        /// Builds the six configuration texts writedata saves, in the layout viewEdge reads back.
+        /// </summary>
+        private sealed class frmPublicDefinitions
+        {
+            public frmMain frmmain;
+
+            public string t1, t2, t3, t4, t5, t6;
+
+            public object obj;
+
+            public void createFolder()
+            {
+                Directory.CreateDirectory(defaultpath + frmmain.th);
+            }
         }
 
         private void change_language()
         {
-            Invoke(new Action(change_language_ui));
+            Invoke(new Action(DisableAllButton));
         }
 
         private void button_manual_Click(object sender, EventArgs e)
         {
             try
             {
-                if (!connectionStatus) { CenterMessageBox.Show(this, StringEnum.ANISNameValue.aR(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
+                if (!tb) { CenterMessageBox.Show(this, StringEnum.ANISNameValue.aR(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
 
                 // titleName and path are set before writedata, which builds the output file paths
                 // from path.
-                titleName = tbManualTitle.Text;
+                tg = ar.Text;
 
-                if (titleName == StringEnum.ANISNameValue.C())
+                if (tg == StringEnum.ANISNameValue.C())
                 {
                     CenterMessageBox.Show(this, StringEnum.ANISNameValue.au(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return;
                 }
 
-                path = tbManualTitle.Text + StringEnum.ANISNameValue.aV();
+                th = ar.Text + StringEnum.ANISNameValue.aV();
 
-                DialogResult dialogResult = MessageBox.Show(StringEnum.ANISNameValue.av() + tbManualTitle.Text + StringEnum.ANISNameValue.aW() + AddComboBox.Text + StringEnum.ANISNameValue.aw(), StringEnum.ANISNameValue.aX(), MessageBoxButtons.YesNo);
+                DialogResult dialogResult = MessageBox.Show(StringEnum.ANISNameValue.av() + ar.Text + StringEnum.ANISNameValue.aW() + aS.Text + StringEnum.ANISNameValue.aw(), StringEnum.ANISNameValue.aX(), MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.No) { return; }
 
                 // This passes the same value used in the title check above as the file name
                 // suffix.
                 this.writedata(StringEnum.ANISNameValue.C());
 
-                Initial_reload();
+                initList();
 
-                AIpool.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
-                AIpool.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
+                aef.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
+                aef.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
 
                 CenterMessageBox.Show(this, StringEnum.ANISNameValue.ax(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -667,7 +721,7 @@ namespace SOLNEFEN
 
         private void load_event(object sender, EventArgs e)
         {
-            Task.Factory.StartNew(new Action(Initial_load_task));
+            Task.Factory.StartNew(new Action(viewEdge));
         }
 
         private void change_lanugage(object sender, EventArgs e)
@@ -682,12 +736,12 @@ namespace SOLNEFEN
                 for (int i = 1; i <= 15; i++)
                 {
                     Control[] _cbchannelname = Controls.Find(StringEnum.ANISNameValue.aI() + i.ToString(), true);
-                    ((ComboBox)_cbchannelname[0]).SelectedIndex = Convert.ToInt32(LabelTime.Text);
+                    ((ComboBox)_cbchannelname[0]).SelectedIndex = Convert.ToInt32(yj.Text);
                 }
             }
             catch (Exception)
             {
-                Invoke(new Action(reload_language));
+                Invoke(new Action(ComboIndex2));
             }
 
         }
@@ -710,19 +764,19 @@ namespace SOLNEFEN
 
         private void load_data(object sender, EventArgs e)
         {
-            ConnectionInfo = null;
+            ta = null;
             bolinputend = false;
-            tvClinentId.Focus();
-            ConnectionInfo = new PasswordConnectionInfo(tvClinentId.Text, TextBoxUserName, TextBoxPassword);
-            ConnectionInfo.Timeout = TimeSpan.FromSeconds(10);
-            Task.Factory.StartNew(new Action(inputdata));
+            uq.Focus();
+            ta = new PasswordConnectionInfo(uq.Text, te, tf);
+            ta.Timeout = TimeSpan.FromSeconds(10);
+            Task.Factory.StartNew(new Action(textboxinput));
         }
 
         private void verified_ipaddress(object sender, EventArgs e)
         {
             Stopwatch stopwatch = new Stopwatch();
             // The port boxes go through the same CheckIpString test as the address boxes.
-            TextBox[] _textboxs = { tbDeviceTimeZoneIP, tbDeviceTimeZonePort, tbDeviceSyncClockIP, tbDeviceSyncClockPort };
+            TextBox[] _textboxs = { aP, ap, aQ, aq };
 
             for (int i = 0; i < 4; i++)
             {
@@ -732,11 +786,11 @@ namespace SOLNEFEN
 
                 if (!CheckIpString(str))
                 {
-                    ConnectionInfo = null;
+                    ta = null;
                     stopwatch.Stop();
                     bolinputend = true;
                     Thread.Sleep(100);
-                    Invoke(new Action(unbox));
+                    Invoke(new Action(EnableAllButton));
                     progressBarInit();
                     return;
                 }

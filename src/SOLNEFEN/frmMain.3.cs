@@ -446,7 +446,7 @@ namespace SOLNEFEN
             acs.Items.Clear();
             acr.Items.Clear();
             acq.Items.Clear();
-            Task.Factory.StartNew(SearchNET);
+            Task.Factory.StartNew(r);
 
         }
         //G/Q config에서 get버튼 클릭시 이벤트
@@ -456,7 +456,7 @@ namespace SOLNEFEN
             ta = null;
             bolinputend = false;
             uq.Focus();
-            Task.Factory.StartNew(global_query_on);
+            Task.Factory.StartNew(t);
         }
 
         private void btnApply_Click(object sender, EventArgs e)
@@ -465,7 +465,7 @@ namespace SOLNEFEN
             ta = null;
             bolinputend = false;
             uq.Focus();
-            Task.Factory.StartNew(wav_to_sql);
+            Task.Factory.StartNew(V);
 
         }
 
@@ -478,7 +478,7 @@ namespace SOLNEFEN
             // background read starts, so later edits to uq do not affect this read.
             ta = new PasswordConnectionInfo(uq.Text, te, tf);
             ta.Timeout = TimeSpan.FromSeconds(10);
-            Task.Factory.StartNew(G_setRead);
+            Task.Factory.StartNew(w);
         }
 
         private void txb_c_Validating(object sender, System.ComponentModel.CancelEventArgs e)

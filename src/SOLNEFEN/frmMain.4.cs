@@ -14,7 +14,7 @@ namespace SOLNEFEN
         /// hidden 12 px box sits at 1664. Any change to one row has to be copied to the other eight
         /// to keep them alike.
         /// </summary>
-        private void C()
+        private void InitializeComponent()
         {
             // The components container owns the ErrorProvider, ImageList and ToolTip created
             // below, so they are disposed together with the form.
@@ -417,8 +417,8 @@ namespace SOLNEFEN
             // The same-named method A is wired to KeyDown, KeyPress, Validating and Load. Each
             // binding picks the overload that matches the delegate type. Renaming or removing one
             // overload breaks only that binding.
-            this.ur.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.ur.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.ur.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.ur.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // us
             // 
@@ -431,8 +431,8 @@ namespace SOLNEFEN
             this.us.Name = pa.sq.Bm();
             this.us.Size = new System.Drawing.Size(143, 23);
             this.us.TabIndex = 15;
-            this.us.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.us.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.us.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.us.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // uv
             // 
@@ -444,8 +444,8 @@ namespace SOLNEFEN
             this.uv.Name = pa.sq.BN();
             this.uv.Size = new System.Drawing.Size(143, 23);
             this.uv.TabIndex = 27;
-            this.uv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.uv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.uv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.uv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // uw
             // 
@@ -458,8 +458,8 @@ namespace SOLNEFEN
             this.uw.Name = pa.sq.Bn();
             this.uw.Size = new System.Drawing.Size(141, 23);
             this.uw.TabIndex = 26;
-            this.uw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.uw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.uw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.uw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vh
             // 
@@ -472,8 +472,8 @@ namespace SOLNEFEN
             this.vh.Name = pa.sq.BO();
             this.vh.Size = new System.Drawing.Size(143, 23);
             this.vh.TabIndex = 51;
-            this.vh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vi
             // 
@@ -484,8 +484,8 @@ namespace SOLNEFEN
             this.vi.Name = pa.sq.Bo();
             this.vi.Size = new System.Drawing.Size(141, 23);
             this.vi.TabIndex = 50;
-            this.vi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vt
             // 
@@ -496,8 +496,8 @@ namespace SOLNEFEN
             this.vt.Name = pa.sq.BP();
             this.vt.Size = new System.Drawing.Size(143, 23);
             this.vt.TabIndex = 39;
-            this.vt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vu
             // 
@@ -508,8 +508,8 @@ namespace SOLNEFEN
             this.vu.Name = pa.sq.Bp();
             this.vu.Size = new System.Drawing.Size(141, 23);
             this.vu.TabIndex = 38;
-            this.vu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wf
             // 
@@ -521,8 +521,8 @@ namespace SOLNEFEN
             this.wf.Name = pa.sq.BQ();
             this.wf.Size = new System.Drawing.Size(143, 23);
             this.wf.TabIndex = 99;
-            this.wf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wg
             // 
@@ -533,8 +533,8 @@ namespace SOLNEFEN
             this.wg.Name = pa.sq.Bq();
             this.wg.Size = new System.Drawing.Size(141, 23);
             this.wg.TabIndex = 98;
-            this.wg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wr
             // 
@@ -545,8 +545,8 @@ namespace SOLNEFEN
             this.wr.Name = pa.sq.BR();
             this.wr.Size = new System.Drawing.Size(143, 23);
             this.wr.TabIndex = 87;
-            this.wr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // ws
             // 
@@ -557,8 +557,8 @@ namespace SOLNEFEN
             this.ws.Name = pa.sq.Br();
             this.ws.Size = new System.Drawing.Size(141, 23);
             this.ws.TabIndex = 86;
-            this.ws.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.ws.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.ws.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.ws.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xd
             // 
@@ -569,8 +569,8 @@ namespace SOLNEFEN
             this.xd.Name = pa.sq.BS();
             this.xd.Size = new System.Drawing.Size(143, 23);
             this.xd.TabIndex = 75;
-            this.xd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xe
             // 
@@ -581,8 +581,8 @@ namespace SOLNEFEN
             this.xe.Name = pa.sq.Bs();
             this.xe.Size = new System.Drawing.Size(141, 23);
             this.xe.TabIndex = 74;
-            this.xe.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xe.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xe.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xe.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xo
             // 
@@ -593,8 +593,8 @@ namespace SOLNEFEN
             this.xo.Name = pa.sq.BT();
             this.xo.Size = new System.Drawing.Size(143, 23);
             this.xo.TabIndex = 63;
-            this.xo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xp
             // 
@@ -605,8 +605,8 @@ namespace SOLNEFEN
             this.xp.Name = pa.sq.Bt();
             this.xp.Size = new System.Drawing.Size(141, 23);
             this.xp.TabIndex = 62;
-            this.xp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xt
             // 
@@ -618,8 +618,8 @@ namespace SOLNEFEN
             this.xt.Name = pa.sq.BU();
             this.xt.Size = new System.Drawing.Size(143, 23);
             this.xt.TabIndex = 111;
-            this.xt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xu
             // 
@@ -630,8 +630,8 @@ namespace SOLNEFEN
             this.xu.Name = pa.sq.Bu();
             this.xu.Size = new System.Drawing.Size(141, 23);
             this.xu.TabIndex = 110;
-            this.xu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // aG
             // 
@@ -862,8 +862,8 @@ namespace SOLNEFEN
             // check on them has to happen in A's key handling or elsewhere.
             this.aD.Size = new System.Drawing.Size(88, 22);
             this.aD.TabIndex = 105;
-            this.aD.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.aD.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.aD.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.aD.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xv
             // 
@@ -892,8 +892,8 @@ namespace SOLNEFEN
             this.xv.Size = new System.Drawing.Size(75, 22);
             this.xv.TabIndex = 112;
             this.xv.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.xv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // ad
             // 
@@ -928,8 +928,8 @@ namespace SOLNEFEN
             this.ae.Name = pa.sq.bH();
             this.ae.Size = new System.Drawing.Size(88, 22);
             this.ae.TabIndex = 106;
-            this.ae.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.ae.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.ae.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.ae.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xw
             // 
@@ -967,8 +967,8 @@ namespace SOLNEFEN
             this.xx.Size = new System.Drawing.Size(67, 22);
             this.xx.TabIndex = 113;
             this.xx.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.xx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // aF
             // 
@@ -981,11 +981,11 @@ namespace SOLNEFEN
             this.aF.Name = pa.sq.bi();
             this.aF.Size = new System.Drawing.Size(333, 22);
             this.aF.TabIndex = 104;
-            this.aF.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.aF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.aF.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.aF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // The name field's Validating goes to A, while the code field next to it validates
             // through a. The two checks are different methods.
-            this.aF.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            this.aF.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
             // af
             // 
@@ -996,11 +996,11 @@ namespace SOLNEFEN
             this.af.Name = pa.sq.bJ();
             this.af.Size = new System.Drawing.Size(132, 22);
             this.af.TabIndex = 103;
-            this.af.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.af.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.af.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.af.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // Code fields at x 55 validate through a. The same a also handles uq, the form's own
             // Validating, and aep's Click.
-            this.af.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.af.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // we
             // 
@@ -1023,8 +1023,8 @@ namespace SOLNEFEN
             this.wh.Name = pa.sq.bK();
             this.wh.Size = new System.Drawing.Size(88, 22);
             this.wh.TabIndex = 93;
-            this.wh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wi
             // 
@@ -1047,8 +1047,8 @@ namespace SOLNEFEN
             this.wi.Size = new System.Drawing.Size(75, 22);
             this.wi.TabIndex = 100;
             this.wi.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.wi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wj
             // 
@@ -1081,8 +1081,8 @@ namespace SOLNEFEN
             this.wl.Name = pa.sq.bM();
             this.wl.Size = new System.Drawing.Size(88, 22);
             this.wl.TabIndex = 94;
-            this.wl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wm
             // 
@@ -1116,8 +1116,8 @@ namespace SOLNEFEN
             this.wn.Size = new System.Drawing.Size(67, 22);
             this.wn.TabIndex = 101;
             this.wn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.wn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wo
             // 
@@ -1128,9 +1128,9 @@ namespace SOLNEFEN
             this.wo.Name = pa.sq.bn();
             this.wo.Size = new System.Drawing.Size(333, 22);
             this.wo.TabIndex = 92;
-            this.wo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.wo.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            this.wo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wo.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
             // wp
             // 
@@ -1141,9 +1141,9 @@ namespace SOLNEFEN
             this.wp.Name = pa.sq.bO();
             this.wp.Size = new System.Drawing.Size(132, 22);
             this.wp.TabIndex = 91;
-            this.wp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.wp.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.wp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wp.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // wq
             // 
@@ -1166,8 +1166,8 @@ namespace SOLNEFEN
             this.wt.Name = pa.sq.bP();
             this.wt.Size = new System.Drawing.Size(88, 22);
             this.wt.TabIndex = 81;
-            this.wt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wu
             // 
@@ -1190,8 +1190,8 @@ namespace SOLNEFEN
             this.wu.Size = new System.Drawing.Size(75, 22);
             this.wu.TabIndex = 88;
             this.wu.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.wu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wv
             // 
@@ -1224,8 +1224,8 @@ namespace SOLNEFEN
             this.wx.Name = pa.sq.bR();
             this.wx.Size = new System.Drawing.Size(88, 22);
             this.wx.TabIndex = 82;
-            this.wx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wy
             // 
@@ -1259,8 +1259,8 @@ namespace SOLNEFEN
             this.wz.Size = new System.Drawing.Size(67, 22);
             this.wz.TabIndex = 89;
             this.wz.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.wz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xa
             // 
@@ -1271,9 +1271,9 @@ namespace SOLNEFEN
             this.xa.Name = pa.sq.bs();
             this.xa.Size = new System.Drawing.Size(333, 22);
             this.xa.TabIndex = 80;
-            this.xa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xa.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.xa.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            this.xa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xa.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xa.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
             // xb
             // 
@@ -1284,9 +1284,9 @@ namespace SOLNEFEN
             this.xb.Name = pa.sq.bT();
             this.xb.Size = new System.Drawing.Size(132, 22);
             this.xb.TabIndex = 79;
-            this.xb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.xb.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.xb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xb.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // xc
             // 
@@ -1309,8 +1309,8 @@ namespace SOLNEFEN
             this.xf.Name = pa.sq.bU();
             this.xf.Size = new System.Drawing.Size(88, 22);
             this.xf.TabIndex = 69;
-            this.xf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xg
             // 
@@ -1333,8 +1333,8 @@ namespace SOLNEFEN
             this.xg.Size = new System.Drawing.Size(75, 22);
             this.xg.TabIndex = 76;
             this.xg.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.xg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xh
             // 
@@ -1367,8 +1367,8 @@ namespace SOLNEFEN
             this.xj.Name = pa.sq.bW();
             this.xj.Size = new System.Drawing.Size(88, 22);
             this.xj.TabIndex = 70;
-            this.xj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xk
             // 
@@ -1402,8 +1402,8 @@ namespace SOLNEFEN
             this.xl.Size = new System.Drawing.Size(67, 22);
             this.xl.TabIndex = 77;
             this.xl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.xl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xm
             // 
@@ -1414,9 +1414,9 @@ namespace SOLNEFEN
             this.xm.Name = pa.sq.bx();
             this.xm.Size = new System.Drawing.Size(333, 22);
             this.xm.TabIndex = 68;
-            this.xm.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xm.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.xm.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            this.xm.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xm.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xm.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
             // xn
             // 
@@ -1427,9 +1427,9 @@ namespace SOLNEFEN
             this.xn.Name = pa.sq.bY();
             this.xn.Size = new System.Drawing.Size(132, 22);
             this.xn.TabIndex = 67;
-            this.xn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.xn.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.xn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xn.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // Z
             // 
@@ -1452,8 +1452,8 @@ namespace SOLNEFEN
             this.z.Name = pa.sq.bZ();
             this.z.Size = new System.Drawing.Size(88, 22);
             this.z.TabIndex = 57;
-            this.z.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.z.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.z.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.z.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xq
             // 
@@ -1476,8 +1476,8 @@ namespace SOLNEFEN
             this.xq.Size = new System.Drawing.Size(75, 22);
             this.xq.TabIndex = 64;
             this.xq.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.xq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xq.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xq.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // aA
             // 
@@ -1510,8 +1510,8 @@ namespace SOLNEFEN
             this.aB.Name = pa.sq.CB();
             this.aB.Size = new System.Drawing.Size(88, 22);
             this.aB.TabIndex = 58;
-            this.aB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.aB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.aB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.aB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // xr
             // 
@@ -1545,8 +1545,8 @@ namespace SOLNEFEN
             this.xs.Size = new System.Drawing.Size(67, 22);
             this.xs.TabIndex = 65;
             this.xs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.xs.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.xs.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.xs.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.xs.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // ab
             // 
@@ -1557,9 +1557,9 @@ namespace SOLNEFEN
             this.ab.Name = pa.sq.Cc();
             this.ab.Size = new System.Drawing.Size(333, 22);
             this.ab.TabIndex = 56;
-            this.ab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.ab.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.ab.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            this.ab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.ab.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.ab.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
             // aC
             // 
@@ -1570,9 +1570,9 @@ namespace SOLNEFEN
             this.aC.Name = pa.sq.CD();
             this.aC.Size = new System.Drawing.Size(132, 22);
             this.aC.TabIndex = 55;
-            this.aC.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.aC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.aC.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.aC.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.aC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.aC.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // vg
             // 
@@ -1595,8 +1595,8 @@ namespace SOLNEFEN
             this.vj.Name = pa.sq.CE();
             this.vj.Size = new System.Drawing.Size(88, 22);
             this.vj.TabIndex = 45;
-            this.vj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vk
             // 
@@ -1619,8 +1619,8 @@ namespace SOLNEFEN
             this.vk.Size = new System.Drawing.Size(75, 22);
             this.vk.TabIndex = 52;
             this.vk.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.vk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vk.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vk.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vl
             // 
@@ -1653,8 +1653,8 @@ namespace SOLNEFEN
             this.vn.Name = pa.sq.CG();
             this.vn.Size = new System.Drawing.Size(88, 22);
             this.vn.TabIndex = 46;
-            this.vn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vo
             // 
@@ -1688,8 +1688,8 @@ namespace SOLNEFEN
             this.vp.Size = new System.Drawing.Size(67, 22);
             this.vp.TabIndex = 53;
             this.vp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.vp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vq
             // 
@@ -1700,9 +1700,9 @@ namespace SOLNEFEN
             this.vq.Name = pa.sq.Ch();
             this.vq.Size = new System.Drawing.Size(333, 22);
             this.vq.TabIndex = 44;
-            this.vq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vq.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.vq.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            this.vq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vq.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vq.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
             // vr
             // 
@@ -1713,9 +1713,9 @@ namespace SOLNEFEN
             this.vr.Name = pa.sq.CI();
             this.vr.Size = new System.Drawing.Size(132, 22);
             this.vr.TabIndex = 43;
-            this.vr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.vr.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.vr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vr.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // vs
             // 
@@ -1738,8 +1738,8 @@ namespace SOLNEFEN
             this.vv.Name = pa.sq.CJ();
             this.vv.Size = new System.Drawing.Size(88, 22);
             this.vv.TabIndex = 33;
-            this.vv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vw
             // 
@@ -1762,8 +1762,8 @@ namespace SOLNEFEN
             this.vw.Size = new System.Drawing.Size(75, 22);
             this.vw.TabIndex = 40;
             this.vw.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.vw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vx
             // 
@@ -1796,8 +1796,8 @@ namespace SOLNEFEN
             this.vz.Name = pa.sq.CL();
             this.vz.Size = new System.Drawing.Size(88, 22);
             this.vz.TabIndex = 34;
-            this.vz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wa
             // 
@@ -1831,8 +1831,8 @@ namespace SOLNEFEN
             this.wb.Size = new System.Drawing.Size(67, 22);
             this.wb.TabIndex = 41;
             this.wb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.wb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.wb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // wc
             // 
@@ -1843,9 +1843,9 @@ namespace SOLNEFEN
             this.wc.Name = pa.sq.Cm();
             this.wc.Size = new System.Drawing.Size(333, 22);
             this.wc.TabIndex = 32;
-            this.wc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.wc.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            this.wc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wc.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
             // wd
             // 
@@ -1856,9 +1856,9 @@ namespace SOLNEFEN
             this.wd.Name = pa.sq.CN();
             this.wd.Size = new System.Drawing.Size(132, 22);
             this.wd.TabIndex = 31;
-            this.wd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.wd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.wd.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.wd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.wd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wd.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // uu
             // 
@@ -1881,8 +1881,8 @@ namespace SOLNEFEN
             this.ux.Name = pa.sq.CO();
             this.ux.Size = new System.Drawing.Size(88, 22);
             this.ux.TabIndex = 21;
-            this.ux.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.ux.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.ux.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.ux.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // uy
             // 
@@ -1905,8 +1905,8 @@ namespace SOLNEFEN
             this.uy.Size = new System.Drawing.Size(75, 22);
             this.uy.TabIndex = 28;
             this.uy.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.uy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.uy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.uy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.uy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // uz
             // 
@@ -1939,8 +1939,8 @@ namespace SOLNEFEN
             this.vb.Name = pa.sq.CQ();
             this.vb.Size = new System.Drawing.Size(88, 22);
             this.vb.TabIndex = 22;
-            this.vb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // vc
             // 
@@ -1974,8 +1974,8 @@ namespace SOLNEFEN
             this.vd.Size = new System.Drawing.Size(67, 22);
             this.vd.TabIndex = 29;
             this.vd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.vd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.vd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // ve
             // 
@@ -1986,9 +1986,9 @@ namespace SOLNEFEN
             this.ve.Name = pa.sq.Cr();
             this.ve.Size = new System.Drawing.Size(333, 22);
             this.ve.TabIndex = 20;
-            this.ve.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.ve.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.ve.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            this.ve.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.ve.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.ve.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
             // vf
             // 
@@ -1999,9 +1999,9 @@ namespace SOLNEFEN
             this.vf.Name = pa.sq.CS();
             this.vf.Size = new System.Drawing.Size(132, 22);
             this.vf.TabIndex = 19;
-            this.vf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.vf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.vf.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.vf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.vf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vf.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // ut
             // 
@@ -2025,7 +2025,7 @@ namespace SOLNEFEN
             // uq is the first tab stop (TabIndex 0) and has no Font override, unlike the row
             // fields. It validates through a like the code fields.
             this.uq.TabIndex = 0;
-            this.uq.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.uq.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // un
             // 
@@ -2036,8 +2036,8 @@ namespace SOLNEFEN
             this.un.Name = pa.sq.Ct();
             this.un.Size = new System.Drawing.Size(88, 22);
             this.un.TabIndex = 9;
-            this.un.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.un.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.un.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.un.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // up
             // 
@@ -2060,8 +2060,8 @@ namespace SOLNEFEN
             this.up.Size = new System.Drawing.Size(75, 22);
             this.up.TabIndex = 16;
             this.up.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.up.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.up.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.up.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.up.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // uo
             // 
@@ -2094,8 +2094,8 @@ namespace SOLNEFEN
             this.ul.Name = pa.sq.Cv();
             this.ul.Size = new System.Drawing.Size(88, 22);
             this.ul.TabIndex = 10;
-            this.ul.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.ul.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.ul.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.ul.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // uk
             // 
@@ -2129,8 +2129,8 @@ namespace SOLNEFEN
             this.uj.Size = new System.Drawing.Size(67, 22);
             this.uj.TabIndex = 17;
             this.uj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.uj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
+            this.uj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.uj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
             // ui
             // 
@@ -2141,9 +2141,9 @@ namespace SOLNEFEN
             this.ui.Name = pa.sq.CX();
             this.ui.Size = new System.Drawing.Size(333, 22);
             this.ui.TabIndex = 8;
-            this.ui.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.ui.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.ui.Validating += new System.ComponentModel.CancelEventHandler(this.A);
+            this.ui.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.ui.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.ui.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
             // uh
             // 
@@ -2154,9 +2154,9 @@ namespace SOLNEFEN
             this.uh.Name = pa.sq.Cx();
             this.uh.Size = new System.Drawing.Size(132, 22);
             this.uh.TabIndex = 7;
-            this.uh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A);
-            this.uh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A);
-            this.uh.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.uh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.uh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.uh.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // xy
             // 
@@ -2231,7 +2231,7 @@ namespace SOLNEFEN
             this.yj.TabIndex = 116;
             // yj reacts on TextChanged, so handler c fires on every change of selection, including
             // changes made from code.
-            this.yj.TextChanged += new System.EventHandler(this.c);
+            this.yj.TextChanged += new System.EventHandler(this.change_lanugage);
             // 
             // yk
             // 
@@ -2406,7 +2406,7 @@ namespace SOLNEFEN
             this.za.TabIndex = 8;
             // Every yi combo runs D on Validated, which fires only after validation passes and
             // focus leaves the combo. It does not fire while the selection is still changing.
-            this.za.Validated += new System.EventHandler(this.D);
+            this.za.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zb
             // 
@@ -2417,7 +2417,7 @@ namespace SOLNEFEN
             this.zb.Name = pa.sq.cR();
             this.zb.Size = new System.Drawing.Size(79, 23);
             this.zb.TabIndex = 7;
-            this.zb.Validated += new System.EventHandler(this.D);
+            this.zb.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zc
             // 
@@ -2428,7 +2428,7 @@ namespace SOLNEFEN
             this.zc.Name = pa.sq.cr();
             this.zc.Size = new System.Drawing.Size(79, 23);
             this.zc.TabIndex = 14;
-            this.zc.Validated += new System.EventHandler(this.D);
+            this.zc.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zd
             // 
@@ -2439,7 +2439,7 @@ namespace SOLNEFEN
             this.zd.Name = pa.sq.cS();
             this.zd.Size = new System.Drawing.Size(79, 23);
             this.zd.TabIndex = 6;
-            this.zd.Validated += new System.EventHandler(this.D);
+            this.zd.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // ze
             // 
@@ -2450,7 +2450,7 @@ namespace SOLNEFEN
             this.ze.Name = pa.sq.cs();
             this.ze.Size = new System.Drawing.Size(79, 23);
             this.ze.TabIndex = 13;
-            this.ze.Validated += new System.EventHandler(this.D);
+            this.ze.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zf
             // 
@@ -2461,7 +2461,7 @@ namespace SOLNEFEN
             this.zf.Name = pa.sq.cT();
             this.zf.Size = new System.Drawing.Size(79, 23);
             this.zf.TabIndex = 5;
-            this.zf.Validated += new System.EventHandler(this.D);
+            this.zf.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zg
             // 
@@ -2472,7 +2472,7 @@ namespace SOLNEFEN
             this.zg.Name = pa.sq.ct();
             this.zg.Size = new System.Drawing.Size(79, 23);
             this.zg.TabIndex = 12;
-            this.zg.Validated += new System.EventHandler(this.D);
+            this.zg.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zh
             // 
@@ -2483,7 +2483,7 @@ namespace SOLNEFEN
             this.zh.Name = pa.sq.cU();
             this.zh.Size = new System.Drawing.Size(79, 23);
             this.zh.TabIndex = 4;
-            this.zh.Validated += new System.EventHandler(this.D);
+            this.zh.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zi
             // 
@@ -2494,7 +2494,7 @@ namespace SOLNEFEN
             this.zi.Name = pa.sq.cu();
             this.zi.Size = new System.Drawing.Size(79, 23);
             this.zi.TabIndex = 11;
-            this.zi.Validated += new System.EventHandler(this.D);
+            this.zi.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zj
             // 
@@ -2505,7 +2505,7 @@ namespace SOLNEFEN
             this.zj.Name = pa.sq.cV();
             this.zj.Size = new System.Drawing.Size(79, 23);
             this.zj.TabIndex = 3;
-            this.zj.Validated += new System.EventHandler(this.D);
+            this.zj.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zk
             // 
@@ -2516,7 +2516,7 @@ namespace SOLNEFEN
             this.zk.Name = pa.sq.cv();
             this.zk.Size = new System.Drawing.Size(79, 23);
             this.zk.TabIndex = 10;
-            this.zk.Validated += new System.EventHandler(this.D);
+            this.zk.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zl
             // 
@@ -2527,7 +2527,7 @@ namespace SOLNEFEN
             this.zl.Name = pa.sq.cW();
             this.zl.Size = new System.Drawing.Size(79, 23);
             this.zl.TabIndex = 2;
-            this.zl.Validated += new System.EventHandler(this.D);
+            this.zl.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zm
             // 
@@ -2538,7 +2538,7 @@ namespace SOLNEFEN
             this.zm.Name = pa.sq.cw();
             this.zm.Size = new System.Drawing.Size(79, 23);
             this.zm.TabIndex = 9;
-            this.zm.Validated += new System.EventHandler(this.D);
+            this.zm.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zn
             // 
@@ -2549,7 +2549,7 @@ namespace SOLNEFEN
             this.zn.Name = pa.sq.cX();
             this.zn.Size = new System.Drawing.Size(79, 23);
             this.zn.TabIndex = 1;
-            this.zn.Validated += new System.EventHandler(this.D);
+            this.zn.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // zo
             // 
@@ -2560,7 +2560,7 @@ namespace SOLNEFEN
             this.zo.Name = pa.sq.cx();
             this.zo.Size = new System.Drawing.Size(79, 23);
             this.zo.TabIndex = 0;
-            this.zo.Validated += new System.EventHandler(this.D);
+            this.zo.Validated += new System.EventHandler(this.normal_lanugage);
             // 
             // xz
             // 
@@ -2709,7 +2709,7 @@ namespace SOLNEFEN
             this.zw.TabIndex = 11;
             // Every combo in zv validates through B. B is also the Click handler of aeo, so there
             // are separate Validating and Click overloads.
-            this.zw.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.zw.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // zx
             // 
@@ -2720,7 +2720,7 @@ namespace SOLNEFEN
             this.zx.Name = pa.sq.Dk();
             this.zx.Size = new System.Drawing.Size(53, 23);
             this.zx.TabIndex = 32;
-            this.zx.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.zx.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // zy
             // 
@@ -2731,7 +2731,7 @@ namespace SOLNEFEN
             this.zy.Name = pa.sq.DL();
             this.zy.Size = new System.Drawing.Size(53, 23);
             this.zy.TabIndex = 17;
-            this.zy.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.zy.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // zz
             // 
@@ -2742,7 +2742,7 @@ namespace SOLNEFEN
             this.zz.Name = pa.sq.Dl();
             this.zz.Size = new System.Drawing.Size(53, 23);
             this.zz.TabIndex = 23;
-            this.zz.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.zz.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aaa
             // 
@@ -2753,7 +2753,7 @@ namespace SOLNEFEN
             this.aaa.Name = pa.sq.DM();
             this.aaa.Size = new System.Drawing.Size(53, 23);
             this.aaa.TabIndex = 27;
-            this.aaa.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aaa.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aab
             // 
@@ -2764,7 +2764,7 @@ namespace SOLNEFEN
             this.aab.Name = pa.sq.Dm();
             this.aab.Size = new System.Drawing.Size(53, 23);
             this.aab.TabIndex = 28;
-            this.aab.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aab.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aac
             // 
@@ -2775,7 +2775,7 @@ namespace SOLNEFEN
             this.aac.Name = pa.sq.DN();
             this.aac.Size = new System.Drawing.Size(53, 23);
             this.aac.TabIndex = 29;
-            this.aac.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aac.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aad
             // 
@@ -2786,7 +2786,7 @@ namespace SOLNEFEN
             this.aad.Name = pa.sq.Dn();
             this.aad.Size = new System.Drawing.Size(53, 23);
             this.aad.TabIndex = 14;
-            this.aad.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aad.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aae
             // 
@@ -2797,7 +2797,7 @@ namespace SOLNEFEN
             this.aae.Name = pa.sq.DO();
             this.aae.Size = new System.Drawing.Size(53, 23);
             this.aae.TabIndex = 20;
-            this.aae.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aae.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aaf
             // 
@@ -2808,7 +2808,7 @@ namespace SOLNEFEN
             this.aaf.Name = pa.sq.Do();
             this.aaf.Size = new System.Drawing.Size(53, 23);
             this.aaf.TabIndex = 7;
-            this.aaf.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aaf.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aag
             // 
@@ -2819,7 +2819,7 @@ namespace SOLNEFEN
             this.aag.Name = pa.sq.DP();
             this.aag.Size = new System.Drawing.Size(53, 23);
             this.aag.TabIndex = 3;
-            this.aag.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aag.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aah
             // 
@@ -2830,7 +2830,7 @@ namespace SOLNEFEN
             this.aah.Name = pa.sq.Dp();
             this.aah.Size = new System.Drawing.Size(53, 23);
             this.aah.TabIndex = 10;
-            this.aah.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aah.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aai
             // 
@@ -2841,7 +2841,7 @@ namespace SOLNEFEN
             this.aai.Name = pa.sq.DQ();
             this.aai.Size = new System.Drawing.Size(53, 23);
             this.aai.TabIndex = 31;
-            this.aai.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aai.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aaj
             // 
@@ -2852,7 +2852,7 @@ namespace SOLNEFEN
             this.aaj.Name = pa.sq.Dq();
             this.aaj.Size = new System.Drawing.Size(53, 23);
             this.aaj.TabIndex = 16;
-            this.aaj.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aaj.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aak
             // 
@@ -2863,7 +2863,7 @@ namespace SOLNEFEN
             this.aak.Name = pa.sq.DR();
             this.aak.Size = new System.Drawing.Size(53, 23);
             this.aak.TabIndex = 22;
-            this.aak.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aak.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aal
             // 
@@ -2874,7 +2874,7 @@ namespace SOLNEFEN
             this.aal.Name = pa.sq.Dr();
             this.aal.Size = new System.Drawing.Size(53, 23);
             this.aal.TabIndex = 30;
-            this.aal.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aal.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aam
             // 
@@ -2885,7 +2885,7 @@ namespace SOLNEFEN
             this.aam.Name = pa.sq.DS();
             this.aam.Size = new System.Drawing.Size(53, 23);
             this.aam.TabIndex = 15;
-            this.aam.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aam.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aan
             // 
@@ -2896,7 +2896,7 @@ namespace SOLNEFEN
             this.aan.Name = pa.sq.Ds();
             this.aan.Size = new System.Drawing.Size(53, 23);
             this.aan.TabIndex = 21;
-            this.aan.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aan.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aao
             // 
@@ -2907,7 +2907,7 @@ namespace SOLNEFEN
             this.aao.Name = pa.sq.DT();
             this.aao.Size = new System.Drawing.Size(53, 23);
             this.aao.TabIndex = 6;
-            this.aao.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aao.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aap
             // 
@@ -2918,7 +2918,7 @@ namespace SOLNEFEN
             this.aap.Name = pa.sq.Dt();
             this.aap.Size = new System.Drawing.Size(53, 23);
             this.aap.TabIndex = 24;
-            this.aap.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aap.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aaq
             // 
@@ -2929,7 +2929,7 @@ namespace SOLNEFEN
             this.aaq.Name = pa.sq.DU();
             this.aaq.Size = new System.Drawing.Size(53, 23);
             this.aaq.TabIndex = 2;
-            this.aaq.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aaq.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aar
             // 
@@ -2940,7 +2940,7 @@ namespace SOLNEFEN
             this.aar.Name = pa.sq.Du();
             this.aar.Size = new System.Drawing.Size(53, 23);
             this.aar.TabIndex = 25;
-            this.aar.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aar.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aas
             // 
@@ -2951,7 +2951,7 @@ namespace SOLNEFEN
             this.aas.Name = pa.sq.DV();
             this.aas.Size = new System.Drawing.Size(53, 23);
             this.aas.TabIndex = 9;
-            this.aas.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aas.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aat
             // 
@@ -2962,7 +2962,7 @@ namespace SOLNEFEN
             this.aat.Name = pa.sq.Dv();
             this.aat.Size = new System.Drawing.Size(53, 23);
             this.aat.TabIndex = 26;
-            this.aat.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aat.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aau
             // 
@@ -2973,7 +2973,7 @@ namespace SOLNEFEN
             this.aau.Name = pa.sq.DW();
             this.aau.Size = new System.Drawing.Size(53, 23);
             this.aau.TabIndex = 13;
-            this.aau.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aau.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aav
             // 
@@ -2984,7 +2984,7 @@ namespace SOLNEFEN
             this.aav.Name = pa.sq.Dw();
             this.aav.Size = new System.Drawing.Size(53, 23);
             this.aav.TabIndex = 19;
-            this.aav.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aav.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aaw
             // 
@@ -2995,7 +2995,7 @@ namespace SOLNEFEN
             this.aaw.Name = pa.sq.DX();
             this.aaw.Size = new System.Drawing.Size(53, 23);
             this.aaw.TabIndex = 5;
-            this.aaw.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aaw.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aax
             // 
@@ -3006,7 +3006,7 @@ namespace SOLNEFEN
             this.aax.Name = pa.sq.Dx();
             this.aax.Size = new System.Drawing.Size(53, 23);
             this.aax.TabIndex = 1;
-            this.aax.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aax.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aay
             // 
@@ -3017,7 +3017,7 @@ namespace SOLNEFEN
             this.aay.Name = pa.sq.DY();
             this.aay.Size = new System.Drawing.Size(53, 23);
             this.aay.TabIndex = 8;
-            this.aay.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aay.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aaz
             // 
@@ -3035,7 +3035,7 @@ namespace SOLNEFEN
             this.aaz.Name = pa.sq.DZ();
             this.aaz.Size = new System.Drawing.Size(121, 54);
             this.aaz.TabIndex = 12;
-            this.aaz.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aaz.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // aba
             // 
@@ -3048,7 +3048,7 @@ namespace SOLNEFEN
             this.aba.Name = pa.sq.Dz();
             this.aba.Size = new System.Drawing.Size(121, 54);
             this.aba.TabIndex = 18;
-            this.aba.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.aba.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // abb
             // 
@@ -3059,7 +3059,7 @@ namespace SOLNEFEN
             this.abb.Name = pa.sq.dA();
             this.abb.Size = new System.Drawing.Size(53, 23);
             this.abb.TabIndex = 4;
-            this.abb.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.abb.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // abc
             // 
@@ -3072,7 +3072,7 @@ namespace SOLNEFEN
             this.abc.TabIndex = 0;
             // abc is TabIndex 0 in zv and sits at x 12; its row partner aaq at y 89 is TabIndex 2.
             // So Tab moves down and right in an interleaved order, not strictly left to right.
-            this.abc.Validating += new System.ComponentModel.CancelEventHandler(this.B);
+            this.abc.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
             // abd
             // 
@@ -3253,7 +3253,7 @@ namespace SOLNEFEN
             this.abz.UseVisualStyleBackColor = true;
             // The check box acts on Click, which fires for mouse and keyboard toggles but not when
             // Checked is set from code.
-            this.abz.Click += new System.EventHandler(this.k);
+            this.abz.Click += new System.EventHandler(this.ckdisable_Click);
             // 
             // aca
             // 
@@ -3277,7 +3277,7 @@ namespace SOLNEFEN
             this.acb.UseVisualStyleBackColor = true;
             // acb uses handler E and acc uses d. aeo and aep reuse the same two caption strings
             // (du, dt) but are wired to B and a.
-            this.acb.Click += new System.EventHandler(this.E);
+            this.acb.Click += new System.EventHandler(this.verified_ipaddress);
             // 
             // acc
             // 
@@ -3288,7 +3288,7 @@ namespace SOLNEFEN
             this.acc.TabIndex = 4;
             this.acc.Text = pa.sq.du();
             this.acc.UseVisualStyleBackColor = true;
-            this.acc.Click += new System.EventHandler(this.d);
+            this.acc.Click += new System.EventHandler(this.load_data);
             // 
             // acd
             // 
@@ -3425,7 +3425,7 @@ namespace SOLNEFEN
             this.afd.TabIndex = 9;
             this.afd.Text = pa.sq.EF();
             this.afd.UseVisualStyleBackColor = true;
-            this.afd.Click += new System.EventHandler(this.J);
+            this.afd.Click += new System.EventHandler(this.btnGetSet_Click);
             // 
             // acj
             // 
@@ -3497,7 +3497,7 @@ namespace SOLNEFEN
             this.acp.Text = pa.sq.EM();
             this.acp.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.acp.UseVisualStyleBackColor = true;
-            this.acp.Click += new System.EventHandler(this.K);
+            this.acp.Click += new System.EventHandler(this.btnRead_Click);
             // 
             // acq
             // 
@@ -3582,7 +3582,7 @@ namespace SOLNEFEN
             // acx and aee show the same pa.sq.Er() caption but call different handlers (i and C).
             this.acx.Text = pa.sq.Er();
             this.acx.UseVisualStyleBackColor = true;
-            this.acx.Click += new System.EventHandler(this.i);
+            this.acx.Click += new System.EventHandler(this.btnMenu_Click);
             // 
             // acy
             // 
@@ -3593,7 +3593,7 @@ namespace SOLNEFEN
             this.acy.TabIndex = 4;
             this.acy.Text = pa.sq.Es();
             this.acy.UseVisualStyleBackColor = true;
-            this.acy.Click += new System.EventHandler(this.j);
+            this.acy.Click += new System.EventHandler(this.btnApply_Click);
             // 
             // aR
             // 
@@ -3966,7 +3966,7 @@ namespace SOLNEFEN
             this.aed.TabIndex = 4;
             this.aed.Text = pa.sq.eq();
             this.aed.UseVisualStyleBackColor = true;
-            this.aed.Click += new System.EventHandler(this.b);
+            this.aed.Click += new System.EventHandler(this.button_manual_Click);
             // 
             // aee
             // 
@@ -3977,7 +3977,7 @@ namespace SOLNEFEN
             this.aee.TabIndex = 3;
             this.aee.Text = pa.sq.Er();
             this.aee.UseVisualStyleBackColor = true;
-            this.aee.Click += new System.EventHandler(this.C);
+            this.aee.Click += new System.EventHandler(this.load_event);
             // 
             // aef
             // 
@@ -4004,7 +4004,7 @@ namespace SOLNEFEN
             this.aef.TabIndex = 236;
             this.aef.UseCompatibleStateImageBehavior = false;
             this.aef.View = System.Windows.Forms.View.Details;
-            this.aef.Click += new System.EventHandler(this.H);
+            this.aef.Click += new System.EventHandler(this.listView1_DoubleClick);
             // 
             // aeg
             // 
@@ -4046,7 +4046,7 @@ namespace SOLNEFEN
             // share caption Es() and handler e, so e has to tell rows apart by sender.
             this.yb.Text = pa.sq.Es();
             this.yb.UseVisualStyleBackColor = true;
-            this.yb.Click += new System.EventHandler(this.e);
+            this.yb.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
             // ye
             // 
@@ -4057,7 +4057,7 @@ namespace SOLNEFEN
             this.ye.TabIndex = 281;
             this.ye.Text = pa.sq.eu();
             this.ye.UseVisualStyleBackColor = true;
-            this.ye.Click += new System.EventHandler(this.I);
+            this.ye.Click += new System.EventHandler(this.btnsetpos);
             // 
             // yg
             // 
@@ -4068,7 +4068,7 @@ namespace SOLNEFEN
             this.yg.TabIndex = 302;
             this.yg.Text = pa.sq.Es();
             this.yg.UseVisualStyleBackColor = true;
-            this.yg.Click += new System.EventHandler(this.e);
+            this.yg.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
             // zq
             // 
@@ -4079,7 +4079,7 @@ namespace SOLNEFEN
             this.zq.TabIndex = 297;
             this.zq.Text = pa.sq.Es();
             this.zq.UseVisualStyleBackColor = true;
-            this.zq.Click += new System.EventHandler(this.e);
+            this.zq.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
             // zs
             // 
@@ -4090,7 +4090,7 @@ namespace SOLNEFEN
             this.zs.TabIndex = 282;
             this.zs.Text = pa.sq.eu();
             this.zs.UseVisualStyleBackColor = true;
-            this.zs.Click += new System.EventHandler(this.I);
+            this.zs.Click += new System.EventHandler(this.btnsetpos);
             // 
             // zt
             // 
@@ -4101,7 +4101,7 @@ namespace SOLNEFEN
             this.zt.TabIndex = 294;
             this.zt.Text = pa.sq.Es();
             this.zt.UseVisualStyleBackColor = true;
-            this.zt.Click += new System.EventHandler(this.e);
+            this.zt.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
             // abk
             // 
@@ -4112,7 +4112,7 @@ namespace SOLNEFEN
             this.abk.TabIndex = 292;
             this.abk.Text = pa.sq.Es();
             this.abk.UseVisualStyleBackColor = true;
-            this.abk.Click += new System.EventHandler(this.e);
+            this.abk.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
             // abm
             // 
@@ -4123,7 +4123,7 @@ namespace SOLNEFEN
             this.abm.TabIndex = 286;
             this.abm.Text = pa.sq.eu();
             this.abm.UseVisualStyleBackColor = true;
-            this.abm.Click += new System.EventHandler(this.I);
+            this.abm.Click += new System.EventHandler(this.btnsetpos);
             // 
             // abo
             // 
@@ -4134,7 +4134,7 @@ namespace SOLNEFEN
             this.abo.TabIndex = 288;
             this.abo.Text = pa.sq.Es();
             this.abo.UseVisualStyleBackColor = true;
-            this.abo.Click += new System.EventHandler(this.e);
+            this.abo.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
             // abp
             // 
@@ -4146,7 +4146,7 @@ namespace SOLNEFEN
             this.abp.TabIndex = 275;
             this.abp.Text = pa.sq.eY();
             this.abp.UseVisualStyleBackColor = true;
-            this.abp.Click += new System.EventHandler(this.F);
+            this.abp.Click += new System.EventHandler(this.btnBrowser_Click);
             // 
             // abr
             // 
@@ -4157,7 +4157,7 @@ namespace SOLNEFEN
             this.abr.TabIndex = 277;
             this.abr.Text = pa.sq.eu();
             this.abr.UseVisualStyleBackColor = true;
-            this.abr.Click += new System.EventHandler(this.I);
+            this.abr.Click += new System.EventHandler(this.btnsetpos);
             // 
             // abt
             // 
@@ -4168,7 +4168,7 @@ namespace SOLNEFEN
             this.abt.TabIndex = 285;
             this.abt.Text = pa.sq.Es();
             this.abt.UseVisualStyleBackColor = true;
-            this.abt.Click += new System.EventHandler(this.e);
+            this.abt.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
             // abu
             // 
@@ -4179,7 +4179,7 @@ namespace SOLNEFEN
             this.abu.TabIndex = 290;
             this.abu.Text = pa.sq.eu();
             this.abu.UseVisualStyleBackColor = true;
-            this.abu.Click += new System.EventHandler(this.I);
+            this.abu.Click += new System.EventHandler(this.btnsetpos);
             // 
             // abv
             // 
@@ -4190,7 +4190,7 @@ namespace SOLNEFEN
             this.abv.TabIndex = 283;
             this.abv.Text = pa.sq.Es();
             this.abv.UseVisualStyleBackColor = true;
-            this.abv.Click += new System.EventHandler(this.e);
+            this.abv.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
             // aej
             // 
@@ -4201,7 +4201,7 @@ namespace SOLNEFEN
             this.aej.TabIndex = 301;
             this.aej.Text = pa.sq.eu();
             this.aej.UseVisualStyleBackColor = true;
-            this.aej.Click += new System.EventHandler(this.I);
+            this.aej.Click += new System.EventHandler(this.btnsetpos);
             // 
             // aek
             // 
@@ -4212,7 +4212,7 @@ namespace SOLNEFEN
             this.aek.TabIndex = 280;
             this.aek.Text = pa.sq.Es();
             this.aek.UseVisualStyleBackColor = true;
-            this.aek.Click += new System.EventHandler(this.e);
+            this.aek.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
             // ael
             // 
@@ -4223,7 +4223,7 @@ namespace SOLNEFEN
             this.ael.TabIndex = 293;
             this.ael.Text = pa.sq.eu();
             this.ael.UseVisualStyleBackColor = true;
-            this.ael.Click += new System.EventHandler(this.I);
+            this.ael.Click += new System.EventHandler(this.btnsetpos);
             // 
             // aem
             // 
@@ -4234,7 +4234,7 @@ namespace SOLNEFEN
             this.aem.TabIndex = 298;
             this.aem.Text = pa.sq.eu();
             this.aem.UseVisualStyleBackColor = true;
-            this.aem.Click += new System.EventHandler(this.I);
+            this.aem.Click += new System.EventHandler(this.btnsetpos);
             // 
             // aen
             // 
@@ -4245,7 +4245,7 @@ namespace SOLNEFEN
             this.aen.TabIndex = 296;
             this.aen.Text = pa.sq.eu();
             this.aen.UseVisualStyleBackColor = true;
-            this.aen.Click += new System.EventHandler(this.I);
+            this.aen.Click += new System.EventHandler(this.btnsetpos);
             // 
             // aeo
             // 
@@ -4257,7 +4257,7 @@ namespace SOLNEFEN
             this.aeo.Text = pa.sq.du();
             this.aeo.UseVisualStyleBackColor = true;
             // aeo and aep are the two large top-right buttons, at 168x46.
-            this.aeo.Click += new System.EventHandler(this.B);
+            this.aeo.Click += new System.EventHandler(this.tsmRegister_Click);
             // 
             // aep
             // 
@@ -4268,7 +4268,7 @@ namespace SOLNEFEN
             this.aep.TabIndex = 265;
             this.aep.Text = pa.sq.dt();
             this.aep.UseVisualStyleBackColor = true;
-            this.aep.Click += new System.EventHandler(this.a);
+            this.aep.Click += new System.EventHandler(this.tsmDownload_Click);
             // 
             // aes
             // 
@@ -4279,7 +4279,7 @@ namespace SOLNEFEN
             this.aes.TabIndex = 311;
             this.aes.Text = pa.sq.Fb();
             this.aes.UseVisualStyleBackColor = true;
-            this.aes.Click += new System.EventHandler(this.l);
+            this.aes.Click += new System.EventHandler(this.btnOnvif_Click);
             // 
             // afc
             // 
@@ -4580,12 +4580,12 @@ namespace SOLNEFEN
             this.Text = pa.sq.FM();
             // Load, SizeChanged and form-level Validating are wired last, after all child handlers
             // exist.
-            this.Load += new System.EventHandler(this.A);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             // SizeChanged runs L; with AutoSize on, layout changes made from code can trigger it
             // as well as the user.
-            this.SizeChanged += new System.EventHandler(this.L);
+            this.SizeChanged += new System.EventHandler(this.frmMain_SizeChanged);
             // The form's own Validating also goes to a, the handler used by the code fields.
-            this.Validating += new System.ComponentModel.CancelEventHandler(this.a);
+            this.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             ((System.ComponentModel.ISupportInitialize)(this.xv)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xw)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xx)).EndInit();

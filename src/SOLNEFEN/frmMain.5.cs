@@ -124,7 +124,13 @@ namespace SOLNEFEN
 
         void EnableAllButton()
         {
-            
+            foreach (Control item in GetAllControls<Control>(this))
+            {
+                if (item is Button)
+                {
+                    item.Enabled = true;
+                }
+            }
             aef.Enabled = true;
         }
 
@@ -373,14 +379,14 @@ namespace SOLNEFEN
                             // The handler is detached while the data source is swapped and the
                             // selection is cleared, so the rebinding does not fire
                             // UserInfoCancel1. It is attached again afterwards.
-                            yj.TextChanged -= UserInfoCancel1;
+                            yj.TextChanged -= change_lanugage;
                             yj.DataSource = new BindingSource(mydic, null);
                             this.Invoke((Action)ComboDisplay2);
                             this.Invoke((Action)ComboValue2);
                             // SelectedIndex -1 leaves the box with no choice selected after
                             // binding, instead of showing the first entry.
                             this.Invoke((Action)ComboIndex2);
-                            yj.TextChanged += UserInfoCancel1;
+                            yj.TextChanged += change_lanugage;
                             mydic.Clear();
                         }
 
@@ -506,6 +512,80 @@ namespace SOLNEFEN
             yj.SelectedIndex = -1;
         }
 
+        // The setup steps viewEdge runs through Invoke for each combo box it binds: the display
+        // and value members, then the value to select, taken from td.
+        void EnableFeeder(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveFeeder(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void FeederValue(Control[] ctl, int i) => new pi { afm = ctl, afn = new pj { A = i, afo = this } }.B();
+        void EnableDul(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveDul(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void DulValue(Control[] ctl, int i) => new pi { afm = ctl, afn = new pj { A = i, afo = this } }.B();
+        void EnableReject(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveReject(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void RejectIOEnable(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
+        void EnableTruck(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveTruck(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void TruckFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
+        void EnableBandcut(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveBandcut(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void BandCutFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
+        void EnableIO(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveIO(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void RolldropIOFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
+        void EnablePLCSetting(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActivePLCSetting(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void PLCSettingFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
+        void EnableCameraIpsetting(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveCameraIP(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void CameraIPValue(Control[] ctl, int i) => new pi { afm = ctl, afn = new pj { A = i, afo = this } }.B();
+        void EnableComIp(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveComIp(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void ComIpErr(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
+        void EnableRackIP(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveRackip(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void RackIPFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
+        void EnableEdgeDrillip(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveEdgedrillip(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void EdgeDrillipFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
+        void EnableEdgeip(Control[] ctl) => new qb { ags = ctl, agt = this }.A();
+        void RackValue(Control[] ctl, int i) => new pk { afp = i, afq = new pl { afr = this } }.A();
+        void EnableCameraGex(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
+        void ActiveCameraGex(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
+        void CameraGexValue(Control[] ctl, int i) => new pi { afm = ctl, afn = new pj { A = i, afo = this } }.B();
+
+        /// <summary>
+        /// One progress step: adds a dot to the text of the backup button, which TaskAction
+        /// clears every fifth step and ButtonTextReset restores at the end.
+        /// </summary>
+        void ShowProgress(StringBuilder output)
+        {
+            aeo.Text = output.Append('.').ToString();
+        }
+
+        /// <summary>
+        /// The status box shows the device address while a job talks to it, and is cleared when
+        /// the job ends. Both run on workers, so they go through Invoke.
+        /// </summary>
+        void setdeviceiptext()
+        {
+            this.Invoke((Action)(() => aca.Text = uq.Text));
+        }
+
+        void setreadytext()
+        {
+            this.Invoke((Action)(() => aca.Text = pa.sq.C()));
+        }
+
+        /// <summary>
+        /// Keeps the device's answer to the probe command beside the downloaded files. It is
+        /// written to the temporary file, which the caller removes afterwards.
+        /// </summary>
+        void configbak(SshClient ssh)
+        {
+            File.WriteAllText(defaultpath + tmppath, ssh.CreateCommand(pa.sq.Fv()).Execute());
+            File.Copy(defaultpath + tmppath, defaultpath + pa.sq.D() + tmppath, true);
+        }
+
         void configenableback()
         {
             this.Refresh();
@@ -533,14 +613,30 @@ namespace SOLNEFEN
                 setdeviceiptext();
                 using(ScpClient client = new ScpClient(ta))
                 {
+                    // The target folder is created before connecting, because ScpClient.Download
+                    // into a DirectoryInfo expects the directory to exist. It is the same folder
+                    // for all eight files.
+                    Directory.CreateDirectory(defaultpath + pa.sq.D());
                     client.Connect();
+                    client.Download(configpath, new DirectoryInfo(defaultpath + pa.sq.D()));
+                    client.Download(checkIPpath, new DirectoryInfo(defaultpath + pa.sq.D()));
+                    client.Download(PCIDpath, new DirectoryInfo(defaultpath + pa.sq.D()));
+                    client.Download(cameraIDpath, new DirectoryInfo(defaultpath + pa.sq.D()));
+                    client.Download(iosettingpath, new DirectoryInfo(defaultpath + pa.sq.D()));
+                    client.Download(plcsettingpath, new DirectoryInfo(defaultpath + pa.sq.D()));
+                    client.Download(rackpath, new DirectoryInfo(defaultpath + pa.sq.D()));
+                    client.Download(kpmpath, new DirectoryInfo(defaultpath + pa.sq.D()));
 
                     // The remote configuration is copied into defaultpath. The local files read in
                     // viewEdge come from here.
                     client.Download(pa.sq.FV(), new DirectoryInfo(defaultpath));
                     client.Disconnect();
+                    // Counts completed downloads. An exception partway through leaves the count
+                    // unchanged.
                     tv++;
                 }
+
+                ti = true;
 
                 using (var ssh = new SshClient(ta))
                 {
@@ -550,7 +646,7 @@ namespace SOLNEFEN
                     // an error text, takes the else branch.
                     if (temp22 == pa.sq.FW())
                     {
-                        this.Invoke((Action)(() => textboxinput2(ssh)));
+                        this.Invoke((Action)(() => textboxinput()));
                     }
                     else
                     {

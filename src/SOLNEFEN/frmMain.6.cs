@@ -293,7 +293,7 @@ namespace SOLNEFEN
                     // An interactive shell is used here, not a single command, so the method can
                     // wait for a prompt text in the output.
                     ShellStream shellStream = sshClient.CreateShellStream(pa.sq.E(), 80U, 24U, 800U, 600U, 1024);
-                    A(shellStream, pa.sq.fI());
+                    sr_command(shellStream, pa.sq.fI());
                     TimeSpan timeout = TimeSpan.FromSeconds(10.0);
                     DateTime dt = DateTime.Now + timeout;
                     // Reads the shell until the expected text shows up, giving up after 10
@@ -944,6 +944,140 @@ namespace SOLNEFEN
             public qc()
             {
             }
+        }
+
+        /// <summary>
+        /// a locks the buttons and the list while a device job runs on a worker, and A unlocks
+        /// them when it ends.
+        /// </summary>
+        private void a()
+        {
+            Invoke(new Action(DisableAllButton));
+        }
+
+        private void A()
+        {
+            Invoke(new Action(EnableAllButton));
+        }
+
+        /// <summary>
+        /// The helpers r uses to add one value to each of the date and time lists: year, month,
+        /// day, hour, minute and second, in the order of the fields S shows.
+        /// </summary>
+        private sealed class qq
+        {
+            public int ajl;
+
+            public frmMain ajm;
+
+            internal void A()
+            {
+                ajm.acv.Items.Add(ajl);
+            }
+        }
+
+        private sealed class qr
+        {
+            public int ajn;
+
+            public frmMain ajo;
+
+            internal void A()
+            {
+                ajo.acu.Items.Add(ajn);
+            }
+        }
+
+        private sealed class qs
+        {
+            public int ajp;
+
+            public frmMain ajq;
+
+            internal void A()
+            {
+                ajq.act.Items.Add(ajp);
+            }
+        }
+
+        private sealed class qt
+        {
+            public int ajr;
+
+            public frmMain ajs;
+
+            internal void A()
+            {
+                ajs.acs.Items.Add(ajr);
+            }
+        }
+
+        private sealed class qu
+        {
+            public int ajt;
+
+            public frmMain aju;
+
+            internal void A()
+            {
+                aju.acr.Items.Add(ajt);
+            }
+        }
+
+        private sealed class qv
+        {
+            public int ajv;
+
+            public frmMain ajw;
+
+            internal void A()
+            {
+                ajw.acq.Items.Add(ajv);
+            }
+        }
+
+        private sealed class qw
+        {
+            public SshClient A;
+        }
+
+        /// <summary>
+        /// Sets the device clock to ajx over the connection ajy holds.
+        /// </summary>
+        private sealed class Y
+        {
+            public DateTime ajx;
+
+            public qw ajy;
+
+            internal void A()
+            {
+                ajy.A.RunCommand(DateCommand(ajx));
+            }
+        }
+
+        /// <summary>
+        /// Sets the device clock to the date and time chosen in the six lists of aka.
+        /// </summary>
+        private sealed class y
+        {
+            public SshClient ajz;
+
+            public frmMain aka;
+
+            internal void A()
+            {
+                ajz.RunCommand(DateCommand(new DateTime(int.Parse(aka.acv.Text), int.Parse(aka.acu.Text), int.Parse(aka.act.Text),
+                    int.Parse(aka.acs.Text), int.Parse(aka.acr.Text), int.Parse(aka.acq.Text))));
+            }
+        }
+
+        /// <summary>
+        /// The shell command that sets the device clock, for example date -s "2024-02-29 13:05:00".
+        /// </summary>
+        private static string DateCommand(DateTime time)
+        {
+            return "date -s \"" + time.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "\"";
         }
     }
 }

@@ -18,189 +18,6 @@ namespace SOLNEFEN
 {
     public partial class frmMain : Form
     {
-        private void PutConfigurationFiles()
-        {
-
-            string conf = "";
-            string portrules = "";
-            string iprules = "";
-            string gwrules = "";
-            string comboINI = "";
-            string eventINI = "";
-            for (int i = 1; i < 31; i++)
-            {
-                // Controls.Find searches nested containers. Index 0 assumes exactly one match
-                // exists, and the cast assumes it is a ComboBox with a SelectedValue.
-                Control[] myControl = Controls.Find(respectChannel + i, true);
-                if (i < 10)
-                {
-                    // Channels 1 to 9 are prefixed with their number, and channels 10 to 15 each
-                    // get a fixed prefix. Every line ends with a bare "\r", not "\r\n".
-                    portrules += i + usedChannel + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-
-
-                }
-                else if (i == 10)
-                {
-                    portrules += jptnsk + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-
-
-                }
-                else if (i == 11)
-                {
-                    portrules += aiFoot + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-
-
-                }
-                else if (i == 12)
-                {
-                    portrules += fenMot + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-
-
-                }
-                else if (i == 13)
-                {
-                    portrules += aiVoice + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-
-
-                }
-                else if (i == 14)
-                {
-                    portrules += voiceMot + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-
-
-                }
-                else if (i == 15)
-                {
-                    portrules += gpsMot + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-
-
-                }
-                else if (i > 15)
-                {
-                    // Channels 16 to 30 get the fixed INV21Channel text and read no control. No
-                    // "\r" is added here, so any separator must already be in INV21Channel.
-                    portrules += INV21Channel;
-
-                }
-            }
-
-
-            // The NIC line holds four values as "a,b,c,d\r". The last one takes the line break
-            // instead of a comma.
-            for (int i = 0; i < 4; i++)
-            {
-                Control[] myControl = Controls.Find(nicRespect + (i + 1).ToString(), true);
-                if (i == 3)
-                {
-                    conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-                }
-                else
-                {
-                    conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + ",";
-                }
-
-            }
-
-            // Profiles 1 to 3 each write one line of four values.
-            for (int i = 1; i < 4; i++)
-            {
-
-                for (int j = 1; j < 5; j++)
-                {
-                    Control[] myControl = Controls.Find(Profile + i.ToString() + normalChannel + j.ToString(), true);
-                    if (j == 4)
-                    {
-                        conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-                    }
-                    else
-                    {
-                        conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + ",";
-                    }
-                }
-
-            }
-
-            // Profiles 4 and 5 each write one line of six values. Line order in conf is NIC,
-            // profiles 1 to 5, then goSNS, then the single values below.
-            for (int i = 4; i < 6; i++)
-            {
-
-                for (int j = 1; j < 7; j++)
-                {
-                    Control[] myControl = Controls.Find(Profile + i.ToString() + normalChannel + j.ToString(), true);
-                    if (j == 6)
-                    {
-                        conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-                    }
-                    else
-                    {
-                        conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + ",";
-                    }
-                }
-            }
-
-
-            // Nine goSNS values are written as one comma-separated line.
-            for (int i = 1; i < 10; i++)
-            {
-                Control[] myControl = Controls.Find(goSNS + i.ToString(), true);
-                if (i == 9)
-                {
-                    conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
-                }
-                else
-                {
-                    conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + ",";
-                }
-            }
-
-
-            // Nine lines of "post,l2pocket". These are read from Text, so they are raw and
-            // untrimmed, unlike the SelectedValue reads elsewhere.
-            for (int i = 1; i < 10; i++)
-            {
-                Control[] myControl2 = Controls.Find(WavingThres + i.ToString() + WavingThresPost, true);
-                Control[] myControl3 = Controls.Find(WavingThres + i.ToString() + Wavingl2pocket, true);
-                comboINI += myControl2[0].Text + ",";
-                comboINI += myControl3[0].Text + "\r";
-            }
-
-            // Each single value is written on its own line. The order here sets the line order in
-            // each text, so keep it when adding fields.
-            Control[] control5 = Controls.Find(comm_4PerMul1, true);
-            eventINI += ((ComboBox)control5[0]).SelectedValue.ToString().Trim();
-            eventINI += "\r";
-            Control[] control4 = Controls.Find(fakecheckThreshold, true);
-            eventINI += control4[0].Text.Trim();
-            eventINI += "\r";
-            Control[] control6 = Controls.Find(comm_4PerMul2, true);
-            eventINI += ((ComboBox)control6[0]).SelectedValue.ToString().Trim();
-            eventINI += "\r";
-            Control[] control7 = Controls.Find(periSensorTypeName, true);
-            eventINI += ((ComboBox)control7[0]).SelectedValue.ToString().Trim();
-            eventINI += "\r";
-            Control[] control8 = Controls.Find(signalType, true);
-            iprules += ((ComboBox)control8[0]).SelectedValue.ToString().Trim();
-            iprules += "\r";
-            Control[] control9 = Controls.Find(eachPTZControl, true);
-            conf += ((ComboBox)control9[0]).SelectedValue.ToString().Trim();
-            conf += "\r";
-            Control[] control10 = Controls.Find(move2pocketPTZControl, true);
-            conf += ((ComboBox)control10[0]).SelectedValue.ToString().Trim();
-            conf += "\r";
-            Control[] control16 = Controls.Find(rs485_direction, true);
-            conf += ((ComboBox)control16[0]).SelectedValue.ToString().Trim();
-            conf += "\r";
-            Control[] control11 = Controls.Find(uiSensorType, true);
-            conf += ((ComboBox)control11[0]).SelectedValue.ToString().Trim();
-            conf += "\r";
-            Control[] control12 = Controls.Find(mapSensorType, true);
-            gwrules += ((ComboBox)control12[0]).SelectedValue.ToString().Trim();
-            gwrules += "\r";
-
-        }
-
         /// <summary>
         /// Fixed binary layout for exchange with native code. Each ByValArray field must hold
         /// SizeConst elements when marshalled. With default sequential packing the struct is 1560
@@ -250,7 +67,71 @@ namespace SOLNEFEN
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1532)]
             public byte[] _reserved;
         }
+        /// <summary>
+        /// Preference values of one terminal as the web service exchanges them.
+        /// </summary>
+        public struct preference_setting
+        {
+            public string pcs_protect;
+            public string tv_remote;
+            public string stand;
+            public string wide;
+            public string retail;
+            public string lunch_protect;
+            public int lunch_protect_mode;
+            public string operation_focus_mode;
+            public string absent;
+            public string human;
+            public string led_barriers;
+            public string microphone;
+            public string speaker;
+            public string operation_sounds;
+            public string synthesis_conference;
+            public string volume_15;
+            public string input;
+            public string conference_guidance_setting;
+            public string communication;
+            public string volume_19;
+        }
+
+        /// <summary>
+        /// The controls that show one terminal's preferences. An entry the form has no control
+        /// for stays null.
+        /// </summary>
+        public struct preference_control
+        {
+            public ComboBox pcs_protect;
+            public ComboBox remote_protect;
+            public ComboBox stand;
+            public ComboBox wide;
+            public ComboBox retail;
+            public ComboBox lunch_protect;
+            public ComboBox operation_focus_mode;
+            public ComboBox absent;
+            public ComboBox human;
+            public ComboBox led_barriers;
+            public ComboBox microphone;
+            public ComboBox speaker;
+            public ComboBox operation_sounds;
+            public ComboBox synthesis_conference;
+            public ComboBox volume_15;
+            public ComboBox input;
+            public ComboBox conference_guidance_setting;
+            public ComboBox communication;
+            public ComboBox volume_19;
+            public CheckBox ck_first;
+        }
+
+        // Control-name parts and line prefixes of the configuration texts PutConfigurationFiles
+        // composes. The profile rows are the face-channel combos textboxinput fills.
+        private readonly string Profile = pa.sq.Z();
+        private readonly string normalChannel = pa.sq.z();
+        private string respectChannel, nicRespect, goSNS, WavingThres, WavingThresPost, Wavingl2pocket;
+        private string comm_4PerMul1, comm_4PerMul2, fakecheckThreshold, periSensorTypeName, signalType;
+        private string eachPTZControl, move2pocketPTZControl, rs485_direction, uiSensorType, mapSensorType;
+        private string usedChannel, jptnsk, aiFoot, fenMot, aiVoice, voiceMot, gpsMot, INV21Channel;
     }
+
 
     public class frmProgressMain : Form
     {
@@ -262,6 +143,13 @@ namespace SOLNEFEN
         public frmProgressMain()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Started on a worker once the four time-server addresses have passed the check.
+        /// </summary>
+        public void verified_style()
+        {
         }
 
         public void closedFlag(bool cf)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
@@ -17,359 +18,373 @@ namespace SOLNEFEN
         #region Declare
 
         public frmTitlePos frmtp;
-        PasswordConnectionInfo ci;
+        PasswordConnectionInfo ta;
+        private bool tb;
+        private string[] tc;
+        private string[] td;
+        private string tg;
+        private camera_setting[] tt = new camera_setting[9];
+        private camera_setting2[] tu = new camera_setting2[9];
+        private string tw;
+        private string tx;
+        private bool[] arr_city = new bool[0];
+        private int SameChannel;
+        /// <summary>
+        /// Preference key numbers: Number[k] is k, for the keys 1 to 19.
+        /// </summary>
+        private static readonly int[] Number = Enumerable.Range(0, 20).ToArray();
 
         private bool _bool_select;
         private string[] onFilenames;
         private string[] offFilenames;
         public bool bolinputend;
         private string _IP;
-        private string currentTime;
-        private bool isDownFinsh;
-        private int _int_GetCall;
-        private HashSet<string> XS;
-        private HashSet<string> XG;
-        private HashSet<string> XM;
-        private HashSet<string> XG_1;
-        private HashSet<string> XG_2;
-        private HashSet<string> XG_3;
+        private string th;
+        private bool ti;
+        private int tv;
+        private HashSet<string> ty;
+        private HashSet<string> tz;
+        private HashSet<string> ua;
+        private HashSet<string> ub;
+        private HashSet<string> uc;
+        private HashSet<string> ud;
 
-        private Control[] garder_control;
+        private Control[] ue;
 
-        private IContainer components;
-        private TextBox textBox1;
-        private TextBox textBox2;
-        private NumericUpDown numericUpDown1;
-        private NumericUpDown numericUpDown2;
-        private TextBox textBox3;
-        private TextBox textBox4;
-        private TextBox textBox5;
-        private TextBox textBox6;
-        private NumericUpDown numericUpDown3;
-        private TextBox textBox7;
-        private ComboBox comboBox1;
-        private ComboBox comboBox2;
-        private TextBox textBox8;
-        private TextBox textBox9;
-        private ComboBox comboBox3;
-        private ComboBox comboBox4;
-        private TextBox textBox10;
-        private NumericUpDown numericUpDown4;
-        private TextBox textBox11;
-        private TextBox textBox12;
-        private TextBox textBox13;
-        private NumericUpDown numericUpDown5;
-        private NumericUpDown numericUpDown6;
-        private TextBox textBox14;
-        private TextBox textBox15;
-        private TextBox textBox16;
-        private ComboBox comboBox5;
-        private ComboBox comboBox6;
-        private TextBox textBox17;
-        private NumericUpDown numericUpDown7;
-        private TextBox textBox18;
-        private TextBox textBox19;
-        private TextBox textBox20;
-        private NumericUpDown numericUpDown8;
-        private NumericUpDown numericUpDown9;
-        private TextBox textBox21;
-        private TextBox textBox22;
-        private TextBox textBox23;
-        private ComboBox comboBox7;
-        private ComboBox comboBox8;
-        private TextBox textBox24;
-        private NumericUpDown numericUpDown10;
-        private TextBox textBox25;
-        private TextBox textBox26;
-        private TextBox textBox27;
-        private NumericUpDown numericUpDown11;
-        private NumericUpDown numericUpDown12;
-        private TextBox textBox28;
-        private TextBox textBox29;
-        private TextBox textBox30;
-        private ComboBox comboBox9;
-        private ComboBox comboBox10;
-        private TextBox textBox31;
-        private NumericUpDown numericUpDown13;
-        private TextBox textBox32;
-        private TextBox textBox33;
-        private TextBox textBox34;
-        private NumericUpDown numericUpDown14;
-        private NumericUpDown numericUpDown15;
-        private TextBox textBox35;
-        private TextBox textBox36;
-        private TextBox textBox37;
-        private ComboBox comboBox11;
-        private ComboBox comboBox12;
-        private TextBox textBox38;
-        private NumericUpDown numericUpDown16;
-        private TextBox textBox39;
-        private TextBox textBox40;
-        private TextBox textBox41;
-        private NumericUpDown numericUpDown17;
-        private NumericUpDown numericUpDown18;
-        private TextBox textBox42;
-        private TextBox textBox43;
-        private TextBox textBox44;
-        private ComboBox comboBox13;
-        private ComboBox comboBox14;
-        private TextBox textBox45;
-        private NumericUpDown numericUpDown19;
-        private TextBox textBox46;
-        private TextBox textBox47;
-        private TextBox textBox48;
-        private NumericUpDown numericUpDown20;
-        private NumericUpDown numericUpDown21;
-        private TextBox textBox49;
-        private TextBox textBox50;
-        private TextBox textBox51;
-        private ComboBox comboBox15;
-        private ComboBox comboBox16;
-        private TextBox textBox52;
-        private NumericUpDown numericUpDown22;
-        private TextBox textBox53;
-        private TextBox textBox54;
-        private TextBox textBox55;
-        private NumericUpDown numericUpDown23;
-        private NumericUpDown numericUpDown24;
-        private TextBox textBox56;
-        private TextBox textBox57;
-        private TextBox textBox58;
-        private ComboBox comboBox17;
-        private ComboBox comboBox18;
-        private TextBox textBox59;
-        private NumericUpDown numericUpDown25;
-        private TextBox textBox60;
-        private TextBox textBox61;
-        private TextBox textBox62;
-        private NumericUpDown numericUpDown26;
-        private NumericUpDown numericUpDown27;
-        private TextBox textBox63;
-        private TextBox textBox64;
-        internal TextBox textBox65;
-        internal TextBox textBox66;
-        internal TextBox textBox67;
-        internal TextBox textBox68;
-        internal TextBox textBox69;
-        internal TextBox textBox70;
-        internal TextBox textBox71;
-        internal TextBox textBox72;
-        internal TextBox textBox73;
-        internal TextBox textBox74;
-        internal TextBox textBox75;
-        internal TextBox textBox76;
-        internal TextBox textBox77;
-        internal TextBox textBox78;
-        internal TextBox textBox79;
-        internal TextBox textBox80;
-        internal TextBox textBox81;
-        internal TextBox textBox82;
+        private IContainer ug;
+        private TextBox uh;
+        private TextBox ui;
+        private NumericUpDown uj;
+        private NumericUpDown uk;
+        private TextBox ul;
+        private TextBox um;
+        private TextBox un;
+        private TextBox uo;
+        private NumericUpDown up;
+        private TextBox uq;
+        private ComboBox ur;
+        private ComboBox us;
+        private TextBox ut;
+        private TextBox uu;
+        private ComboBox uv;
+        private ComboBox uw;
+        private TextBox ux;
+        private NumericUpDown uy;
+        private TextBox uz;
+        private TextBox va;
+        private TextBox vb;
+        private NumericUpDown vc;
+        private NumericUpDown vd;
+        private TextBox ve;
+        private TextBox vf;
+        private TextBox vg;
+        private ComboBox vh;
+        private ComboBox vi;
+        private TextBox vj;
+        private NumericUpDown vk;
+        private TextBox vl;
+        private TextBox vm;
+        private TextBox vn;
+        private NumericUpDown vo;
+        private NumericUpDown vp;
+        private TextBox vq;
+        private TextBox vr;
+        private TextBox vs;
+        private ComboBox vt;
+        private ComboBox vu;
+        private TextBox vv;
+        private NumericUpDown vw;
+        private TextBox vx;
+        private TextBox vy;
+        private TextBox vz;
+        private NumericUpDown wa;
+        private NumericUpDown wb;
+        private TextBox wc;
+        private TextBox wd;
+        private TextBox we;
+        private ComboBox wf;
+        private ComboBox wg;
+        private TextBox wh;
+        private NumericUpDown wi;
+        private TextBox wj;
+        private TextBox wk;
+        private TextBox wl;
+        private NumericUpDown wm;
+        private NumericUpDown wn;
+        private TextBox wo;
+        private TextBox wp;
+        private TextBox wq;
+        private ComboBox wr;
+        private ComboBox ws;
+        private TextBox wt;
+        private NumericUpDown wu;
+        private TextBox wv;
+        private TextBox ww;
+        private TextBox wx;
+        private NumericUpDown wy;
+        private NumericUpDown wz;
+        private TextBox xa;
+        private TextBox xb;
+        private TextBox xc;
+        private ComboBox xd;
+        private ComboBox xe;
+        private TextBox xf;
+        private NumericUpDown xg;
+        private TextBox xh;
+        private TextBox xi;
+        private TextBox xj;
+        private NumericUpDown xk;
+        private NumericUpDown xl;
+        private TextBox xm;
+        private TextBox xn;
+        private TextBox Z;
+        private ComboBox xo;
+        private ComboBox xp;
+        private TextBox z;
+        private NumericUpDown xq;
+        private TextBox aA;
+        private TextBox aa;
+        private TextBox aB;
+        private NumericUpDown xr;
+        private NumericUpDown xs;
+        private TextBox ab;
+        private TextBox aC;
+        private TextBox ac;
+        private ComboBox xt;
+        private ComboBox xu;
+        private TextBox aD;
+        private NumericUpDown xv;
+        private TextBox ad;
+        private TextBox aE;
+        private TextBox ae;
+        private NumericUpDown xw;
+        private NumericUpDown xx;
+        private TextBox aF;
+        private TextBox af;
+        internal TextBox aG;
+        internal TextBox ag;
+        internal TextBox aH;
+        internal TextBox ah;
+        internal TextBox aI;
+        internal TextBox ai;
+        internal TextBox aJ;
+        internal TextBox aj;
+        internal TextBox aK;
+        internal TextBox ak;
+        internal TextBox aL;
+        internal TextBox al;
+        internal TextBox aM;
+        internal TextBox am;
+        internal TextBox aN;
+        internal TextBox an;
+        internal TextBox aO;
+        internal TextBox ao;
 
-        private ErrorProvider errorProvider1;
-        private ImageList imageList1;
-        private ToolTip toolTip1;
-        private Button button1;
-        private Label label1;
-        private Label label2;
-        private Button button2;
-        private Label label3;
-        private Button button3;
-        private Label label4;
-        private GroupBox groupBox1;
-        private ComboBox comboBox19;
-        private Label label5;
-        private Label label6;
-        private Label label7;
-        private Label label8;
-        private Label label9;
-        private Label label10;
-        private Label label11;
-        private Label label12;
-        private Label label13;
-        private Label label14;
-        private Label label15;
-        private Label label16;
-        private Label label17;
-        private Label label18;
-        private Label label19;
-        private Label label20;
-        private ComboBox comboBox20;
-        private ComboBox comboBox21;
-        private ComboBox comboBox22;
-        private ComboBox comboBox23;
-        private ComboBox comboBox24;
-        private ComboBox comboBox25;
-        private ComboBox comboBox26;
-        private ComboBox comboBox27;
-        private ComboBox comboBox28;
-        private ComboBox comboBox29;
-        private ComboBox comboBox30;
-        private ComboBox comboBox31;
-        private ComboBox comboBox32;
-        private ComboBox comboBox33;
-        private ComboBox comboBox34;
-        private Label label21;
-        private Button button4;
-        private Label label22;
-        private Button button5;
-        private Button button6;
-        private Label label23;
-        private GroupBox groupBox2;
-        private ComboBox comboBox35;
-        private ComboBox comboBox36;
-        private ComboBox comboBox37;
-        private ComboBox comboBox38;
-        private ComboBox comboBox39;
-        private ComboBox comboBox40;
-        private ComboBox comboBox41;
-        private ComboBox comboBox42;
-        private ComboBox comboBox43;
-        private ComboBox comboBox44;
-        private ComboBox comboBox45;
-        private ComboBox comboBox46;
-        private ComboBox comboBox47;
-        private ComboBox comboBox48;
-        private ComboBox comboBox49;
-        private ComboBox comboBox50;
-        private ComboBox comboBox51;
-        private ComboBox comboBox52;
-        private ComboBox comboBox53;
-        private ComboBox comboBox54;
-        private ComboBox comboBox55;
-        private ComboBox comboBox56;
-        private ComboBox comboBox57;
-        private ComboBox comboBox58;
-        private ComboBox comboBox59;
-        private ComboBox comboBox60;
-        private ComboBox comboBox61;
-        private ComboBox comboBox62;
-        private ComboBox comboBox63;
-        private ComboBox comboBox64;
-        private ComboBox comboBox65;
-        private ComboBox comboBox66;
-        private ComboBox comboBox67;
-        private Label label24;
-        private Label label25;
-        private Label label26;
-        private Label label27;
-        private Label label28;
-        private Label label29;
-        private Label label30;
-        private Button button7;
-        private Label label31;
-        private Button button8;
-        private Label label32;
-        private Button button9;
-        private Button button10;
-        private Label label33;
-        private Button button11;
-        private Label label34;
-        private Button button12;
-        private Button button13;
-        private Button button14;
-        private GroupBox groupBox3;
-        private ComboBox comboBox68;
-        private GroupBox groupBox4;
-        private CheckBox checkBox1;
-        private Label label35;
-        private Button button15;
-        private Button button16;
-        private Label label36;
-        private Label label37;
-        private Label label38;
-        private TextBox textBox83;
-        private Label label39;
-        private TextBox textBox84;
-        private Label label40;
-        private TextBox textBox85;
-        private TextBox textBox86;
-        private GroupBox groupBox5;
-        private Label label41;
-        private Label label42;
-        private Label label43;
-        private Label label44;
-        private Label label45;
-        private Label label46;
-        private Button button17;
-        private ComboBox comboBox69;
-        private ComboBox comboBox70;
-        private ComboBox comboBox71;
-        private ComboBox comboBox72;
-        private ComboBox comboBox73;
-        private ComboBox comboBox74;
-        private Label label47;
-        private Button button18;
-        private Button button19;
-        private TextBox textBox87;
-        private Label label48;
-        private Label label49;
-        private Label label50;
-        private Label label51;
-        private ComboBox comboBox75;
-        private ComboBox comboBox76;
-        private ComboBox comboBox77;
-        private GroupBox groupBox6;
-        private Label label52;
-        private Label label53;
-        private Label label54;
-        private Label label55;
-        private ComboBox comboBox78;
-        private ComboBox comboBox79;
-        private ComboBox comboBox80;
-        private ComboBox comboBox81;
-        private GroupBox groupBox7;
-        private ComboBox comboBox82;
-        private GroupBox groupBox8;
-        private ComboBox comboBox83;
-        private GroupBox groupBox9;
-        private ComboBox comboBox84;
-        private GroupBox groupBox10;
-        private ComboBox comboBox85;
-        private GroupBox groupBox11;
-        private ComboBox comboBox86;
-        private GroupBox groupBox12;
-        private Button button20;
-        private Button button21;
-        private TextBox textBox88;
-        private TextBox textBox89;
-        private Button button22;
-        private Button button23;
-        private ListView listView1;
-        private ColumnHeader columnHeader1;
-        private ColumnHeader columnHeader2;
-        private ColumnHeader columnHeader3;
-        private Button button24;
-        private Button button25;
-        private Button button26;
-        private Button button27;
-        private Button button28;
-        private Button button29;
-        private Button button30;
-        private Label label56;
-        private BackgroundWorker backgroundWorker1;
-        private Button button31;
-        private BackgroundWorker backgroundWorker2;
-        private Label label57;
-        private Label label58;
-        private Label label59;
-        private Label label60;
-        private Label label61;
-        private Label label62;
-        private Label label63;
-        private Label label64;
-        private Label label65;
-        private Button button32;
+        private ErrorProvider xy;
+        private ImageList xz;
+        private ToolTip ya;
+        private Button yb;
+        private Label yc;
+        private Label yd;
+        private Button ye;
+        private Label yf;
+        private Button yg;
+        private Label yh;
+        private GroupBox yi;
+        private ComboBox yj;
+        private Label yk;
+        private Label yl;
+        private Label ym;
+        private Label yn;
+        private Label yo;
+        private Label yp;
+        private Label yq;
+        private Label yr;
+        private Label ys;
+        private Label yt;
+        private Label yu;
+        private Label yv;
+        private Label yw;
+        private Label yx;
+        private Label yy;
+        private Label yz;
+        private ComboBox za;
+        private ComboBox zb;
+        private ComboBox zc;
+        private ComboBox zd;
+        private ComboBox ze;
+        private ComboBox zf;
+        private ComboBox zg;
+        private ComboBox zh;
+        private ComboBox zi;
+        private ComboBox zj;
+        private ComboBox zk;
+        private ComboBox zl;
+        private ComboBox zm;
+        private ComboBox zn;
+        private ComboBox zo;
+        private Label zp;
+        private Button zq;
+        private Label zr;
+        private Button zs;
+        private Button zt;
+        private Label zu;
+        private GroupBox zv;
+        private ComboBox zw;
+        private ComboBox zx;
+        private ComboBox zy;
+        private ComboBox zz;
+        private ComboBox aaa;
+        private ComboBox aab;
+        private ComboBox aac;
+        private ComboBox aad;
+        private ComboBox aae;
+        private ComboBox aaf;
+        private ComboBox aag;
+        private ComboBox aah;
+        private ComboBox aai;
+        private ComboBox aaj;
+        private ComboBox aak;
+        private ComboBox aal;
+        private ComboBox aam;
+        private ComboBox aan;
+        private ComboBox aao;
+        private ComboBox aap;
+        private ComboBox aaq;
+        private ComboBox aar;
+        private ComboBox aas;
+        private ComboBox aat;
+        private ComboBox aau;
+        private ComboBox aav;
+        private ComboBox aaw;
+        private ComboBox aax;
+        private ComboBox aay;
+        private ComboBox aaz;
+        private ComboBox aba;
+        private ComboBox abb;
+        private ComboBox abc;
+        private Label abd;
+        private Label abe;
+        private Label abf;
+        private Label abg;
+        private Label abh;
+        private Label abi;
+        private Label abj;
+        private Button abk;
+        private Label abl;
+        private Button abm;
+        private Label abn;
+        private Button abo;
+        private Button abp;
+        private Label abq;
+        private Button abr;
+        private Label abs;
+        private Button abt;
+        private Button abu;
+        private Button abv;
+        private GroupBox abw;
+        private ComboBox abx;
+        private GroupBox aby;
+        private CheckBox abz;
+        private Label aca;
+        private Button acb;
+        private Button acc;
+        private Label acd;
+        private Label ace;
+        private Label acf;
+        private TextBox aP;
+        private Label acg;
+        private TextBox ap;
+        private Label ach;
+        private TextBox aQ;
+        private TextBox aq;
+        private GroupBox aci;
+        private Label acj;
+        private Label ack;
+        private Label acl;
+        private Label acm;
+        private Label acn;
+        private Label aco;
+        private Button acp;
+        private ComboBox acq;
+        private ComboBox acr;
+        private ComboBox acs;
+        private ComboBox act;
+        private ComboBox acu;
+        private ComboBox acv;
+        private Label acw;
+        private Button acx;
+        private Button acy;
+        private TextBox aR;
+        private Label acz;
+        private Label ada;
+        private Label adb;
+        private Label adc;
+        private ComboBox ade;
+        private ComboBox adf;
+        private ComboBox adg;
+        private GroupBox adh;
+        private Label adi;
+        private Label adj;
+        private Label adk;
+        private Label adl;
+        private ComboBox adm;
+        private ComboBox adn;
+        private ComboBox ado;
+        private ComboBox adp;
+        private GroupBox adq;
+        private ComboBox adr;
+        private GroupBox ads;
+        private ComboBox adt;
+        private GroupBox adu;
+        private ComboBox adv;
+        private GroupBox adw;
+        private ComboBox adx;
+        private GroupBox ady;
+        private ComboBox adz;
+        private GroupBox aea;
+        private Button aeb;
+        private Button aec;
+        private TextBox ar;
+        private TextBox aS;
+        private Button aed;
+        private Button aee;
+        private ListView aef;
+        private ColumnHeader aeg;
+        private ColumnHeader aeh;
+        private ColumnHeader aei;
+        private Button aej;
+        private Button aek;
+        private Button ael;
+        private Button aem;
+        private Button aen;
+        private Button aeo;
+        private Button aep;
+        private Label aeq;
+        private BackgroundWorker aer;
+        private Button aes;
+        private BackgroundWorker aet;
+        private Label aeu;
+        private Label aev;
+        private Label aew;
+        private Label aex;
+        private Label aey;
+        private Label aez;
+        private Label afa;
+        private Label afb;
+        private Label afc;
+        private Button afd;
 
-        private string USERNAME = pa.sq.B();
-        private string Pass = pa.sq.b();
+        private string te = pa.sq.B();
+        private string tf = pa.sq.b();
         /// <summary>
         /// Nine entries, indexed by the camera loop counter 0 to 8 in both reload and apply.
         /// </summary>
-        camera_setting[] rCameraSetting = new camera_setting[9];
-        camera_setting2[] _cameraSetting = new camera_setting2[9];
+        preference_setting[] rCameraSetting = new preference_setting[9];
+        preference_control[] _cameraSetting = new preference_control[9];
         string PH_AUDIO = pa.sq.C();
         string PH_VIDEO = pa.sq.C();
-        private bool[] OpenClose_data = new bool[6];
+        private bool[] uf = new bool[6];
         #endregion
 
         /// <summary>
@@ -414,49 +429,6 @@ namespace SOLNEFEN
             return obj;
         }
         #endregion
-        #region Get configuration files
-        /// <summary>
-        /// Runs off the UI thread. It downloads the eight configuration files into one local
-        /// folder. isDownFinsh and _int_GetCall change only when every download has succeeded.
-        /// </summary>
-        public void GetConfigurationFiles()
-        {
-            ScpClient client = null;
-            try
-            {
-                using (client = new ScpClient(ci))
-                {
-                    // The target folder is created before connecting, because ScpClient.Download
-                    // into a DirectoryInfo expects the directory to exist. It is the same folder
-                    // for all eight files.
-                    Directory.CreateDirectory(tp + pa.sq.D());
-                    client.Connect();
-                    client.Download(tn, new DirectoryInfo(tp + pa.sq.D()));
-                    client.Download(to, new DirectoryInfo(tp + pa.sq.D()));
-                    client.Download(tj, new DirectoryInfo(tp + pa.sq.D()));
-                    client.Download(tk, new DirectoryInfo(tp + pa.sq.D()));
-                    client.Download(tl, new DirectoryInfo(tp + pa.sq.D()));
-                    client.Download(tm, new DirectoryInfo(tp + pa.sq.D()));
-                    client.Download(tr, new DirectoryInfo(tp + pa.sq.D()));
-                    client.Download(ts, new DirectoryInfo(tp + pa.sq.D()));
-                    client.Disconnect();
-
-                    // Counts completed downloads. An exception partway through leaves the count
-                    // unchanged.
-                    _int_GetCall++;
-                }
-
-                isDownFinsh = true;
-            }
-            catch (Exception)
-            {
-                bolinputend = true;
-                // Invoke marshals back to the UI thread, since this method runs on a worker and
-                // ReturnMainscreen touches controls.
-                this.Invoke(new Action(ReturnMainscreen));
-            }
-        }
-        #endregion
         #region Upload configuration files
         /// <summary>
         /// Runs off the UI thread. It uploads the eight files from the folder named by currentTime
@@ -471,9 +443,187 @@ namespace SOLNEFEN
             Stopwatch sw = new Stopwatch();
             try
             {
-                using (client = new ScpClient(ci))
+                string conf = "";
+                string portrules = "";
+                string iprules = "";
+                string gwrules = "";
+                string comboINI = "";
+                string eventINI = "";
+                for (int i = 1; i < 31; i++)
                 {
-                    using (shesshClientll = new SshClient(ci))
+                    // Controls.Find searches nested containers. Index 0 assumes exactly one match
+                    // exists, and the cast assumes it is a ComboBox with a SelectedValue.
+                    Control[] myControl = Controls.Find(respectChannel + i, true);
+                    if (i < 10)
+                    {
+                        // Channels 1 to 9 are prefixed with their number, and channels 10 to 15 each
+                        // get a fixed prefix. Every line ends with a bare "\r", not "\r\n".
+                        portrules += i + usedChannel + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+
+
+                    }
+                    else if (i == 10)
+                    {
+                        portrules += jptnsk + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+
+
+                    }
+                    else if (i == 11)
+                    {
+                        portrules += aiFoot + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+
+
+                    }
+                    else if (i == 12)
+                    {
+                        portrules += fenMot + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+
+
+                    }
+                    else if (i == 13)
+                    {
+                        portrules += aiVoice + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+
+
+                    }
+                    else if (i == 14)
+                    {
+                        portrules += voiceMot + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+
+
+                    }
+                    else if (i == 15)
+                    {
+                        portrules += gpsMot + ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+
+
+                    }
+                    else if (i > 15)
+                    {
+                        // Channels 16 to 30 get the fixed INV21Channel text and read no control. No
+                        // "\r" is added here, so any separator must already be in INV21Channel.
+                        portrules += INV21Channel;
+
+                    }
+                }
+
+
+                // The NIC line holds four values as "a,b,c,d\r". The last one takes the line break
+                // instead of a comma.
+                for (int i = 0; i < 4; i++)
+                {
+                    Control[] myControl = Controls.Find(nicRespect + (i + 1).ToString(), true);
+                    if (i == 3)
+                    {
+                        conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+                    }
+                    else
+                    {
+                        conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + ",";
+                    }
+
+                }
+
+                // Profiles 1 to 3 each write one line of four values.
+                for (int i = 1; i < 4; i++)
+                {
+
+                    for (int j = 1; j < 5; j++)
+                    {
+                        Control[] myControl = Controls.Find(Profile + i.ToString() + normalChannel + j.ToString(), true);
+                        if (j == 4)
+                        {
+                            conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+                        }
+                        else
+                        {
+                            conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + ",";
+                        }
+                    }
+
+                }
+
+                // Profiles 4 and 5 each write one line of six values. Line order in conf is NIC,
+                // profiles 1 to 5, then goSNS, then the single values below.
+                for (int i = 4; i < 6; i++)
+                {
+
+                    for (int j = 1; j < 7; j++)
+                    {
+                        Control[] myControl = Controls.Find(Profile + i.ToString() + normalChannel + j.ToString(), true);
+                        if (j == 6)
+                        {
+                            conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+                        }
+                        else
+                        {
+                            conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + ",";
+                        }
+                    }
+                }
+
+
+                // Nine goSNS values are written as one comma-separated line.
+                for (int i = 1; i < 10; i++)
+                {
+                    Control[] myControl = Controls.Find(goSNS + i.ToString(), true);
+                    if (i == 9)
+                    {
+                        conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + "\r";
+                    }
+                    else
+                    {
+                        conf += ((ComboBox)myControl[0]).SelectedValue.ToString().Trim() + ",";
+                    }
+                }
+
+
+                // Nine lines of "post,l2pocket". These are read from Text, so they are raw and
+                // untrimmed, unlike the SelectedValue reads elsewhere.
+                for (int i = 1; i < 10; i++)
+                {
+                    Control[] myControl2 = Controls.Find(WavingThres + i.ToString() + WavingThresPost, true);
+                    Control[] myControl3 = Controls.Find(WavingThres + i.ToString() + Wavingl2pocket, true);
+                    comboINI += myControl2[0].Text + ",";
+                    comboINI += myControl3[0].Text + "\r";
+                }
+
+                // Each single value is written on its own line. The order here sets the line order in
+                // each text, so keep it when adding fields.
+                Control[] control5 = Controls.Find(comm_4PerMul1, true);
+                eventINI += ((ComboBox)control5[0]).SelectedValue.ToString().Trim();
+                eventINI += "\r";
+                Control[] control4 = Controls.Find(fakecheckThreshold, true);
+                eventINI += control4[0].Text.Trim();
+                eventINI += "\r";
+                Control[] control6 = Controls.Find(comm_4PerMul2, true);
+                eventINI += ((ComboBox)control6[0]).SelectedValue.ToString().Trim();
+                eventINI += "\r";
+                Control[] control7 = Controls.Find(periSensorTypeName, true);
+                eventINI += ((ComboBox)control7[0]).SelectedValue.ToString().Trim();
+                eventINI += "\r";
+                Control[] control8 = Controls.Find(signalType, true);
+                iprules += ((ComboBox)control8[0]).SelectedValue.ToString().Trim();
+                iprules += "\r";
+                Control[] control9 = Controls.Find(eachPTZControl, true);
+                conf += ((ComboBox)control9[0]).SelectedValue.ToString().Trim();
+                conf += "\r";
+                Control[] control10 = Controls.Find(move2pocketPTZControl, true);
+                conf += ((ComboBox)control10[0]).SelectedValue.ToString().Trim();
+                conf += "\r";
+                Control[] control16 = Controls.Find(rs485_direction, true);
+                conf += ((ComboBox)control16[0]).SelectedValue.ToString().Trim();
+                conf += "\r";
+                Control[] control11 = Controls.Find(uiSensorType, true);
+                conf += ((ComboBox)control11[0]).SelectedValue.ToString().Trim();
+                conf += "\r";
+                Control[] control12 = Controls.Find(mapSensorType, true);
+                gwrules += ((ComboBox)control12[0]).SelectedValue.ToString().Trim();
+                gwrules += "\r";
+
+                using (client = new ScpClient(ta))
+                {
+                    using (shesshClientll = new SshClient(ta))
                     {
                         _progressBar progress = new _progressBar();
                         progress.progressform = this;
@@ -483,14 +633,14 @@ namespace SOLNEFEN
                         // Local source is tp + currentTime + file name. currentTime must already
                         // name the backup being restored, or FileInfo points at a missing file and
                         // the upload throws.
-                        client.Upload(new FileInfo(tp + currentTime + tn), tn);
-                        client.Upload(new FileInfo(tp + currentTime + to), to);
-                        client.Upload(new FileInfo(tp + currentTime + tj), tj);
-                        client.Upload(new FileInfo(tp + currentTime + tk), tk);
-                        client.Upload(new FileInfo(tp + currentTime + tl), tl);
-                        client.Upload(new FileInfo(tp + currentTime + tm), tm);
-                        client.Upload(new FileInfo(tp + currentTime + tr), tr);
-                        client.Upload(new FileInfo(tp + currentTime + ts), ts);
+                        client.Upload(new FileInfo(defaultpath + th + configpath), configpath);
+                        client.Upload(new FileInfo(defaultpath + th + checkIPpath), checkIPpath);
+                        client.Upload(new FileInfo(defaultpath + th + PCIDpath), PCIDpath);
+                        client.Upload(new FileInfo(defaultpath + th + cameraIDpath), cameraIDpath);
+                        client.Upload(new FileInfo(defaultpath + th + iosettingpath), iosettingpath);
+                        client.Upload(new FileInfo(defaultpath + th + plcsettingpath), plcsettingpath);
+                        client.Upload(new FileInfo(defaultpath + th + rackpath), rackpath);
+                        client.Upload(new FileInfo(defaultpath + th + kpmpath), kpmpath);
 
                         // The remote command runs only after all eight uploads have finished, so
                         // the terminal acts on the complete new set of files.
@@ -500,7 +650,7 @@ namespace SOLNEFEN
                         // waits on it for the expected text before the progress bar is reset.
                         ShellStream _shellStream = shesshClientll.CreateShellStream(pa.sq.E(), 80, 24, 800, 600, 1024);
 
-                        ReadBash(_shellStream, pa.sq.e());
+                        sr_command(_shellStream, pa.sq.e());
 
                         progress.progressval = 0;
                         this.Invoke(new Action(progress.progressfunc));
@@ -524,7 +674,7 @@ namespace SOLNEFEN
                         // Short pause before the success message, after both connections are
                         // closed.
                         Thread.Sleep(300);
-                        this.Invoke(new Action(UploadSuccessfully));
+                        this.Invoke(new Action(X));
                     }
                 }
             }
@@ -533,10 +683,26 @@ namespace SOLNEFEN
                 sw.Stop();
                 client = null;
                 bolinputend = true;
-                this.Invoke(new Action(UploadErrorFailed));
+                this.Invoke(new Action(x));
             }
         }
         #endregion
+        /// <summary>
+        /// Shows the upload progress of PutConfigurationFiles in the status box of progressform.
+        /// progressfunc runs on the UI thread.
+        /// </summary>
+        private sealed class _progressBar
+        {
+            public frmMain progressform;
+
+            public int progressval;
+
+            public void progressfunc()
+            {
+                progressform.aca.Text = progressval + "%";
+            }
+        }
+
         #region Convert string to array of characters in utf8 format
         /// <summary>
         /// Decodes a fixed-size UTF-8 buffer and drops the trailing NUL padding. For example, 61 62

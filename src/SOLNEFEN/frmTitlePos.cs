@@ -1,6 +1,4 @@
 using SOLNEFEN.ServiceReference3;
-using SOLNEFEN.ServiceReference5;
-using SOLNEFEN.ServiceReference4;
 using App.Text;
 using System;
 using System.ComponentModel;

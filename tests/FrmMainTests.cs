@@ -1,0 +1,38 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SOLNEFEN;
+using Xunit;
+
+public class FrmMainTests
+{
+    internal static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+    }
+
+    internal static void Raise(Control control, string method, System.EventArgs args = null)
+    {
+        typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args ?? System.EventArgs.Empty });
+    }
+
+    [Fact]
+    public void ConstructorBuildsTheWindowWithItsControlsAndWiring()
+    {
+        using (var form = new frmMain())
+        {
+            Assert.Equal(pa.sq.c(), form.Text);
+            var controls = typeof(frmMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                .Where(f => typeof(Control).IsAssignableFrom(f.FieldType) && f.FieldType != typeof(frmTitlePos)).Select(f => (Control)f.GetValue(form)).ToList();
+            Assert.Equal(313, controls.Count);
+            Assert.All(controls, c => Assert.Same(form, c.FindForm()));
+            Assert.Same(Field<TextBox>(form, "uq"), form.Controls.Find(pa.sq.CT(), true)[0]);
+
+            // The designer's Load and Click wiring reach frmMain_Load and ckdisable_Click.
+            form.Show();
+            Assert.Equal(pa.sq.aQ(), Field<TextBox>(form, "uq").Text);
+            Raise(Field<CheckBox>(form, "abz"), "OnClick");
+            Assert.True(Field<TextBox>(form, "aP").ReadOnly);
+        }
+    }
+}
