@@ -5,10 +5,6 @@ using System.ServiceModel;
 
 using System.ServiceModel.Channels;
 using ONVIF_GETSET;
-using ONVIF_GETSET.Device_Service_Imaging;
-using ONVIF_GETSET.Device_Service_DeviceIO;
-using ONVIF_GETSET.Device_Service_Events;
-using ONVIF_GETSET.Device_Service_Analytics;
 
 namespace A
 {
@@ -98,6 +94,10 @@ namespace A
 
             ChannelFactory<SOLNEFEN.ServiceReference1.Device> dvrEventChannelFactory = new ChannelFactory<SOLNEFEN.ServiceReference1.Device>(customBinding, endpointAddress);
             dvrEventChannelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
+            // Mono's HTTP transport refuses the Digest scheme unless a user name is given here; an
+            // empty one stands for "anonymous", as in the WS-Security token.
+            dvrEventChannelFactory.Credentials.UserName.UserName = _username == "" ? "anonymous" : _username;
+            dvrEventChannelFactory.Credentials.UserName.Password = _password;
             // Returns a channel proxy; the factory is not kept, so closing it is left to the
             // caller through the channel.
             SOLNEFEN.ServiceReference1.Device deviceClient = dvrEventChannelFactory.CreateChannel();

@@ -108,15 +108,15 @@ namespace ONVIF_GETSET
         }
 
         /// <summary>
-        /// Formats the camera's clock (LocalDateTime when present, otherwise UTCDateTime) as
-        /// "yyyy-MM-dd HH:mm:ss", then converts it to UTC in the form "yyyy-MM-ddTHH:mm:ss". If
+        /// Formats the camera's clock (UTCDateTime when present, otherwise LocalDateTime) as
+        /// "yyyy-MM-dd HH:mm:ss", then as UTC in the form "yyyy-MM-ddTHH:mm:ss". If
         /// datetime is null, m_times stays null and the digest is built from the password alone.
         /// </summary>
         public void timeCreate(SOLNEFEN.ServiceReference1.SystemDateTime datetime)
         {
             if (datetime != null)
             {
-                if (datetime.LocalDateTime == null)
+                if (datetime.UTCDateTime != null)
                 {
                     m_times = "";
                     m_times += datetime.UTCDateTime.Date.Year.ToString("0000") + "-";
@@ -138,10 +138,11 @@ namespace ONVIF_GETSET
                 }
                 // Null provider means the current culture is used for parsing.
                 DateTime dtLocal = DateTime.ParseExact(m_times, "yyyy-MM-dd HH:mm:ss", null);
-                // The parsed value has Kind Unspecified, so ConvertTimeToUtc treats it as this
-                // PC's local time. For example, 2020-01-01 09:00:00 on a UTC+9 machine becomes
-                // 2020-01-01T00:00:00.
-                m_times = TimeZoneInfo.ConvertTimeToUtc(dtLocal).ToString("yyyy-MM-ddTHH:mm:ss");
+                // Only LocalDateTime is converted, as this PC's local time. For example,
+                // 2020-01-01 09:00:00 on a UTC+9 machine becomes 2020-01-01T00:00:00.
+                if (datetime.UTCDateTime == null)
+                    dtLocal = TimeZoneInfo.ConvertTimeToUtc(dtLocal);
+                m_times = dtLocal.ToString("yyyy-MM-ddTHH:mm:ss");
             }
         }
         private UserCredential UsernameToken(string username, string password)
