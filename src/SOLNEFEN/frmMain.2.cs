@@ -661,7 +661,11 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// Builds the six configuration texts writedata saves, in the layout viewEdge reads back.
+        /// Creates the folder of the saved configuration and builds the six texts writedata saves
+        /// there, in the layout viewEdge reads back: t1 the zone, face-channel, MIS_IO, RS485 and
+        /// button values; t2 the time values, then the 15 lines viewEdge leaves; t3 the PLC value;
+        /// t4 the language, display text, time zone and address setting; t5 a row "x,y" per
+        /// camera; t6 the channel. Numbered controls are taken from 1 up to the first one missing.
         /// </summary>
         private sealed class frmPublicDefinitions
         {
@@ -674,7 +678,37 @@ namespace SOLNEFEN
             public void createFolder()
             {
                 Directory.CreateDirectory(defaultpath + frmmain.th);
+                t1 = Line(Values(i => StringEnum.ANISNameValue.y() + i));
+                for (int row = 1; row < 7; row++)
+                {
+                    t1 += Line(Values(i => StringEnum.ANISNameValue.Z() + row + StringEnum.ANISNameValue.z() + i));
+                }
+                t1 += Line(Value(Find(StringEnum.ANISNameValue.aC()))) + Line(Value(Find(StringEnum.ANISNameValue.aE())))
+                    + Line(Value(Find(StringEnum.ANISNameValue.aF()))) + Line(Value(Find(StringEnum.ANISNameValue.ag())));
+                t2 = string.Concat(Numbered(i => StringEnum.ANISNameValue.aI() + i).Select(c => Line(Value(c)))) + new string('\n', 15);
+                t3 = Line(Value(Find(StringEnum.ANISNameValue.w())));
+                t4 = Line(Value(Find(StringEnum.ANISNameValue.aj()))) + Line(Find(StringEnum.ANISNameValue.aP()).Text)
+                    + Line(Value(Find(StringEnum.ANISNameValue.aK()))) + Line(Value(Find(StringEnum.ANISNameValue.ao())));
+                t5 = string.Concat(Numbered(i => pa.sq.OB() + i + pa.sq.Oi())
+                    .Select((x, i) => Line(x.Text + "," + Find(pa.sq.OB() + (i + 1) + pa.sq.OJ()).Text)));
+                t6 = Line(Value(Find(StringEnum.ANISNameValue.f())));
             }
+
+            Control Find(string name) => frmmain.Controls.Find(name, true)[0];
+
+            static string Value(Control combo) => Convert.ToString(((ComboBox)combo).SelectedValue);
+
+            static string Line(string text) => text + "\n";
+
+            IEnumerable<Control> Numbered(Func<int, string> name)
+            {
+                for (int i = 1; frmmain.Controls.Find(name(i), true).Length > 0; i++)
+                {
+                    yield return Find(name(i));
+                }
+            }
+
+            string Values(Func<int, string> name) => string.Join(",", Numbered(name).Select(Value));
         }
 
         private void change_language()

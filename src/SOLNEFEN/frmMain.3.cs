@@ -30,7 +30,7 @@ namespace SOLNEFEN
             // would never see output.
             writer.AutoFlush = true;
             WriteStream(SendString, writer, Stream);
-            sb.AppendLine(ReadStream(reader));
+            sb.AppendLine(Stream.Read());
             string ReturnValue = sb.ToString();
             return ReturnValue.Trim();
         }

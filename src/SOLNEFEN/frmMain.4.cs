@@ -3923,9 +3923,10 @@ namespace SOLNEFEN
             this.aeb.Size = new System.Drawing.Size(79, 25);
             this.aeb.TabIndex = 242;
             this.aeb.Text = pa.sq.en();
-            // aeb and aec get BottomCenter text but no Click handler in this method.
+            // aeb and aec get BottomCenter text.
             this.aeb.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.aeb.UseVisualStyleBackColor = true;
+            this.aeb.Click += new System.EventHandler(this.btnCh_Modify_Click);
             // 
             // aec
             // 
@@ -3938,6 +3939,7 @@ namespace SOLNEFEN
             this.aec.Text = pa.sq.eo();
             this.aec.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.aec.UseVisualStyleBackColor = true;
+            this.aec.Click += new System.EventHandler(this.btnCh_del_Click);
             // 
             // ar
             // 

@@ -75,11 +75,19 @@ namespace SOLNEFEN
 
 
             GetConfigurationFiles();
-            // tv is incremented on each successful download, so this branch runs only when exactly
-            // one download has succeeded so far.
-            if (tv == 1)
+            // The downloaded settings are loaded unless the download has already ended the job, by
+            // failing or by loading them itself; a failed load ends it like a failed download.
+            if (!bolinputend)
             {
-                textboxinput();
+                try
+                {
+                    textboxinput();
+                }
+                catch (Exception)
+                {
+                    bolinputend = true;
+                    this.Invoke((Action)viewprogressbar2);
+                }
             }
 
             if (ti)

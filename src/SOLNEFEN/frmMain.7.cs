@@ -146,10 +146,15 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// Started on a worker once the four time-server addresses have passed the check.
+        /// Started on a worker once the four time-server addresses have passed the check and the
+        /// step is confirmed: shows this wait window over the main window, then ends the step
+        /// there (bolinputend), so that Checking closes the window again.
         /// </summary>
         public void verified_style()
         {
+            frmMain main = System.Linq.Enumerable.First(System.Linq.Enumerable.OfType<frmMain>(Application.OpenForms));
+            main.Invoke(new Action(() => Show(main)));
+            main.bolinputend = true;
         }
 
         public void closedFlag(bool cf)
