@@ -81,6 +81,18 @@ public class ClockTests
     }
 
     [Fact]
+    public void ShellStepGivesUpWaitingForTheAnswerToItsHiddenCommand()
+    {
+        using (var host = new WindowHost())
+        {
+            host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.1");
+            host.Click("acp");
+            Assert.Equal(pa.sq.FR(), host.Answer());
+            Device.Until(host, () => host.Get<Button>("acp").Enabled);
+        }
+    }
+
+    [Fact]
     public void AddressCheckStopsSilentlyAtABoxThatIsNoAddress()
     {
         using (var host = new WindowHost())

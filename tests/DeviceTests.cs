@@ -92,6 +92,8 @@ public class DeviceTests
         using (var host = new WindowHost())
         {
             Device.Backup(host);
+            // A second backup from the same window ends as the first.
+            Device.Backup(host);
             Assert.True(host.Get<bool>("tb"));
             Assert.True(host.Get<Button>("aep").Enabled);
             foreach (string name in new[] { pa.sq.Fm(), pa.sq.Fo(), pa.sq.FP(), pa.sq.Fq() })

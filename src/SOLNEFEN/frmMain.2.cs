@@ -504,8 +504,7 @@ namespace SOLNEFEN
 
             Invoke(new Action(_frmpublic.createFolder));
 
-            // Only this directory is created here. The folderpath + path directory used for the
-            // writers below must already exist, or the StreamWriter constructors throw.
+            // The writers below write into this directory.
             Directory.CreateDirectory(StringEnum.ANISNameValue.aq() + th);
 
             StreamWriter streamWriter1 = new StreamWriter(defaultpath + th + Path.GetFileNameWithoutExtension(iosettingpath) + filepath + Path.GetExtension(iosettingpath), false);

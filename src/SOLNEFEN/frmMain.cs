@@ -431,8 +431,8 @@ namespace SOLNEFEN
         #endregion
         #region Upload configuration files
         /// <summary>
-        /// Runs off the UI thread. It uploads the eight files from the folder named by currentTime
-        /// under tp, then runs a remote command and a shell step through a second SSH connection.
+        /// Runs off the UI thread. It composes the configuration texts from the form, uploads the
+        /// eight files from defaultpath + th, then runs a remote command and a shell step.
         /// Success or failure is always reported through Invoke, and bolinputend is set in both
         /// paths.
         /// </summary>
@@ -630,9 +630,9 @@ namespace SOLNEFEN
 
                         client.Connect();
                         shesshClientll.Connect();
-                        // Local source is tp + currentTime + file name. currentTime must already
-                        // name the backup being restored, or FileInfo points at a missing file and
-                        // the upload throws.
+                        // Local source is defaultpath + th + file name. th must already name the
+                        // backup being restored, or FileInfo points at a missing file and the upload
+                        // throws.
                         client.Upload(new FileInfo(defaultpath + th + configpath), configpath);
                         client.Upload(new FileInfo(defaultpath + th + checkIPpath), checkIPpath);
                         client.Upload(new FileInfo(defaultpath + th + PCIDpath), PCIDpath);
