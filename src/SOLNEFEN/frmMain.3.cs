@@ -378,8 +378,9 @@ namespace SOLNEFEN
 
         public void setposcomp(string getPos, string getPosId)
         {
-            // getPos is expected as "x|y"; a value without '|' makes split_result[1] throw.
-            string[] split_result = getPos.Split('|');
+            // getPos is x and y joined by the separator frmTitlePos puts between them (gr); a value
+            // without it makes split_result[1] throw.
+            string[] split_result = getPos.Split(new string[] { Strings.sq.gr() }, StringSplitOptions.None);
             if (getPosId == Strings.sq.I())
             {
                 aG.Text = split_result[0];

@@ -477,9 +477,9 @@ namespace SOLNEFEN
                 ref camera_setting local8 = ref afk.afl.tt[afj];
                 local8.onvifUrl = frmMain.UTF8Byte(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Og()), true)[0].Text, 128);
                 float num = float.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.OH()), true)[0].Text);
-                // Seconds are converted to stored milliseconds. An entry of 0.25 becomes 250, and
-                // any fractional milliseconds are truncated.
-                afk.afl.tt[afj].latency = (int)(num * 1000f);
+                // Seconds are converted to stored milliseconds, rounded: the 0.251 that pe shows for
+                // a stored 251 is 250.99998 once scaled, and truncating it would lose a millisecond.
+                afk.afl.tt[afj].latency = (int)Math.Round(num * 1000f);
                 ref camera_setting local9 = ref afk.afl.tt[afj];
                 local9.PTZstartSpeed = int.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Oh()), true)[0].Text);
                 float num2 = float.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.OI()), true)[0].Text);

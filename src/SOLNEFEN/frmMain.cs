@@ -30,9 +30,11 @@ namespace SOLNEFEN
         private bool[] arr_city = new bool[0];
         private int SameChannel;
         /// <summary>
-        /// Preference key numbers: Number[k] is k, for the keys 1 to 19.
+        /// Preference key numbers: Number[k] is k. The reload indexes it by the position of each
+        /// value in the service's answer (from 1 for video, from 11 for audio), so it has no end.
         /// </summary>
-        private static readonly int[] Number = Enumerable.Range(0, 20).ToArray();
+        private static readonly KeyNumbers Number = new KeyNumbers();
+        private sealed class KeyNumbers { public int this[int k] => k; }
 
         private bool _bool_select;
         private string[] onFilenames;
@@ -735,6 +737,16 @@ namespace SOLNEFEN
         /// </summary>
         public void reloadCameraSetting()
         {
+            // First the records in tt go to the row controls of the nine cameras (pe, with pf
+            // holding the resolution list). The row controls are found by names put together from
+            // parts; as in magic_number and in the loaders that call this, a row that cannot be
+            // filled keeps what it shows and the rest goes on.
+            pf rows = new pf { A = new Dictionary<string, string>(), afi = this };
+            for (int camera_num = 0; camera_num < 9; camera_num++)
+            {
+                try { Invoke(new Action(new pe { afg = camera_num, afh = rows }.A)); } catch { }
+            }
+
             // One dictionary is shared by all cameras. A key the service does not return for a
             // camera keeps the previous camera's value. On the first camera, a missing key throws
             // KeyNotFoundException.
@@ -819,53 +831,54 @@ namespace SOLNEFEN
                     #endregion
 
                     #region Camera[x]
-                    _cameraSetting[camera_num].pcs_protect.SelectedItem = rCameraSetting[camera_num].pcs_protect;
-                    _cameraSetting[camera_num].remote_protect.SelectedItem = rCameraSetting[camera_num].tv_remote;
-                    _cameraSetting[camera_num].stand.SelectedItem = rCameraSetting[camera_num].stand;
-                    _cameraSetting[camera_num].wide.SelectedItem = rCameraSetting[camera_num].wide;
-                    _cameraSetting[camera_num].retail.SelectedItem = rCameraSetting[camera_num].retail;
+                    // As in applyCameraSetting, a control this form does not have (null) is skipped.
+                    _cameraSetting[camera_num].pcs_protect?.SelectedItem = rCameraSetting[camera_num].pcs_protect;
+                    _cameraSetting[camera_num].remote_protect?.SelectedItem = rCameraSetting[camera_num].tv_remote;
+                    _cameraSetting[camera_num].stand?.SelectedItem = rCameraSetting[camera_num].stand;
+                    _cameraSetting[camera_num].wide?.SelectedItem = rCameraSetting[camera_num].wide;
+                    _cameraSetting[camera_num].retail?.SelectedItem = rCameraSetting[camera_num].retail;
                     // The mode number is used directly as a combo index, so the LUNCH_PROTECT
                     // values must match the item order in lunch_protect.
-                    _cameraSetting[camera_num].lunch_protect.SelectedIndex = rCameraSetting[camera_num].lunch_protect_mode;
+                    _cameraSetting[camera_num].lunch_protect?.SelectedIndex = rCameraSetting[camera_num].lunch_protect_mode;
                     //one screen
                     if (camera_num == (int)CAMERAS.ONE_SCREEN)
                     {
-                        this._cameraSetting[camera_num].absent.SelectedItem = rCameraSetting[camera_num].absent;
-                        this._cameraSetting[camera_num].human.SelectedItem = rCameraSetting[camera_num].human;
-                        this._cameraSetting[camera_num].led_barriers.SelectedItem = rCameraSetting[camera_num].led_barriers;
+                        this._cameraSetting[camera_num].absent?.SelectedItem = rCameraSetting[camera_num].absent;
+                        this._cameraSetting[camera_num].human?.SelectedItem = rCameraSetting[camera_num].human;
+                        this._cameraSetting[camera_num].led_barriers?.SelectedItem = rCameraSetting[camera_num].led_barriers;
 
                     } else //four screen
                     {
-                        this._cameraSetting[camera_num].absent.SelectedItem = rCameraSetting[camera_num].absent;
-                        this._cameraSetting[camera_num].human.SelectedItem = rCameraSetting[camera_num].human;
-                        this._cameraSetting[camera_num].led_barriers.SelectedItem = rCameraSetting[camera_num].led_barriers;
+                        this._cameraSetting[camera_num].absent?.SelectedItem = rCameraSetting[camera_num].absent;
+                        this._cameraSetting[camera_num].human?.SelectedItem = rCameraSetting[camera_num].human;
+                        this._cameraSetting[camera_num].led_barriers?.SelectedItem = rCameraSetting[camera_num].led_barriers;
                     }
                     //Microphone
-                    _cameraSetting[camera_num].microphone.SelectedItem = rCameraSetting[camera_num].microphone;
-                    _cameraSetting[camera_num].speaker.SelectedItem = rCameraSetting[camera_num].speaker;
-                    _cameraSetting[camera_num].operation_sounds.SelectedItem = rCameraSetting[camera_num].operation_sounds;
-                    _cameraSetting[camera_num].synthesis_conference.SelectedItem = rCameraSetting[camera_num].synthesis_conference;
+                    _cameraSetting[camera_num].microphone?.SelectedItem = rCameraSetting[camera_num].microphone;
+                    _cameraSetting[camera_num].speaker?.SelectedItem = rCameraSetting[camera_num].speaker;
+                    _cameraSetting[camera_num].operation_sounds?.SelectedItem = rCameraSetting[camera_num].operation_sounds;
+                    _cameraSetting[camera_num].synthesis_conference?.SelectedItem = rCameraSetting[camera_num].synthesis_conference;
                     // Int32.Parse throws on non-numeric text. The number becomes a combo index, so
                     // it must lie within the item count of volume_15. The same rule holds for
                     // volume_19.
-                    _cameraSetting[camera_num].volume_15.SelectedIndex = Int32.Parse(rCameraSetting[camera_num].volume_15);
+                    _cameraSetting[camera_num].volume_15?.SelectedIndex = Int32.Parse(rCameraSetting[camera_num].volume_15);
                     //One screen
                     if (camera_num == (int)CAMERAS.ONE_SCREEN)
                     {
-                        this._cameraSetting[camera_num].input.SelectedItem = rCameraSetting[camera_num].input;
+                        this._cameraSetting[camera_num].input?.SelectedItem = rCameraSetting[camera_num].input;
                     }
                     else //four screen
                     {
-                        this._cameraSetting[camera_num].input.SelectedItem = rCameraSetting[camera_num].input;
+                        this._cameraSetting[camera_num].input?.SelectedItem = rCameraSetting[camera_num].input;
                     }
 
-                    _cameraSetting[camera_num].conference_guidance_setting.SelectedItem = rCameraSetting[camera_num].conference_guidance_setting;
-                    _cameraSetting[camera_num].communication.SelectedItem = rCameraSetting[camera_num].communication;
-                    _cameraSetting[camera_num].volume_19.SelectedIndex = Int32.Parse(rCameraSetting[camera_num].volume_19);
+                    _cameraSetting[camera_num].conference_guidance_setting?.SelectedItem = rCameraSetting[camera_num].conference_guidance_setting;
+                    _cameraSetting[camera_num].communication?.SelectedItem = rCameraSetting[camera_num].communication;
+                    _cameraSetting[camera_num].volume_19?.SelectedIndex = Int32.Parse(rCameraSetting[camera_num].volume_19);
 
                     // Cleared here for every camera, then set again below only for the cameras
                     // treated as first video.
-                    _cameraSetting[camera_num].ck_first.Checked = false;
+                    _cameraSetting[camera_num].ck_first?.Checked = false;
                     #endregion
 
                     #region Setting first video
@@ -874,17 +887,17 @@ namespace SOLNEFEN
                     // them whatever the terminal returned.
                     if (camera_num == (int)CAMERAS.CAM_3)
                     {
-                        _cameraSetting[camera_num].absent.SelectedItem = Constants._ENABLE;
-                        _cameraSetting[camera_num].human.SelectedItem = Constants._ENABLE;
-                        _cameraSetting[camera_num].led_barriers.SelectedItem = Constants._ENABLE;
-                        _cameraSetting[camera_num].ck_first.Checked = true;
+                        _cameraSetting[camera_num].absent?.SelectedItem = Constants._ENABLE;
+                        _cameraSetting[camera_num].human?.SelectedItem = Constants._ENABLE;
+                        _cameraSetting[camera_num].led_barriers?.SelectedItem = Constants._ENABLE;
+                        _cameraSetting[camera_num].ck_first?.Checked = true;
                     }
                     if (camera_num == (int)CAMERAS.ONE_SCREEN)
                     {
-                        _cameraSetting[camera_num].absent.SelectedItem = Constants._ENABLE;
-                        _cameraSetting[camera_num].human.SelectedItem = Constants._ENABLE;
-                        _cameraSetting[camera_num].led_barriers.SelectedItem = Constants._ENABLE;
-                        _cameraSetting[camera_num].ck_first.Checked = true;
+                        _cameraSetting[camera_num].absent?.SelectedItem = Constants._ENABLE;
+                        _cameraSetting[camera_num].human?.SelectedItem = Constants._ENABLE;
+                        _cameraSetting[camera_num].led_barriers?.SelectedItem = Constants._ENABLE;
+                        _cameraSetting[camera_num].ck_first?.Checked = true;
                     }
                     #endregion
                 }));
@@ -899,6 +912,14 @@ namespace SOLNEFEN
         /// </summary>
         public void applyCameraSetting()
         {
+            // First the row controls go back into the records in tt (pg, with ph); a row that
+            // cannot be read keeps its record, as in reloadCameraSetting.
+            ph rows = new ph { A = new Dictionary<string, string>(), afl = this };
+            for (int camera_num = 0; camera_num < 9; camera_num++)
+            {
+                try { Invoke(new Action(new pg { afj = camera_num, afk = rows }.A)); } catch { }
+            }
+
             Dictionary<string, string> lstSetting = new Dictionary<string, string>();
             for (int camera_num = 0; camera_num < 9; camera_num++)
             {
@@ -918,7 +939,7 @@ namespace SOLNEFEN
                     // Both eye modes post the same enabled value, so LP_IGNORE_EYE and LP_ALL_EYE
                     // cannot be told apart after a round trip. With no selection (-1),
                     // lunch_protect keeps whatever value it held before.
-                    switch (this._cameraSetting[camera_num].lunch_protect.SelectedIndex)
+                    switch (this._cameraSetting[camera_num].lunch_protect?.SelectedIndex)
                     {
                         case (int)LUNCH_PROTECT.LP_OFF:
                             rCameraSetting[camera_num].lunch_protect = Constants._DISABLE;
@@ -945,10 +966,10 @@ namespace SOLNEFEN
                     rCameraSetting[camera_num].synthesis_conference = _cameraSetting[camera_num].synthesis_conference?.Text;
                     rCameraSetting[camera_num].input = _cameraSetting[camera_num].input?.Text;
                     // The selected index is sent, not the text. With no selection this sends "-1".
-                    rCameraSetting[camera_num].volume_15 = _cameraSetting[camera_num].volume_15.SelectedIndex.ToString();
+                    rCameraSetting[camera_num].volume_15 = _cameraSetting[camera_num].volume_15?.SelectedIndex.ToString();
                     rCameraSetting[camera_num].conference_guidance_setting = _cameraSetting[camera_num].conference_guidance_setting?.Text;
                     rCameraSetting[camera_num].communication = _cameraSetting[camera_num].communication?.Text;
-                    rCameraSetting[camera_num].volume_19 = _cameraSetting[camera_num].volume_19.SelectedIndex.ToString();
+                    rCameraSetting[camera_num].volume_19 = _cameraSetting[camera_num].volume_19?.SelectedIndex.ToString();
 
                     #endregion
 

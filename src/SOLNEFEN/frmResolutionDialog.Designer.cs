@@ -65,8 +65,8 @@ namespace SOLNEFEN
             // width0
             // 
             this.width0.AutoSize = true;
-            this.width0.Location = new System.Drawing.Point(12, 15);
-            this.width0.Name = "width0";
+            this.width0.Location = new System.Drawing.Point(58, 15);
+            this.width0.Name = "width0_val";
             this.width0.Size = new System.Drawing.Size(23, 12);
             this.width0.TabIndex = 9;
             this.width0.Text = "幅";
@@ -75,15 +75,15 @@ namespace SOLNEFEN
             // 
             this.width0_val.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.width0_val.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.width0_val.Location = new System.Drawing.Point(12, 30);
-            this.width0_val.Name = "width0_val";
+            this.width0_val.Location = new System.Drawing.Point(58, 30);
+            this.width0_val.Name = "width0";
             this.width0_val.Size = new System.Drawing.Size(40, 19);
             this.width0_val.TabIndex = 8;
             // 
             // height0_val
             // 
             this.height0_val.AutoSize = true;
-            this.height0_val.Location = new System.Drawing.Point(58, 15);
+            this.height0_val.Location = new System.Drawing.Point(12, 15);
             this.height0_val.Name = "height0_val";
             this.height0_val.Size = new System.Drawing.Size(31, 12);
             this.height0_val.TabIndex = 11;
@@ -93,7 +93,7 @@ namespace SOLNEFEN
             // 
             this.height0.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.height0.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.height0.Location = new System.Drawing.Point(58, 30);
+            this.height0.Location = new System.Drawing.Point(12, 30);
             this.height0.Name = "height0";
             this.height0.Size = new System.Drawing.Size(40, 19);
             this.height0.TabIndex = 10;
