@@ -47,6 +47,7 @@ public sealed class PreferencesService : IDisposable
     }
 }
 
+[Collection("device")]
 public class CameraSettingTests : IClassFixture<PreferencesService>
 {
     readonly PreferencesService service;
@@ -121,10 +122,10 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
     {
         using (var host = new WindowHost())
         {
-            // A loaded configuration sets tb, binds the font-size box adt to the sizes H, I and J
-            // and fills the rows' X/Y boxes; under the stand-in no load gets that far (its loaders
-            // stop at control names put together from hidden parts), so the test does it.
-            host.Set("tb", true);
+            // A backup from the device sets tb. Loading its settings would also bind the font-size
+            // box adt to the sizes H, I and J and fill the rows' X/Y boxes, but under the stand-in
+            // the load stops at control names put together from hidden parts, so the test does it.
+            Device.Backup(host);
             host.Ui(() =>
             {
                 var adt = host.Get<ComboBox>("adt");
@@ -189,13 +190,13 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
         {
             using (var host = new WindowHost())
             {
+                // A backup from the device sets tb.
+                Device.Backup(host);
                 // Load the saved configuration: its camera records go into tt and tu, then the load
                 // stops at the other files (not saved here) and says so.
                 host.Ui(() => host.Get<TextBox>("ar").Text = name);
                 host.Click("aee");
                 host.Answer();
-                // A load sets tb only once every file is read, which the stand-in never lets happen.
-                host.Set("tb", true);
 
                 // The button's name designates its camera (under the stand-in, a digit of a placeholder).
                 int ch = host.Ui(() => host.Get<Button>("aek").Name[2] - '1');

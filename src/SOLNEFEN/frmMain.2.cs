@@ -81,7 +81,7 @@ namespace SOLNEFEN
                         for (int _ichip = 0; _ichip < td.Length; _ichip++)
                         {
                             Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.f(), true);
-                            ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null)));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[_ichip]));
@@ -139,7 +139,7 @@ namespace SOLNEFEN
                         for (int iadv = 0; iadv < td.Length; iadv++)
                         {
                             Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.w(), true);
-                            ((ComboBox)(arrCbCh[0])).DataSource = new BindingSource(ip_info, null);
+                            Invoke(new Action(() => ((ComboBox)(arrCbCh[0])).DataSource = new BindingSource(ip_info, null)));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
@@ -167,7 +167,7 @@ namespace SOLNEFEN
                         // Control names carry a 1-based suffix. Column j feeds the box numbered j
                         // + 1.
                         Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.y() + (j + 1).ToString(), true);
-                        ((ComboBox)(arrCbCh[0])).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)(arrCbCh[0])).DataSource = new BindingSource(ip_info, null)));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[j]));
@@ -197,7 +197,7 @@ namespace SOLNEFEN
                         for (int iadv = 0; iadv < td.Length; iadv++)
                         {
                             Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.Z() + i + StringEnum.ANISNameValue.z() + (iadv + 1).ToString(), true);
-                            ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null)));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
@@ -217,7 +217,7 @@ namespace SOLNEFEN
                     for (int iadv = 0; iadv < td.Length; iadv++)
                     {
                         Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aC(), true);
-                        ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null)));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
@@ -235,7 +235,7 @@ namespace SOLNEFEN
                     for (int iadv = 0; iadv < td.Length; iadv++)
                     {
                         Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aE(), true);
-                        ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null)));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
@@ -252,7 +252,7 @@ namespace SOLNEFEN
                     for (int iadv = 0; iadv < td.Length; iadv++)
                     {
                         Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aF(), true);
-                        ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null)));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
@@ -269,7 +269,7 @@ namespace SOLNEFEN
                     for (int iadv = 0; iadv < td.Length; iadv++)
                     {
                         Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.ag(), true);
-                        ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null)));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
                         Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
@@ -317,7 +317,7 @@ namespace SOLNEFEN
                         for (int iadv = 0; iadv < td.Length; iadv++)
                         {
                             Control[] arrCbCh = Controls.Find(StringEnum.ANISNameValue.aI() + (i + 1).ToString(), true);
-                            ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null);
+                            Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DataSource = new BindingSource(ip_info, null)));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).DisplayMember = "Key"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).ValueMember = "Value"));
                             Invoke(new Action(() => ((ComboBox)arrCbCh[0]).SelectedValue = td[iadv]));
@@ -329,7 +329,7 @@ namespace SOLNEFEN
                     // applied. Otherwise change_lanugage would fire on each intermediate text
                     // change and overwrite all 15 boxes. It is reattached only after the refresh.
                     yj.TextChanged -= change_lanugage;
-                    yj.DataSource = new BindingSource(ip_info, null);
+                    Invoke(new Action(() => yj.DataSource = new BindingSource(ip_info, null)));
                     Invoke(new Action(ComboDisplay2));
                     Invoke(new Action(ComboValue2));
                     Invoke(new Action(ComboIndex2));
@@ -353,7 +353,7 @@ namespace SOLNEFEN
                     for (int j = 0; j < td.Length; j++)
                     {
                         Control[] _cbo_lang = Controls.Find(StringEnum.ANISNameValue.aj(), true);
-                        ((ComboBox)_cbo_lang[0]).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).DataSource = new BindingSource(ip_info, null)));
                         Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).ValueMember = "Value"));
                         Invoke(new Action(() => ((ComboBox)_cbo_lang[0]).SelectedValue = td[j]));
@@ -369,7 +369,7 @@ namespace SOLNEFEN
                     for (int j = 0; j < td.Length; j++)
                     {
                         Control[] _rgbstatus = Controls.Find(StringEnum.ANISNameValue.aK(), true);
-                        ((ComboBox)(_rgbstatus[0])).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)(_rgbstatus[0])).DataSource = new BindingSource(ip_info, null)));
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).ValueMember = "Value"));
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).SelectedValue = td[j]));
@@ -391,7 +391,7 @@ namespace SOLNEFEN
                     for (int j = 0; j < td.Length; j++)
                     {
                         Control[] _rgbstatus = Controls.Find(StringEnum.ANISNameValue.ao(), true);
-                        ((ComboBox)(_rgbstatus[0])).DataSource = new BindingSource(ip_info, null);
+                        Invoke(new Action(() => ((ComboBox)(_rgbstatus[0])).DataSource = new BindingSource(ip_info, null)));
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).DisplayMember = "Key"));
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).ValueMember = "Value"));
                         Invoke(new Action(() => ((ComboBox)_rgbstatus[0]).SelectedValue = td[j]));

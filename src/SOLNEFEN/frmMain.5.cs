@@ -219,7 +219,7 @@ namespace SOLNEFEN
                                 // this name, ctl[0] throws, and the outer catch then reports the
                                 // load as failed.
                                 ctl = Controls.Find(pa.sq.y() + (i + 1), true);
-                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                 // The lambdas capture the loop variables ctl and i. This works
                                 // because Invoke is synchronous, so each delegate runs before the
                                 // loop moves on.
@@ -247,7 +247,7 @@ namespace SOLNEFEN
                                 for (int j = 0; j < td.Length; j++)
                                 {
                                     ctl = Controls.Find(pa.sq.Z() + i + pa.sq.z() + (j + 1), true);
-                                    ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                    this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                     this.Invoke((Action)(() => ActiveDul(ctl)));
                                     this.Invoke((Action)(() => EnableDul(ctl)));
                                     this.Invoke((Action)(() => DulValue(ctl, j)));
@@ -262,7 +262,7 @@ namespace SOLNEFEN
                             for (int i = 0; i < td.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aC(), true);
-                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                 this.Invoke((Action)(() => EnableReject(ctl)));
                                 this.Invoke((Action)(() => ActiveReject(ctl)));
                                 this.Invoke((Action)(() => RejectIOEnable(ctl)));
@@ -275,7 +275,7 @@ namespace SOLNEFEN
                             for (int i = 0; i < td.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aE(), true);
-                               ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                               this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                this.Invoke((Action)(() => EnableTruck(ctl)));
                                this.Invoke((Action)(() => ActiveTruck(ctl)));
                                this.Invoke((Action)(() => TruckFault(ctl)));
@@ -287,7 +287,7 @@ namespace SOLNEFEN
                             for (int i = 0; i < td.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aF(), true);
-                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic,null);
+                                this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic,null)));
                                 this.Invoke((Action)(() => EnableBandcut(ctl)));
                                 this.Invoke((Action)(() => ActiveBandcut(ctl)));
                                 this.Invoke((Action)(() => BandCutFault(ctl)));
@@ -299,7 +299,7 @@ namespace SOLNEFEN
                             for (int i = 0; i < td.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.ag(), true);
-                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                 this.Invoke((Action)(() => EnableIO(ctl)));
                                 this.Invoke((Action)(() => ActiveIO(ctl)));
                                 this.Invoke((Action)(() => RolldropIOFault(ctl)));
@@ -335,7 +335,7 @@ namespace SOLNEFEN
                                 for (j = 0; j < td.Length; j++)
                                 {
                                     ctl = Controls.Find(pa.sq.w(), true);
-                                    ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                    this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                     this.Invoke((Action)(() => EnablePLCSetting(ctl)));
                                     this.Invoke((Action)(() => ActivePLCSetting(ctl)));
                                     this.Invoke((Action)(() => PLCSettingFault(ctl)));
@@ -378,7 +378,7 @@ namespace SOLNEFEN
                                 for (int j = 0; j < td.Length; j++)
                                 {
                                     ctl = Controls.Find(pa.sq.aI() + (i + 1), true);
-                                    ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                    this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                     this.Invoke((Action)(() => EnableCameraIpsetting(ctl)));
                                     this.Invoke((Action)(() => ActiveCameraIP(ctl)));
                                     this.Invoke((Action)(() => CameraIPValue(ctl, j)));
@@ -388,7 +388,7 @@ namespace SOLNEFEN
                             // selection is cleared, so the rebinding does not fire
                             // UserInfoCancel1. It is attached again afterwards.
                             yj.TextChanged -= change_lanugage;
-                            yj.DataSource = new BindingSource(mydic, null);
+                            this.Invoke((Action)(() => yj.DataSource = new BindingSource(mydic, null)));
                             this.Invoke((Action)ComboDisplay2);
                             this.Invoke((Action)ComboValue2);
                             // SelectedIndex -1 leaves the box with no choice selected after
@@ -408,7 +408,7 @@ namespace SOLNEFEN
                             for (int i = 0; i < td.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aj(), true);
-                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                 this.Invoke((Action)(() => EnableComIp(ctl)));
                                 this.Invoke((Action)(() => ActiveComIp(ctl)));
                                 this.Invoke((Action)(() => ComIpErr(ctl)));
@@ -423,7 +423,7 @@ namespace SOLNEFEN
                             for (int i = 0; i < td.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aK(), true);
-                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                 this.Invoke((Action)(() => EnableRackIP(ctl)));
                                 this.Invoke((Action)(() => ActiveRackip(ctl)));
                                 this.Invoke((Action)(() => RackIPFault(ctl)));
@@ -441,7 +441,7 @@ namespace SOLNEFEN
                             for (int i = 0; i < td.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.ao(), true);
-                                ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                 this.Invoke((Action)(() => EnableEdgeDrillip(ctl)));
                                 this.Invoke((Action)(() => ActiveEdgedrillip(ctl)));
                                 this.Invoke((Action)(() => EdgeDrillipFault(ctl)));
@@ -480,7 +480,7 @@ namespace SOLNEFEN
                                 for (int j = 0; j < td.Length; j++)
                                 {
                                     ctl = Controls.Find(pa.sq.f(), true);
-                                    ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null);
+                                    this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
                                     this.Invoke((Action)(() => EnableCameraGex(ctl)));
                                     this.Invoke((Action)(() => ActiveCameraGex(ctl)));
                                     this.Invoke((Action)(() => CameraGexValue(ctl, j)));
