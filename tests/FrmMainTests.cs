@@ -31,8 +31,12 @@ public class FrmMainTests
             // The designer's Load and Click wiring reach frmMain_Load and ckdisable_Click.
             form.Show();
             Assert.Equal(pa.sq.aQ(), Field<TextBox>(form, "uq").Text);
+            // Checking abz locks the four device-information boxes, unchecking it frees them.
+            string[] boxes = { "aP", "ap", "aQ", "aq" };
             Raise(Field<CheckBox>(form, "abz"), "OnClick");
-            Assert.True(Field<TextBox>(form, "aP").ReadOnly);
+            Assert.All(boxes, b => Assert.True(Field<TextBox>(form, b).ReadOnly));
+            Raise(Field<CheckBox>(form, "abz"), "OnClick");
+            Assert.All(boxes, b => Assert.False(Field<TextBox>(form, b).ReadOnly));
         }
     }
 }

@@ -4005,6 +4005,7 @@ namespace SOLNEFEN
             this.aef.UseCompatibleStateImageBehavior = false;
             this.aef.View = System.Windows.Forms.View.Details;
             this.aef.Click += new System.EventHandler(this.listView1_DoubleClick);
+            this.aef.ColumnWidthChanged += new System.Windows.Forms.ColumnWidthChangedEventHandler(this.list_column2_changed);
             // 
             // aeg
             // 
