@@ -73,7 +73,7 @@ public sealed class Device : IDisposable
 public class DeviceCollection : ICollectionFixture<Device> { }
 
 [Collection("device")]
-public class DeviceTests
+public class DeviceTests : IClassFixture<PreferencesService>
 {
     readonly Device device;
 
@@ -155,10 +155,23 @@ public class DeviceTests
             Assert.Equal(Strings.sq.au(), host.Answer());
 
             string number = "001";
+            if (Directory.Exists(Strings.sq.aq() + number + Strings.sq.aV()))
+                Directory.Delete(Strings.sq.aq() + number + Strings.sq.aV(), true);
             host.Ui(() => { host.Get<TextBox>("ar").Text = number; host.Get<TextBox>("aS").Text = "hall"; });
             host.Click("aed");
             Assert.Equal(Strings.sq.av() + number + Strings.sq.aW() + "hall" + Strings.sq.aw(), host.Answer(DialogResult.No));
             Assert.False(Directory.Exists(Strings.sq.aq() + number + Strings.sq.aV()));
+
+            // Yes posts the cameras' preferences to the service, saves the six texts and the two
+            // camera files into the title's folder, then reloads the (empty) saved-configuration
+            // list and says so.
+            File.WriteAllText(Strings.sq.ay(), "");
+            host.Click("aed");
+            host.Answer(DialogResult.Yes);
+            Assert.Equal(Strings.sq.ax(), host.Answer());
+            // writedata puts its suffix C() before each file name's extension.
+            Assert.Equal(9 * 1560, new FileInfo(Strings.sq.aq() + number + Strings.sq.aV() + pa.sq.Fo() + Strings.sq.C()).Length);
+            Assert.True(File.Exists(Strings.sq.aq() + number + Strings.sq.aV() + pa.sq.Fq() + Strings.sq.C()));
         }
     }
 
