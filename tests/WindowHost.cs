@@ -98,5 +98,9 @@ sealed class WindowHost : IDisposable
     {
         Post(Application.ExitThread);
         thread.Join(TimeSpan.FromSeconds(10));
+        // The window's fonts are finalized now, while the graphics library is up: left to the
+        // end of the run, Mono finalizes them as it shuts down and may crash there.
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
     }
 }
