@@ -313,7 +313,11 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
             });
             Assert.Equal(Enumerable.Range(0, 9).Select(i => 1001 + 250 * i), loaded.Select(c => c.latency));
             Assert.Equal(Enumerable.Range(0, 9).Select(i => 3 + 11 * i), loaded.Select(c => c.PTZaccel));
-            Assert.Equal(file, host.Ui(() => host.Get<frmMain.camera_setting[]>("tt").SelectMany(c => host.Form.StructureToBytes(c)).ToArray()));
+            byte[] saved = host.Ui(() => host.Get<frmMain.camera_setting[]>("tt").SelectMany(c => host.Form.StructureToBytes(c)).ToArray());
+            // The padding byte before sizecount keeps whatever the native buffer held.
+            for (int i = 0; i < 9; i++)
+                saved[1560 * i + 315] = 0;
+            Assert.Equal(file, saved);
         }
     }
 }
