@@ -17,14 +17,12 @@ namespace SOLNEFEN
     {
         #region 선언문
         /// <summary>
-        /// Sends one command line over the shell and returns the trimmed text read back. Each call
-        /// wraps the same stream in a new reader and writer, so nothing buffered by an earlier
-        /// reader is carried over.
+        /// Sends one command line over the shell and returns the trimmed text that has arrived
+        /// once the shell answers. Each call wraps the same stream in a new writer.
         /// </summary>
         private static string sr_command(ShellStream Stream, string SendString)
         {
             StringBuilder sb = new StringBuilder();
-            StreamReader reader = new StreamReader(Stream);
             StreamWriter writer = new StreamWriter(Stream);
             // Without AutoFlush the command would sit in the writer's buffer and the wait below
             // would never see output.
@@ -43,18 +41,6 @@ namespace SOLNEFEN
             {
                 System.Threading.Thread.Sleep(500);
             }
-        }
-        private static string ReadStream(StreamReader reader)
-        {
-            StringBuilder sb = new StringBuilder();
-            String result;
-            // ReadLine returns null only when the reader sees no more data, so the result holds
-            // whatever had arrived by then, which may be only part of the command's output.
-            while ((result = reader.ReadLine()) != null)
-            {
-                sb.AppendLine(result);
-            }
-            return sb.ToString();
         }
         #endregion
 
