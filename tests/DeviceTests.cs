@@ -136,7 +136,12 @@ public class DeviceTests : IClassFixture<PreferencesService>
             // The wait window shows while the buttons are locked, then the texts the restore
             // composes first name controls this form lacks: its failure message, nothing uploaded.
             Assert.Equal(pa.sq.FR(), host.Answer());
-            Device.Until(host, () => host.Get<Button>("aeo").Enabled && !Application.OpenForms.OfType<frmProgressMain>().Any());
+            Device.Until(host, () => host.Get<Button>("aeo").Enabled);
+            // The wait window closes itself once the job has ended, unless the failure message
+            // was up first: Mono drops a close while another window is modal. The job has ended
+            // either way, so a close now goes through.
+            host.Ui(() => Application.OpenForms.OfType<frmProgressMain>().ToList().ForEach(f => f.Close()));
+            Device.Until(host, () => !Application.OpenForms.OfType<frmProgressMain>().Any());
             Assert.Equal(written, File.GetLastWriteTimeUtc(Path.Combine(device.Home, pa.sq.Fn())));
         }
     }

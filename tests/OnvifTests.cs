@@ -74,6 +74,9 @@ public class OnvifTests : IClassFixture<OnvifCamera>
                 }
             }
         };
+        // Started once the form's handle has given this thread its message queue: Mono hands a
+        // timer started before that to whichever thread next activates a window.
+        _ = form.Handle;
         timer.Start();
         form.Show();
         var clock = Stopwatch.StartNew();
