@@ -145,6 +145,46 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
 
             Assert.Equal(new[] { "963", "933" }, host.Ui(() => new[] { host.Get<TextBox>("aG").Text, host.Get<TextBox>("ak").Text }));
             Assert.False(host.Ui(() => dialog.Visible));
+
+            // An X box that holds no number opens the dialog at X 0.
+            host.Ui(() => host.Get<TextBox>("aG").Text = "");
+            host.Click("abr");
+            dialog = WaitFor<frmTitlePos>(host);
+            for (int i = 0; i < 400 && host.Ui(() => FrmMainTests.Field<PictureBox>(dialog, "btnControl1").Image == null); i++)
+                Thread.Sleep(50);
+
+            // A held arrow repeats its step on the window's thread until it is released; a double
+            // click that ends before the repeat starts is not repeated.
+            var right = (Button)host.Ui(() => dialog.Controls.Find(StringTable.fx(), false)[0]);
+            float X() => host.Ui(() => FrmMainTests.Field<float>(dialog, "drawX"));
+            void Mouse(string method) => host.Ui(() => FrmMainTests.Raise(right, method, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+            float start = X();
+            bool check = Control.CheckForIllegalCrossThreadCalls;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                Mouse("OnMouseDown");
+                Thread.Sleep(700);
+                Mouse("OnMouseUp");
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = check;
+            }
+            Thread.Sleep(300);
+            float held = X();
+            Assert.True(held >= start + 5, $"held from {start} to {held}");
+            Mouse("OnMouseDown");
+            Mouse("OnMouseUp");
+            Thread.Sleep(100);
+            Mouse("OnMouseDown");
+            Mouse("OnMouseUp");
+            Thread.Sleep(600);
+            Assert.Equal(held, X());
+
+            // The caption's centre started at X 0.
+            host.Ui(() => dialog.btnSetTp.PerformClick());
+            Assert.Equal(new[] { ((int)(held - start) * 3).ToString(), "933" }, host.Ui(() => new[] { host.Get<TextBox>("aG").Text, host.Get<TextBox>("ak").Text }));
         }
     }
 
@@ -171,6 +211,8 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
             // -7 by font size, top 0, bottom 350, and the right edge 641, 632 or 647, where a
             // sideways step from beyond snaps back onto it.
             Assert.Equal(new[] { "0", "0" }, Place(StringTable.H(), 0, 0, StringTable.fX(), StringTable.fy()));
+            // A left diagonal step stops at the left limit as a left step does.
+            Assert.Equal(new[] { "0", "3" }, Place(StringTable.H(), 0, 0, StringTable.gQ()));
             Assert.Equal(new[] { "21", "0" }, Place(StringTable.I(), 0, 0, StringTable.fX()));
             Assert.Equal(new[] { "-21", "0" }, Place(StringTable.J(), -21, 0, StringTable.fX()));
             Assert.Equal(new[] { "1923", "1050" }, Place(StringTable.H(), 2100, 1050, StringTable.fx(), StringTable.fY()));
@@ -257,6 +299,13 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
             FrmMainTests.Field<Button>(dialog, "btnCancel").PerformClick();
             Assert.Equal(new[] { 640, 1280, 0, 0, 0, 0, 0, 0 }, dialog.camera.width);
             Assert.Equal("1280", Box("width1").Text);
+
+            // A size that is no number keeps the dialog open with nothing written.
+            Box("width0").Text = "800";
+            Box("height2").Text = "tall";
+            FrmMainTests.Field<Button>(dialog, "Finish").PerformClick();
+            Assert.Equal(new[] { 640, 1280, 0, 0, 0, 0, 0, 0 }, dialog.camera.width);
+            Box("height2").Text = "0";
 
             // Parsing: an empty box reads as 0, and the count ends after the last slot with a size.
             Box("width0").Text = "800";

@@ -26,6 +26,8 @@ public sealed class Device : IDisposable
         Run("start");
         // The base folder, which the program's build makes beside it.
         Directory.CreateDirectory(pa.sq.aq());
+        // The stand-in's host key may be new, so the key the program kept of it is forgotten.
+        File.Delete("known_hosts");
     }
 
     void Run(string command)
@@ -104,7 +106,7 @@ public class DeviceTests : IClassFixture<PreferencesService>
     }
 
     [Fact]
-    public void BackupStopsAtAnEmptyAddressAndReportsAnUnreachableDevice()
+    public void BackupStopsAtAnEmptyAddressAndReportsAnUnreachableOrChangedDevice()
     {
         using (var host = new WindowHost())
         {
@@ -118,6 +120,21 @@ public class DeviceTests : IClassFixture<PreferencesService>
             Assert.Equal(pa.sq.FR(), host.Answer());
             Device.Until(host, () => host.Get<Button>("aeo").Text == pa.sq.du());
             Assert.False(host.Get<bool>("tb"));
+
+            // A device at a known address that shows another host key is refused before login.
+            File.WriteAllText("known_hosts", "127.0.0.1 SHA256:AnotherDevicesKey\n");
+            try
+            {
+                host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.1");
+                host.Click("aeo");
+                Assert.Equal(pa.sq.FR(), host.Answer());
+                Device.Until(host, () => host.Get<Button>("aeo").Text == pa.sq.du());
+                Assert.False(host.Get<bool>("tb"));
+            }
+            finally
+            {
+                File.Delete("known_hosts");
+            }
         }
     }
 

@@ -46,9 +46,10 @@ namespace SOLNEFEN
                 e.Graphics.DrawString(this.Text, this.Font, Brushes.Black, rectangle, format);
             }
 
-            // Both fonts are created on every paint, so they are released here.
+            // Both fonts and the format are created on every paint, so they are released here.
             fa.Dispose();
             fb.Dispose();
+            format.Dispose();
         }
     }
 }

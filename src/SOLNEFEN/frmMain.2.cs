@@ -30,6 +30,7 @@ namespace SOLNEFEN
 
             using (var sshclient = new SshClient(ta))
             {
+                sshclient.HostKeyReceived += CheckHostKey;
                 sshclient.Connect();
 
                 try

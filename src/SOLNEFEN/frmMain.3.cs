@@ -272,77 +272,77 @@ namespace SOLNEFEN
 
             string buttonName = button.Name;
             // Each position button maps to one title text box, one title id and one pair of X and
-            // Y boxes; float.Parse throws if a coordinate box holds no number.
+            // Y boxes; a coordinate box that holds no number gives 0.
             if (buttonName == Strings.sq.Bc())
             {
                 gettex = ui.Text;
                 gettexid = Strings.sq.I();
-                gettexx = float.Parse(aG.Text);
-                gettexy = float.Parse(ak.Text);
+                float.TryParse(aG.Text, out gettexx);
+                float.TryParse(ak.Text, out gettexy);
                 gettexfontsize = (string)adt.SelectedValue;
             }
             else if (buttonName == Strings.sq.BD())
             {
                 gettex = ve.Text;
                 gettexid = Strings.sq.J();
-                gettexx = float.Parse(ag.Text);
-                gettexy = float.Parse(aL.Text);
+                float.TryParse(ag.Text, out gettexx);
+                float.TryParse(aL.Text, out gettexy);
                 gettexfontsize = (string)adt.SelectedValue;
             }
             else if (buttonName == Strings.sq.Bd())
             {
                 gettex = wc.Text;
                 gettexid = Strings.sq.K();
-                gettexx = float.Parse(aH.Text);
-                gettexy = float.Parse(al.Text);
+                float.TryParse(aH.Text, out gettexx);
+                float.TryParse(al.Text, out gettexy);
                 gettexfontsize = (string)adt.SelectedValue;
             }
             else if (buttonName == Strings.sq.BE())
             {
                 gettex = vq.Text;
                 gettexid = Strings.sq.L();
-                gettexx = float.Parse(ah.Text);
-                gettexy = float.Parse(aM.Text);
+                float.TryParse(ah.Text, out gettexx);
+                float.TryParse(aM.Text, out gettexy);
                 gettexfontsize = (string)adt.SelectedValue;
             }
             else if (buttonName == Strings.sq.Be())
             {
                 gettex = ab.Text;
                 gettexid = Strings.sq.M();
-                gettexx = float.Parse(aI.Text);
-                gettexy = float.Parse(am.Text);
+                float.TryParse(aI.Text, out gettexx);
+                float.TryParse(am.Text, out gettexy);
                 gettexfontsize = (string)adt.SelectedValue;
             }
             else if (buttonName == Strings.sq.BF())
             {
                 gettex = xm.Text;
                 gettexid = Strings.sq.N();
-                gettexx = float.Parse(ai.Text);
-                gettexy = float.Parse(aN.Text);
+                float.TryParse(ai.Text, out gettexx);
+                float.TryParse(aN.Text, out gettexy);
                 gettexfontsize = (string)adt.SelectedValue;
             }
             else if (buttonName == Strings.sq.Bf())
             {
                 gettex = xa.Text;
                 gettexid = Strings.sq.O();
-                gettexx = float.Parse(aJ.Text);
-                gettexy = float.Parse(an.Text);
+                float.TryParse(aJ.Text, out gettexx);
+                float.TryParse(an.Text, out gettexy);
                 gettexfontsize = (string)adt.SelectedValue;
             }
             else if (buttonName == Strings.sq.BG())
             {
                 gettex = wo.Text;
                 gettexid = Strings.sq.P();
-                gettexx = float.Parse(aj.Text);
-                gettexy = float.Parse(aO.Text);
+                float.TryParse(aj.Text, out gettexx);
+                float.TryParse(aO.Text, out gettexy);
                 gettexfontsize = (string)adt.SelectedValue;
             }
             else if (buttonName == Strings.sq.Bg())
             {
                 gettex = aF.Text;
                 gettexid = Strings.sq.Q();
-                gettexx = float.Parse(aK.Text);
-                gettexy = float.Parse(ao.Text);
+                float.TryParse(aK.Text, out gettexx);
+                float.TryParse(ao.Text, out gettexy);
                 gettexfontsize = (string)adt.SelectedValue;
             }
 

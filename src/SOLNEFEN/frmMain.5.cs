@@ -25,6 +25,7 @@ namespace SOLNEFEN
         private static readonly string tmppath = pa.sq.Fp();
         private static readonly string rackpath = pa.sq.FQ();
         private static readonly string kpmpath = pa.sq.Fq();
+        private const string knownhostspath = "known_hosts";
 
         void AlertMsg1()
         {
@@ -614,6 +615,20 @@ namespace SOLNEFEN
             CenterMessageBox.Show(this, pa.sq.Fu(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        /// <summary>
+        /// Checks the device's host key on every connection: the first key an address shows is
+        /// kept in known_hosts in the start folder, and a later key that differs is refused, so
+        /// Connect throws and the job reports its failure.
+        /// </summary>
+        void CheckHostKey(object sender, Renci.SshNet.Common.HostKeyEventArgs e)
+        {
+            string entry = ((BaseClient)sender).ConnectionInfo.Host + " SHA256:";
+            string known = File.Exists(knownhostspath) ? File.ReadLines(knownhostspath).FirstOrDefault(l => l.StartsWith(entry)) : null;
+            if (known == null)
+                File.AppendAllText(knownhostspath, entry + e.FingerPrintSHA256 + Environment.NewLine);
+            e.CanTrust = known == null || known == entry + e.FingerPrintSHA256;
+        }
+
         void GetConfigurationFiles()
         {
             try
@@ -621,6 +636,7 @@ namespace SOLNEFEN
                 setdeviceiptext();
                 using(ScpClient client = new ScpClient(ta))
                 {
+                    client.HostKeyReceived += CheckHostKey;
                     // The target folder is created before connecting, because ScpClient.Download
                     // into a DirectoryInfo expects the directory to exist. It is the same folder
                     // for all eight files.
@@ -648,6 +664,7 @@ namespace SOLNEFEN
 
                 using (var ssh = new SshClient(ta))
                 {
+                    ssh.HostKeyReceived += CheckHostKey;
                     ssh.Connect();
                     var temp22 = ssh.CreateCommand(pa.sq.Fv()).Execute().Trim();
                     // The trimmed command output is compared exactly. Any other output, including

@@ -37,6 +37,7 @@ namespace SOLNEFEN
                 }
                 using (SshClient sshClient = new SshClient(ta))
                 {
+                    sshClient.HostKeyReceived += CheckHostKey;
                     int month_days = 0;
                     sshClient.Connect();
                     // The month and year are read as two separate commands, and the same substring
@@ -138,6 +139,7 @@ namespace SOLNEFEN
                 // the month and year were read.
                 using (SshClient sshClient2 = new SshClient(ta))
                 {
+                    sshClient2.HostKeyReceived += CheckHostKey;
                     sshClient2.Connect();
                     using (SshCommand sshCommand = sshClient2.CreateCommand(pa.sq.fG()))
                     {
@@ -203,6 +205,7 @@ namespace SOLNEFEN
             {
                 using (SshClient sshClient = new SshClient(ta))
                 {
+                    sshClient.HostKeyReceived += CheckHostKey;
                     qw connection = new qw();
                     connection.A = sshClient;
                     Y timeUpdate = new Y();
@@ -250,6 +253,7 @@ namespace SOLNEFEN
             {
                 using (SshClient sshClient = new SshClient(ta))
                 {
+                    sshClient.HostKeyReceived += CheckHostKey;
                     y manualTime = new y();
                     manualTime.aka = this;
                     manualTime.ajz = sshClient;
@@ -289,6 +293,7 @@ namespace SOLNEFEN
                 a();
                 using (SshClient sshClient = new SshClient(ta))
                 {
+                    sshClient.HostKeyReceived += CheckHostKey;
                     sshClient.Connect();
                     // An interactive shell is used here, not a single command, so the method can
                     // wait for a prompt text in the output.

@@ -161,11 +161,14 @@ namespace SOLNEFEN
         {
             while (true)
             {
+                // Polls every 100 ms, as Checking does, and closes the window once.
+                Thread.Sleep(100);
                 frmMain callPop = (frmMain)Owner;
                 bool cp = callPop.bolinputend;
                 if (cp == true)
                 {
                     this.Invoke(new Action(ff_closedFlag));
+                    return;
                 }
             }
 

@@ -627,6 +627,8 @@ namespace SOLNEFEN
                 {
                     using (shesshClientll = new SshClient(ta))
                     {
+                        client.HostKeyReceived += CheckHostKey;
+                        shesshClientll.HostKeyReceived += CheckHostKey;
                         _progressBar progress = new _progressBar();
                         progress.progressform = this;
 

@@ -109,12 +109,23 @@ namespace SOLNEFEN
         /// <param name="e"></param>
         private void Finish_Click(object sender, EventArgs e)
         {
+            // Every box is checked before any slot is written: a width or height that is no
+            // number, or an address longer than its RTSPSIZE-byte block, keeps the dialog open on
+            // that box.
+            string[] prefixes = { Program.sys_def_txt.get_resolution_dialog_width_str(), Program.sys_def_txt.get_resolution_dialog_height_str(), Program.sys_def_txt.get_resolution_dialog_rtspUrl_str() };
+            for (int i = 0; i < MAXSIZE * prefixes.Length; i++)
+            {
+                Control box = this.Controls.Find(prefixes[i / MAXSIZE] + (i % MAXSIZE).ToString(), true)[0];
+                if (i < MAXSIZE * 2 ? !int.TryParse(Program.sys_def_txt.get_number_prefix_str() + box.Text, out int _) : Encoding.UTF8.GetByteCount(box.Text) > RTSPSIZE)
+                {
+                    box.Focus();
+                    return;
+                }
+            }
             for (int i = 0; i < MAXSIZE; i++)
             {
                 // Controls are found by name prefix plus slot index, so each width, height and
-                // address box must be named with its index 0 to 7. int.Parse throws on blank or
-                // non-numeric text, so one bad field stops the loop with earlier slots already
-                // written.
+                // address box must be named with its index 0 to 7. A blank box reads as 0.
                 camera.width[i] = int.Parse(Program.sys_def_txt.get_number_prefix_str() + this.Controls.Find(Program.sys_def_txt.get_resolution_dialog_width_str() + i.ToString(), true)[0].Text);
                 camera.height[i] = int.Parse(Program.sys_def_txt.get_number_prefix_str() + this.Controls.Find(Program.sys_def_txt.get_resolution_dialog_height_str() + i.ToString(), true)[0].Text);
                 // sizecount ends as one past the last slot with a nonzero width or height, so

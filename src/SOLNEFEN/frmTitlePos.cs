@@ -69,7 +69,7 @@ namespace SOLNEFEN
         private float drawX;
         private float drawY;
 
-        private bool flag;
+        private volatile bool flag;
 
         private IContainer components;
         private PictureBox btnControl1;
@@ -220,8 +220,9 @@ namespace SOLNEFEN
                 }
             }
 
-            // The left limit depends on font size: -7, 7 or 0.
-            if (btnName.Name == StringTable.fX())
+            // The left limit depends on font size: -7, 7 or 0. It holds for the left button and
+            // both left diagonals.
+            if (btnName.Name == StringTable.fX() || btnName.Name == StringTable.gp() || btnName.Name == StringTable.gQ())
             {
                 if (getFontSize == StringTable.J())
                 {
@@ -306,7 +307,10 @@ namespace SOLNEFEN
 
             g.DrawString(getText, myFont, Brushes.White, drawX, drawY);
             g.Dispose();
+            // The bitmap it replaces is released, since each step makes a new one.
+            Image old = btnControl1.Image;
             btnControl1.Image = myBitmap;
+            old?.Dispose();
         }
 
         private void Btn0_MouseUp(object sender, EventArgs e)
@@ -460,16 +464,18 @@ namespace SOLNEFEN
         {
             // Hold-to-repeat: after 200 ms the move repeats every 20 ms until MouseUp sets flag. A
             // press shorter than 200 ms ends before the loop starts, leaving only the Click step.
+            // Each move runs on the UI thread, which owns the preview and the position. flag is
+            // cleared here, at the press, so that a release before an earlier press's loop has
+            // started still stops this one.
+            this.flag = false;
             Task.Factory.StartNew(() =>
             {
                 Thread.Sleep(200);
                 while (!this.flag)
                 {
-                    basicButtons_Click(sender, e);
+                    this.Invoke(new Action(() => basicButtons_Click(sender, e)));
                     Thread.Sleep(20);
                 }
-                // flag is cleared so that the next press can repeat again.
-                this.flag = false;
             });
         }
 
