@@ -140,13 +140,11 @@ namespace A
                     break;
 
                 case Device_Get_URL.GetCompatibleVideoSourceConfigurations:
-                    // These two cases omit the port and go to port 80, whatever port was passed.
-                    mediaUrl = "http://" + deviceUri + "/onvif/media_service";
+                    mediaUrl = "http://" + deviceUri + ":" + port + "/onvif/media_service";
                     break;
 
                 case Device_Get_URL.GetCompatibleVideoEncoderConfigurations:
-                    // Points the media contract at the device service path.
-                    mediaUrl = "http://" + deviceUri + "/onvif/device_service";
+                    mediaUrl = "http://" + deviceUri + ":" + port + "/onvif/media_service";
                     break;
             }
 
