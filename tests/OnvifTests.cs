@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ONVIF_GETSET;
 using Xunit;
@@ -121,9 +123,45 @@ public class OnvifTests : IClassFixture<OnvifCamera>
     }
 
     [Fact]
-    public void SetIPAcceptsOnlyAnHttpAddressWithAnIPHost()
+    public void TokenCreatedIsTheCameraClockAtEachRequestWhateverTheTimeSeparator()
     {
-        foreach (string bad in new[] { "ftp://127.0.0.1/", "http://camera.local/", "127.0.0.1" })
+        var culture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+        culture.DateTimeFormat.TimeSeparator = ".";
+        var before = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        try
+        {
+            // The camera's clock, to the second, two hours behind.
+            var t = System.DateTime.UtcNow.AddHours(-2);
+            t = t.AddTicks(-(t.Ticks % TimeSpan.TicksPerSecond));
+            var clock = new SOLNEFEN.ServiceReference1.DateTime
+            {
+                Date = new SOLNEFEN.ServiceReference1.Date { Year = t.Year, Month = t.Month, Day = t.Day },
+                Time = new SOLNEFEN.ServiceReference1.Time { Hour = t.Hour, Minute = t.Minute, Second = t.Second }
+            };
+            var inspector = new LoginCameraMessageInspector("admin", "secret", new SOLNEFEN.ServiceReference1.SystemDateTime { UTCDateTime = clock });
+            System.DateTime Created()
+            {
+                var request = System.ServiceModel.Channels.Message.CreateMessage(System.ServiceModel.Channels.MessageVersion.Soap12, "GetDeviceInformation");
+                inspector.BeforeSendRequest(ref request, null);
+                string text = Regex.Match(request.ToString(), "Created[^>]*>([^<]*)<").Groups[1].Value;
+                return System.DateTime.ParseExact(text, "yyyy-MM-dd'T'HH':'mm':'ss", CultureInfo.InvariantCulture);
+            }
+            var first = Created();
+            Assert.InRange((first - t).TotalSeconds, 0, 2);
+            System.Threading.Thread.Sleep(2000);
+            Assert.InRange((Created() - first).TotalSeconds, 1, 4);
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = before;
+        }
+    }
+
+    [Fact]
+    public void SetIPAcceptsAnIPAddressOrAnHttpAddressWithAnIPHost()
+    {
+        foreach (string bad in new[] { "ftp://127.0.0.1/", "http://camera.local/", "camera.local" })
         {
             using (var frm = new frmSetIP())
             {
@@ -138,6 +176,13 @@ public class OnvifTests : IClassFixture<OnvifCamera>
             Run(frm, "http://127.0.0.1:8080/onvif/device_service", () => frm.seturi != null);
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             Assert.Equal("127.0.0.1", frm.setiptext);
+        }
+        // An address alone, as the label allows, is an http address.
+        using (var frm = new frmSetIP())
+        {
+            Run(frm, "127.0.0.1:8080", () => frm.seturi != null);
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            Assert.Equal(new[] { "127.0.0.1", "http://127.0.0.1:8080" }, new[] { frm.setiptext, frm.seturi });
         }
     }
 }

@@ -1,6 +1,7 @@
 using Microsoft.Web.Services3.Security.Tokens;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Security.Cryptography;
 using System.ServiceModel;
@@ -50,8 +51,8 @@ namespace ONVIF_GETSET
 
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
-            // One inspector per endpoint; its timestamp is fixed from datetime at construction, so
-            // every request through this client reuses the same Created value.
+            // One inspector per endpoint; it takes the camera's clock from datetime at construction
+            // and moves it on with this PC's clock for each request's Created value.
             clientRuntime.MessageInspectors.Add(new LoginCameraMessageInspector(this.Username, this.Password, datetime));
         }
 
@@ -69,6 +70,8 @@ namespace ONVIF_GETSET
     {
         public UsernameToken token;
         string m_times;
+        // The camera's clock minus this PC's, from datetime.
+        TimeSpan m_clock;
         string m_Username;
 
         /// <summary>
@@ -103,7 +106,7 @@ namespace ONVIF_GETSET
             this.Username = username;
             this.Password = password;
             this.datetime = datetime;
-            // The Created time is computed once here, not per request.
+            // The camera's clock is read here; each request's Created time follows from it.
             timeCreate(datetime);
         }
 
@@ -136,13 +139,15 @@ namespace ONVIF_GETSET
                     m_times += datetime.LocalDateTime.Time.Minute.ToString("00") + ":";
                     m_times += datetime.LocalDateTime.Time.Second.ToString("00");
                 }
-                // Null provider means the current culture is used for parsing.
-                DateTime dtLocal = DateTime.ParseExact(m_times, "yyyy-MM-dd HH:mm:ss", null);
+                // The invariant culture reads and writes the colons as they are, whatever this PC's
+                // time separator.
+                DateTime dtLocal = DateTime.ParseExact(m_times, "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                 // Only LocalDateTime is converted, as this PC's local time. For example,
                 // 2020-01-01 09:00:00 on a UTC+9 machine becomes 2020-01-01T00:00:00.
                 if (datetime.UTCDateTime == null)
                     dtLocal = TimeZoneInfo.ConvertTimeToUtc(dtLocal);
-                m_times = dtLocal.ToString("yyyy-MM-ddTHH:mm:ss");
+                m_clock = dtLocal - DateTime.UtcNow;
+                m_times = dtLocal.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             }
         }
         private UserCredential UsernameToken(string username, string password)
@@ -172,12 +177,12 @@ namespace ONVIF_GETSET
 
                 DateTime c = DateTime.UtcNow;
                 c = c.ToUniversalTime();
-                passdigest = c.ToString("yyyy-MM-ddTHH:mm:ss") + ".000Z";
+                passdigest = c.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + ".000Z";
 
                 c = DateTime.UtcNow;
                 c = c.AddMinutes(0);
                 c = c.ToUniversalTime();
-                passdigest2 = c.ToString("yyyy-MM-ddTHH:mm:ss") + ".000Z";
+                passdigest2 = c.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + ".000Z";
 
                 // Digest input is nonce bytes followed by UTF-8 of (Created + password); the
                 // server recomputes SHA-1 over the same order, so the Created text must equal the
@@ -209,6 +214,10 @@ namespace ONVIF_GETSET
 
         public Object BeforeSendRequest(ref Message request, IClientChannel channel)
         {
+            // Created is the camera's clock at this request, so a client kept for minutes still
+            // sends a fresh one.
+            if (datetime != null)
+                m_times = DateTime.UtcNow.Add(m_clock).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             // Must run first: it replaces the token field that the lines below read.
             var u = UsernameToken(this.Username, this.Password);
 

@@ -63,8 +63,12 @@ namespace ONVIF_GETSET
             try
             {
                 string ipaddr = txtDeviceUri.Text;
-                // Throws UriFormatException for relative or malformed text, which lands in the
-                // catch below like the explicit throws.
+                // A host (IP) address without a scheme, as the label allows, is taken as an http
+                // address.
+                if (!ipaddr.Contains("://"))
+                    ipaddr = Uri.UriSchemeHttp + "://" + ipaddr;
+                // Throws UriFormatException for malformed text, which lands in the catch below
+                // like the explicit throws.
                 Uri deviceUri = new Uri(ipaddr);
 
                 string host = deviceUri.Host;
@@ -90,9 +94,9 @@ namespace ONVIF_GETSET
                 frmOnvif frm = new frmOnvif();
                 setiptext = host;
                 setmodel = "";
-                // seturi keeps the full text as typed, path and port included, while setiptext
-                // keeps only the host.
-                seturi = txtDeviceUri.Text;
+                // seturi keeps the full address, path and port included, while setiptext keeps
+                // only the host.
+                seturi = ipaddr;
             }
             catch (Exception)
             {
