@@ -89,14 +89,20 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
         throw new TimeoutException(typeof(T).Name + " did not open");
     }
 
-    /// <summary>
-    /// Waits for the caption preview's first paint, which places the caption, then presses the
-    /// dialog's buttons by their names, ending with the set button.
-    /// </summary>
-    static void Press(WindowHost host, frmTitlePos dialog, params string[] buttons)
+    /// <summary>Waits for the caption preview's first paint, which places the caption.</summary>
+    static void WaitForPreview(WindowHost host, frmTitlePos dialog)
     {
         for (int i = 0; i < 400 && host.Ui(() => FrmMainTests.Field<PictureBox>(dialog, "btnControl1").Image == null); i++)
             Thread.Sleep(50);
+    }
+
+    /// <summary>
+    /// Waits for the caption preview's first paint, then presses the dialog's buttons by their
+    /// names, ending with the set button.
+    /// </summary>
+    static void Press(WindowHost host, frmTitlePos dialog, params string[] buttons)
+    {
+        WaitForPreview(host, dialog);
         host.Ui(() =>
         {
             foreach (string name in buttons)
@@ -150,8 +156,7 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
             host.Ui(() => host.Get<TextBox>("aG").Text = "");
             host.Click("abr");
             dialog = WaitFor<frmTitlePos>(host);
-            for (int i = 0; i < 400 && host.Ui(() => FrmMainTests.Field<PictureBox>(dialog, "btnControl1").Image == null); i++)
-                Thread.Sleep(50);
+            WaitForPreview(host, dialog);
 
             // A held arrow repeats its step on the window's thread until it is released; a double
             // click that ends before the repeat starts is not repeated.
