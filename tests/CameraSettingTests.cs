@@ -116,9 +116,9 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
     {
         using (var host = new WindowHost())
         {
-            host.Click("yb");
+            host.Click("btnResolution9");
             Assert.Equal(Strings.sq.aR(), host.Answer());
-            host.Click("ye");
+            host.Click("btnCaptionPosition9");
             Assert.Equal(Strings.sq.aR(), host.Answer());
         }
     }
@@ -129,32 +129,32 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
         using (var host = new WindowHost())
         {
             // A backup from the device sets tb. Loading its settings would also bind the font-size
-            // box adt to the sizes H, I and J and fill the rows' X/Y boxes, but under the stand-in
+            // box cbCaptionFontSize to the sizes H, I and J and fill the rows' X/Y boxes, but under the stand-in
             // the load stops at control names put together from hidden parts, so the test does it.
             Device.Backup(host);
             host.Ui(() =>
             {
-                var adt = host.Get<ComboBox>("adt");
-                adt.DataSource = new BindingSource(new Dictionary<string, string> { { pa.sq.ac(), pa.sq.H() }, { pa.sq.aD(), pa.sq.I() }, { pa.sq.ad(), pa.sq.J() } }, null);
-                adt.DisplayMember = "Key";
-                adt.ValueMember = "Value";
-                adt.SelectedValue = pa.sq.I();
-                host.Get<TextBox>("aG").Text = "300";
-                host.Get<TextBox>("ak").Text = "600";
+                var fontSize = host.Get<ComboBox>("cbCaptionFontSize");
+                fontSize.DataSource = new BindingSource(new Dictionary<string, string> { { pa.sq.ac(), pa.sq.H() }, { pa.sq.aD(), pa.sq.I() }, { pa.sq.ad(), pa.sq.J() } }, null);
+                fontSize.DisplayMember = "Key";
+                fontSize.ValueMember = "Value";
+                fontSize.SelectedValue = pa.sq.I();
+                host.Get<TextBox>("txbCaptionX1").Text = "300";
+                host.Get<TextBox>("txbCaptionY1").Text = "600";
             });
 
-            host.Click("abr");
+            host.Click("btnCaptionPosition1");
             var dialog = WaitFor<frmTitlePos>(host);
             // Right twice, reset to the default position, then right and down once: one preview step
             // is three on the device.
             Press(host, dialog, StringTable.fx(), StringTable.fx(), StringTable.FB(), StringTable.fx(), StringTable.fY());
 
-            Assert.Equal(new[] { "963", "933" }, host.Ui(() => new[] { host.Get<TextBox>("aG").Text, host.Get<TextBox>("ak").Text }));
+            Assert.Equal(new[] { "963", "933" }, host.Ui(() => new[] { host.Get<TextBox>("txbCaptionX1").Text, host.Get<TextBox>("txbCaptionY1").Text }));
             Assert.False(host.Ui(() => dialog.Visible));
 
             // An X box that holds no number opens the dialog at X 0.
-            host.Ui(() => host.Get<TextBox>("aG").Text = "");
-            host.Click("abr");
+            host.Ui(() => host.Get<TextBox>("txbCaptionX1").Text = "");
+            host.Click("btnCaptionPosition1");
             dialog = WaitFor<frmTitlePos>(host);
             WaitForPreview(host, dialog);
 
@@ -189,7 +189,7 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
 
             // The caption's centre started at X 0.
             host.Ui(() => dialog.btnSetTp.PerformClick());
-            Assert.Equal(new[] { ((int)(held - start) * 3).ToString(), "933" }, host.Ui(() => new[] { host.Get<TextBox>("aG").Text, host.Get<TextBox>("ak").Text }));
+            Assert.Equal(new[] { ((int)(held - start) * 3).ToString(), "933" }, host.Ui(() => new[] { host.Get<TextBox>("txbCaptionX1").Text, host.Get<TextBox>("txbCaptionY1").Text }));
         }
     }
 
@@ -207,7 +207,7 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
                     return d;
                 });
                 Press(host, dialog, buttons);
-                return host.Ui(() => new[] { host.Get<TextBox>("aG").Text, host.Get<TextBox>("ak").Text });
+                return host.Ui(() => new[] { host.Get<TextBox>("txbCaptionX1").Text, host.Get<TextBox>("txbCaptionY1").Text });
             }
 
             // The preview is a third of the device: a device position comes back as a multiple of 3.
@@ -241,13 +241,13 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
                 Device.Backup(host);
                 // Load the saved configuration: its camera records go into tt and tu, then the load
                 // stops at the other files (not saved here) and says so.
-                host.Ui(() => host.Get<TextBox>("ar").Text = name);
-                host.Click("aee");
+                host.Ui(() => host.Get<TextBox>("txbConfigNumber").Text = name);
+                host.Click("btnLoadConfig");
                 host.Answer();
 
                 // The button's name designates its camera (under the stand-in, a digit of a placeholder).
-                int ch = host.Ui(() => host.Get<Button>("aek").Name[2] - '1');
-                host.Click("aek");
+                int ch = host.Ui(() => host.Get<Button>("btnResolution1").Name[2] - '1');
+                host.Click("btnResolution1");
                 var dialog = WaitFor<frmResolutionDialog>(host);
                 host.Ui(() =>
                 {

@@ -17,24 +17,24 @@ public class ClockTests
     {
         using (var host = new WindowHost())
         {
-            host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.1");
-            host.Click("acx");
+            host.Ui(() => host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.1");
+            host.Click("btnReadDeviceClock");
             // The device answers the hidden month, year and clock commands as unknown commands:
             // no month name matches, so the day list stays empty, and the clock has no fields.
             Assert.Equal(pa.sq.FR(), host.Answer());
-            Assert.Equal(Range(2015, 2030), Items(host, "acv"));
-            Assert.Equal(Range(1, 12), Items(host, "acu"));
-            Assert.Empty(Items(host, "act"));
-            Assert.Equal(Range(0, 23), Items(host, "acs"));
-            Assert.Equal(Range(0, 59), Items(host, "acr"));
-            Assert.Equal(Range(0, 59), Items(host, "acq"));
-            Device.Until(host, () => host.Get<Button>("acx").Enabled);
+            Assert.Equal(Range(2015, 2030), Items(host, "cbClockYear"));
+            Assert.Equal(Range(1, 12), Items(host, "cbClockMonth"));
+            Assert.Empty(Items(host, "cbClockDay"));
+            Assert.Equal(Range(0, 23), Items(host, "cbClockHour"));
+            Assert.Equal(Range(0, 59), Items(host, "cbClockMinute"));
+            Assert.Equal(Range(0, 59), Items(host, "cbClockSecond"));
+            Device.Until(host, () => host.Get<Button>("btnReadDeviceClock").Enabled);
         }
     }
 
     static void Choose(WindowHost host, params int[] values)
     {
-        string[] combos = { "acv", "acu", "act", "acs", "acr", "acq" };
+        string[] combos = { "cbClockYear", "cbClockMonth", "cbClockDay", "cbClockHour", "cbClockMinute", "cbClockSecond" };
         host.Ui(() =>
         {
             for (int i = 0; i < 6; i++)
@@ -50,21 +50,21 @@ public class ClockTests
     {
         using (var host = new WindowHost())
         {
-            host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.1");
-            host.Click("afd");
+            host.Ui(() => host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.1");
+            host.Click("btnSetClockFromPc");
             Assert.Equal(pa.sq.fH(), host.Answer());
 
-            host.Click("acx");
+            host.Click("btnReadDeviceClock");
             Assert.Equal(pa.sq.FR(), host.Answer());
             // The days a month name from the device would give; the stand-in's answer matches none.
-            host.Ui(() => host.Get<ComboBox>("act").Items.AddRange(Range(1, 29)));
+            host.Ui(() => host.Get<ComboBox>("cbClockDay").Items.AddRange(Range(1, 29)));
             Choose(host, 2024, 2, 29, 13, 5, 0);
-            host.Click("acy");
+            host.Click("btnSetClockFromLists");
             Assert.Equal(pa.sq.fh(), host.Answer());
             Choose(host, 2023, 2, 29, 13, 5, 0);
-            host.Click("acy");
+            host.Click("btnSetClockFromLists");
             Assert.Equal(pa.sq.FR(), host.Answer());
-            Device.Until(host, () => host.Get<Button>("acy").Enabled);
+            Device.Until(host, () => host.Get<Button>("btnSetClockFromLists").Enabled);
         }
     }
 
@@ -74,8 +74,8 @@ public class ClockTests
         using (var host = new WindowHost())
         {
             // Nothing listens on port 22 of this address.
-            host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.2");
-            host.Click("afd");
+            host.Ui(() => host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.2");
+            host.Click("btnSetClockFromPc");
             Assert.Equal(pa.sq.FR(), host.Answer());
         }
     }
@@ -85,10 +85,10 @@ public class ClockTests
     {
         using (var host = new WindowHost())
         {
-            host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.1");
-            host.Click("acp");
+            host.Ui(() => host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.1");
+            host.Click("btnRunShellStep");
             Assert.Equal(pa.sq.FR(), host.Answer());
-            Device.Until(host, () => host.Get<Button>("acp").Enabled);
+            Device.Until(host, () => host.Get<Button>("btnRunShellStep").Enabled);
         }
     }
 
@@ -97,11 +97,11 @@ public class ClockTests
     {
         using (var host = new WindowHost())
         {
-            host.Ui(() => host.Get<TextBox>("aP").Text = "123");
-            host.Click("acb");
+            host.Ui(() => host.Get<TextBox>("txbDeviceInfo1").Text = "123");
+            host.Click("btnVerifyDeviceInfo");
             Device.Until(host, () => host.Get<bool>("bolinputend"));
             Assert.Throws<TimeoutException>(() => host.Answer(seconds: 2));
-            Assert.True(host.Get<Button>("acb").Enabled);
+            Assert.True(host.Get<Button>("btnVerifyDeviceInfo").Enabled);
         }
     }
 }

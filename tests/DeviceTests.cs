@@ -56,18 +56,18 @@ public sealed class Device : IDisposable
     }
 
     /// <summary>
-    /// Backs the device's configuration up from the window as a user does: the address, then aeo.
+    /// Backs the device's configuration up from the window as a user does: the address, then btnBackup.
     /// The download ends in its success message; loading the settings into the form then stops at
     /// the first control whose name is composed from hidden parts, with the backup's failure
-    /// message. The progress text on aeo ends either way.
+    /// message. The progress text on btnBackup ends either way.
     /// </summary>
     internal static void Backup(WindowHost host)
     {
-        host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.1");
-        host.Click("aeo");
+        host.Ui(() => host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.1");
+        host.Click("btnBackup");
         Assert.Equal(pa.sq.FX(), host.Answer());
         Assert.Equal(pa.sq.FR(), host.Answer());
-        Until(host, () => host.Get<Button>("aeo").Text == pa.sq.du() && host.Get<Label>("aca").Text == pa.sq.C());
+        Until(host, () => host.Get<Button>("btnBackup").Text == pa.sq.du() && host.Get<Label>("lblJobStatus").Text == pa.sq.C());
     }
 }
 
@@ -97,7 +97,7 @@ public class DeviceTests : IClassFixture<PreferencesService>
             // A second backup from the same window ends as the first.
             Device.Backup(host);
             Assert.True(host.Get<bool>("tb"));
-            Assert.True(host.Get<Button>("aep").Enabled);
+            Assert.True(host.Get<Button>("btnRestore").Enabled);
             foreach (string name in new[] { pa.sq.Fm(), pa.sq.Fo(), pa.sq.FP(), pa.sq.Fq() })
                 Assert.Equal(File.ReadAllBytes(Path.Combine(device.Home, name)), File.ReadAllBytes(Path.Combine(pa.sq.aq() + pa.sq.D(), name)));
             // The device's configuration folder is copied into the base folder.
@@ -110,25 +110,25 @@ public class DeviceTests : IClassFixture<PreferencesService>
     {
         using (var host = new WindowHost())
         {
-            host.Ui(() => host.Get<TextBox>("uq").Text = "");
-            host.Click("aeo");
+            host.Ui(() => host.Get<TextBox>("txbDeviceAddress").Text = "");
+            host.Click("btnBackup");
             Assert.Equal(pa.sq.aU(), host.Answer());
 
             // Nothing listens on port 22 of this address.
-            host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.2");
-            host.Click("aeo");
+            host.Ui(() => host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.2");
+            host.Click("btnBackup");
             Assert.Equal(pa.sq.FR(), host.Answer());
-            Device.Until(host, () => host.Get<Button>("aeo").Text == pa.sq.du());
+            Device.Until(host, () => host.Get<Button>("btnBackup").Text == pa.sq.du());
             Assert.False(host.Get<bool>("tb"));
 
             // A device at a known address that shows another host key is refused before login.
             File.WriteAllText("known_hosts", "127.0.0.1 SHA256:AnotherDevicesKey\n");
             try
             {
-                host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.1");
-                host.Click("aeo");
+                host.Ui(() => host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.1");
+                host.Click("btnBackup");
                 Assert.Equal(pa.sq.FR(), host.Answer());
-                Device.Until(host, () => host.Get<Button>("aeo").Text == pa.sq.du());
+                Device.Until(host, () => host.Get<Button>("btnBackup").Text == pa.sq.du());
                 Assert.False(host.Get<bool>("tb"));
             }
             finally
@@ -143,17 +143,17 @@ public class DeviceTests : IClassFixture<PreferencesService>
     {
         using (var host = new WindowHost())
         {
-            host.Click("aep");
+            host.Click("btnRestore");
             Assert.Equal(pa.sq.aR(), host.Answer());
 
             Device.Backup(host);
             DateTime written = File.GetLastWriteTimeUtc(Path.Combine(device.Home, pa.sq.Fn()));
-            host.Click("aep");
+            host.Click("btnRestore");
             Assert.Equal(pa.sq.aT(), host.Answer(DialogResult.OK));
             // The wait window shows while the buttons are locked, then the texts the restore
             // composes first name controls this form lacks: its failure message, nothing uploaded.
             Assert.Equal(pa.sq.FR(), host.Answer());
-            Device.Until(host, () => host.Get<Button>("aeo").Enabled);
+            Device.Until(host, () => host.Get<Button>("btnBackup").Enabled);
             // The wait window closes itself once the job has ended, unless the failure message
             // was up first: Mono drops a close while another window is modal. The job has ended
             // either way, so a close now goes through.
@@ -168,19 +168,19 @@ public class DeviceTests : IClassFixture<PreferencesService>
     {
         using (var host = new WindowHost())
         {
-            host.Click("aed");
+            host.Click("btnSaveConfig");
             Assert.Equal(Strings.sq.aR(), host.Answer());
 
             Device.Backup(host);
-            host.Ui(() => host.Get<TextBox>("ar").Text = Strings.sq.C());
-            host.Click("aed");
+            host.Ui(() => host.Get<TextBox>("txbConfigNumber").Text = Strings.sq.C());
+            host.Click("btnSaveConfig");
             Assert.Equal(Strings.sq.au(), host.Answer());
 
             string number = "001";
             if (Directory.Exists(Strings.sq.aq() + number + Strings.sq.aV()))
                 Directory.Delete(Strings.sq.aq() + number + Strings.sq.aV(), true);
-            host.Ui(() => { host.Get<TextBox>("ar").Text = number; host.Get<TextBox>("aS").Text = "hall"; });
-            host.Click("aed");
+            host.Ui(() => { host.Get<TextBox>("txbConfigNumber").Text = number; host.Get<TextBox>("txbConfigName").Text = "hall"; });
+            host.Click("btnSaveConfig");
             Assert.Equal(Strings.sq.av() + number + Strings.sq.aW() + "hall" + Strings.sq.aw(), host.Answer(DialogResult.No));
             Assert.False(Directory.Exists(Strings.sq.aq() + number + Strings.sq.aV()));
 
@@ -188,7 +188,7 @@ public class DeviceTests : IClassFixture<PreferencesService>
             // camera files into the title's folder, then reloads the (empty) saved-configuration
             // list and says so.
             File.WriteAllText(Strings.sq.ay(), "");
-            host.Click("aed");
+            host.Click("btnSaveConfig");
             host.Answer(DialogResult.Yes);
             Assert.Equal(Strings.sq.ax(), host.Answer());
             // writedata puts its suffix C() before each file name's extension.
@@ -205,8 +205,8 @@ public class DeviceTests : IClassFixture<PreferencesService>
             File.Copy(Path.Combine(device.Home, name), pa.sq.aq() + number + pa.sq.aV() + name, true);
         using (var host = new WindowHost())
         {
-            host.Ui(() => host.Get<TextBox>("ar").Text = number);
-            host.Click("aee");
+            host.Ui(() => host.Get<TextBox>("txbConfigNumber").Text = number);
+            host.Click("btnLoadConfig");
             Assert.Equal(pa.sq.az() + number + pa.sq.Ft(), host.Answer());
             var cameras = host.Get<frmMain.camera_setting[]>("tt");
             Assert.Equal("camera9", frmMain.UTF8Str(cameras[8].name));
@@ -224,10 +224,10 @@ public class DeviceTests : IClassFixture<PreferencesService>
             using (var host = new WindowHost())
             {
                 File.WriteAllLines(Strings.sq.ay(), new[] { Key("001") + "|old", Key("002") + "|other" });
-                host.Ui(() => { host.Get<TextBox>("ar").Text = "001"; host.Get<TextBox>("aS").Text = "new"; });
+                host.Ui(() => { host.Get<TextBox>("txbConfigNumber").Text = "001"; host.Get<TextBox>("txbConfigName").Text = "new"; });
                 // The exception a click's handler throws reaches the window's unhandled-exception
                 // handling; here it is caught where the click is made.
-                host.Post(() => { try { host.Get<Button>("aeb").PerformClick(); } catch (Exception e) { stop = e; } });
+                host.Post(() => { try { host.Get<Button>("btnRenameConfig").PerformClick(); } catch (Exception e) { stop = e; } });
                 Device.Until(host, () => stop != null);
                 Assert.Equal(new[] { Strings.sq.az() + "001" + Strings.sq.Ba() + "new", Key("002") + "|other" }, File.ReadAllLines(Strings.sq.ay()));
                 Assert.False(File.Exists(Strings.sq.aZ()));
@@ -250,13 +250,13 @@ public class DeviceTests : IClassFixture<PreferencesService>
         using (var host = new WindowHost())
         {
             Directory.CreateDirectory(Strings.sq.aq() + "003");
-            host.Ui(() => { host.Get<TextBox>("ar").Text = "003"; host.Get<TextBox>("aS").Text = "old"; });
-            host.Click("aec");
+            host.Ui(() => { host.Get<TextBox>("txbConfigNumber").Text = "003"; host.Get<TextBox>("txbConfigName").Text = "old"; });
+            host.Click("btnDeleteConfig");
             Assert.Equal(Strings.sq.av() + "003" + Strings.sq.aW() + "old" + Strings.sq.BB(), host.Answer(DialogResult.Yes));
-            Device.Until(host, () => host.Get<TextBox>("aS").Text == "");
+            Device.Until(host, () => host.Get<TextBox>("txbConfigName").Text == "");
             Assert.False(Directory.Exists(Strings.sq.aq() + "003"));
 
-            host.Click("aec");
+            host.Click("btnDeleteConfig");
             host.Answer(DialogResult.Yes);
             Assert.Equal("003" + Strings.sq.Bb(), host.Answer());
         }

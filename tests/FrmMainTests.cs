@@ -26,16 +26,16 @@ public class FrmMainTests
                 .Where(f => typeof(Control).IsAssignableFrom(f.FieldType) && f.FieldType != typeof(frmTitlePos)).Select(f => (Control)f.GetValue(form)).ToList();
             Assert.Equal(313, controls.Count);
             Assert.All(controls, c => Assert.Same(form, c.FindForm()));
-            Assert.Same(Field<TextBox>(form, "uq"), form.Controls.Find(pa.sq.CT(), true)[0]);
+            Assert.Same(Field<TextBox>(form, "txbDeviceAddress"), form.Controls.Find(pa.sq.CT(), true)[0]);
 
             // The designer's Load and Click wiring reach frmMain_Load and ckdisable_Click.
             form.Show();
-            Assert.Equal(pa.sq.aQ(), Field<TextBox>(form, "uq").Text);
-            // Checking abz locks the four device-information boxes, unchecking it frees them.
-            string[] boxes = { "aP", "ap", "aQ", "aq" };
-            Raise(Field<CheckBox>(form, "abz"), "OnClick");
+            Assert.Equal(pa.sq.aQ(), Field<TextBox>(form, "txbDeviceAddress").Text);
+            // Checking chkLockDeviceInfo locks the four device-information boxes, unchecking it frees them.
+            string[] boxes = { "txbDeviceInfo1", "txbDeviceInfo2", "txbDeviceInfo3", "txbDeviceInfo4" };
+            Raise(Field<CheckBox>(form, "chkLockDeviceInfo"), "OnClick");
             Assert.All(boxes, b => Assert.True(Field<TextBox>(form, b).ReadOnly));
-            Raise(Field<CheckBox>(form, "abz"), "OnClick");
+            Raise(Field<CheckBox>(form, "chkLockDeviceInfo"), "OnClick");
             Assert.All(boxes, b => Assert.False(Field<TextBox>(form, b).ReadOnly));
         }
     }

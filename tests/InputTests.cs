@@ -40,8 +40,8 @@ public class InputTests
     {
         using (var host = new WindowHost())
         {
-            host.Ui(() => host.Get<TextBox>("uq").Text = "127.0.0.1");
-            host.Click("abp");
+            host.Ui(() => host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.1");
+            host.Click("btnRemoteControl");
             frmRemoteControl remote = null;
             WaitFor(() => (remote = host.Ui(() => Application.OpenForms.OfType<frmRemoteControl>().FirstOrDefault(f => f.Visible))) != null);
             Assert.Equal("127.0.0.1", remote.SendIp);
@@ -53,20 +53,20 @@ public class InputTests
     {
         using (var host = new WindowHost())
         {
-            TextBox uh = host.Get<TextBox>("uh"), ui = host.Get<TextBox>("ui");
+            TextBox cameraIp1 = host.Get<TextBox>("txbCameraIp1"), caption1 = host.Get<TextBox>("txbCaption1");
             // The address box's placeholder is no address, so it is typed before focus leaves it.
-            host.Ui(() => { host.Get<TextBox>("uq").Text = uh.Text = "127.0.0.1"; host.Form.ActiveControl = uh; });
-            host.Ui(() => FrmMainTests.Raise(uh, "OnKeyDown", new KeyEventArgs(Keys.Return | Keys.Control)));
-            Assert.Same(uh, host.Ui(() => host.Form.ActiveControl));
-            host.Ui(() => FrmMainTests.Raise(uh, "OnKeyDown", new KeyEventArgs(Keys.Return)));
-            Assert.Same(ui, host.Ui(() => host.Form.ActiveControl));
-            host.Ui(() => FrmMainTests.Raise(ui, "OnKeyDown", new KeyEventArgs(Keys.Return | Keys.Shift)));
-            Assert.Same(uh, host.Ui(() => host.Form.ActiveControl));
+            host.Ui(() => { host.Get<TextBox>("txbDeviceAddress").Text = cameraIp1.Text = "127.0.0.1"; host.Form.ActiveControl = cameraIp1; });
+            host.Ui(() => FrmMainTests.Raise(cameraIp1, "OnKeyDown", new KeyEventArgs(Keys.Return | Keys.Control)));
+            Assert.Same(cameraIp1, host.Ui(() => host.Form.ActiveControl));
+            host.Ui(() => FrmMainTests.Raise(cameraIp1, "OnKeyDown", new KeyEventArgs(Keys.Return)));
+            Assert.Same(caption1, host.Ui(() => host.Form.ActiveControl));
+            host.Ui(() => FrmMainTests.Raise(caption1, "OnKeyDown", new KeyEventArgs(Keys.Return | Keys.Shift)));
+            Assert.Same(cameraIp1, host.Ui(() => host.Form.ActiveControl));
 
             foreach (char key in new[] { '\r', '\x1b', 'a' })
             {
                 var e = new KeyPressEventArgs(key);
-                host.Ui(() => FrmMainTests.Raise(uh, "OnKeyPress", e));
+                host.Ui(() => FrmMainTests.Raise(cameraIp1, "OnKeyPress", e));
                 Assert.Equal(key != 'a', e.Handled);
             }
         }
@@ -77,7 +77,7 @@ public class InputTests
     {
         using (var host = new WindowHost())
         {
-            TextBox aF = host.Get<TextBox>("aF");
+            TextBox aF = host.Get<TextBox>("txbCaption9");
             host.Ui(() => aF.Text = new string('x', 20));
             Assert.True(Accepted(host, aF));
 
@@ -92,7 +92,7 @@ public class InputTests
             Assert.True(host.Ui(() => e.Cancel));
 
             // While the box still has focus, the length waits.
-            host.Ui(() => { host.Get<TextBox>("uq").Text = "127.0.0.1"; host.Form.ActiveControl = aF; });
+            host.Ui(() => { host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.1"; host.Form.ActiveControl = aF; });
             Assert.True(Accepted(host, aF));
         }
     }
@@ -102,12 +102,12 @@ public class InputTests
     {
         using (var host = new WindowHost())
         {
-            TextBox uq = host.Get<TextBox>("uq");
-            host.Ui(() => uq.Text = "127.0.0.1");
-            Assert.True(Accepted(host, uq));
+            TextBox deviceAddress = host.Get<TextBox>("txbDeviceAddress");
+            host.Ui(() => deviceAddress.Text = "127.0.0.1");
+            Assert.True(Accepted(host, deviceAddress));
 
-            host.Ui(() => uq.Text = "300.1.1.1");
-            CancelEventArgs e = Validating(host, uq);
+            host.Ui(() => deviceAddress.Text = "300.1.1.1");
+            CancelEventArgs e = Validating(host, deviceAddress);
             Assert.Equal(Strings.sq.Bi(), host.Answer());
             Assert.True(host.Ui(() => e.Cancel));
         }
@@ -160,12 +160,12 @@ public class InputTests
         {
             // The 15 boxes are looked up under composed names, which the stand-in never matches,
             // so the choice falls back to none and the boxes keep theirs.
-            ComboBox yj = host.Get<ComboBox>("yj"), za = host.Get<ComboBox>("za");
+            ComboBox applyToAll = host.Get<ComboBox>("cbApplyToAll"), za = host.Get<ComboBox>("za");
             host.Ui(() => { za.Items.AddRange(new object[] { "0", "1" }); za.SelectedIndex = 0; });
-            host.Ui(() => { yj.Items.AddRange(new object[] { "0", "1" }); yj.SelectedIndex = 1; });
+            host.Ui(() => { applyToAll.Items.AddRange(new object[] { "0", "1" }); applyToAll.SelectedIndex = 1; });
             // A new choice changes the text; Mono raises no TextChanged for it, so it is raised here.
-            host.Ui(() => FrmMainTests.Raise(yj, "OnTextChanged"));
-            Assert.Equal(-1, host.Ui(() => yj.SelectedIndex));
+            host.Ui(() => FrmMainTests.Raise(applyToAll, "OnTextChanged"));
+            Assert.Equal(-1, host.Ui(() => applyToAll.SelectedIndex));
             Assert.Equal(0, host.Ui(() => za.SelectedIndex));
         }
     }
@@ -175,11 +175,11 @@ public class InputTests
     {
         using (var host = new WindowHost())
         {
-            ColumnHeader aeg = host.Get<ColumnHeader>("aeg"), aeh = host.Get<ColumnHeader>("aeh");
-            host.Ui(() => aeg.Width = 50);
-            Assert.Equal(0, host.Ui(() => aeg.Width));
-            host.Ui(() => aeh.Width = 80);
-            Assert.Equal(80, host.Ui(() => aeh.Width));
+            ColumnHeader hiddenColumn = host.Get<ColumnHeader>("colHidden"), numberColumn = host.Get<ColumnHeader>("colConfigNumber");
+            host.Ui(() => hiddenColumn.Width = 50);
+            Assert.Equal(0, host.Ui(() => hiddenColumn.Width));
+            host.Ui(() => numberColumn.Width = 80);
+            Assert.Equal(80, host.Ui(() => numberColumn.Width));
         }
     }
 

@@ -94,7 +94,7 @@ public class OnvifTests : IClassFixture<OnvifCamera>
         using (var main = new SOLNEFEN.frmMain())
         {
             // Opened as the program opens it: the main window's ONVIF button.
-            main.Shown += (s, e) => Field<Button>(main, "aes").PerformClick();
+            main.Shown += (s, e) => Field<Button>(main, "btnOnvif").PerformClick();
             frmOnvif frm = null;
             Run(main, "http://admin:secret@" + camera.Address + "/onvif/device_service", () =>
                 (frm = Application.OpenForms.OfType<frmOnvif>().FirstOrDefault()) != null

@@ -329,12 +329,12 @@ namespace SOLNEFEN
                     // The handler is detached while LabelTime is rebound and the defaults are
                     // applied. Otherwise change_lanugage would fire on each intermediate text
                     // change and overwrite all 15 boxes. It is reattached only after the refresh.
-                    yj.TextChanged -= change_lanugage;
-                    Invoke(new Action(() => yj.DataSource = new BindingSource(ip_info, null)));
+                    cbApplyToAll.TextChanged -= change_lanugage;
+                    Invoke(new Action(() => cbApplyToAll.DataSource = new BindingSource(ip_info, null)));
                     Invoke(new Action(ComboDisplay2));
                     Invoke(new Action(ComboValue2));
                     Invoke(new Action(ComboIndex2));
-                    yj.TextChanged += change_lanugage;
+                    cbApplyToAll.TextChanged += change_lanugage;
                     ip_info.Clear();
 
                 }
@@ -451,10 +451,10 @@ namespace SOLNEFEN
                 EnableDoubleBuffering(v);
             }
 
-            uq.Text = StringEnum.ANISNameValue.aQ();
+            txbDeviceAddress.Text = StringEnum.ANISNameValue.aQ();
             initList();
-            aef.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
-            aef.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
+            lvSavedConfigs.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
+            lvSavedConfigs.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
         }
 
         /// <summary>
@@ -578,7 +578,7 @@ namespace SOLNEFEN
                     // A fresh connection with a 10 second timeout is built from the current text
                     // boxes each time, so edits to the host or credentials take effect.
                     ta = null;
-                    ta = new PasswordConnectionInfo(uq.Text, te, tf);
+                    ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf);
                     ta.Timeout = TimeSpan.FromSeconds(10);
 
                     bolinputend = false;
@@ -597,7 +597,7 @@ namespace SOLNEFEN
         private void tsmRegister_Click(object sender, EventArgs e)
         {
             // An empty host stops registration before any connection state is reset.
-            if(uq.Text == String.Empty)
+            if(txbDeviceAddress.Text == String.Empty)
             {
                 CenterMessageBox.Show(this, StringEnum.ANISNameValue.aU(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return;
             }
@@ -607,7 +607,7 @@ namespace SOLNEFEN
 
             ta = null;
             bolinputend = false;
-            uq.Focus();
+            txbDeviceAddress.Focus();
             SameChannel = 0;
 
             // datainput runs on a worker thread with ConnectionInfo cleared and SameChannel reset
@@ -724,16 +724,16 @@ namespace SOLNEFEN
 
                 // titleName and path are set before writedata, which builds the output file paths
                 // from path.
-                tg = ar.Text;
+                tg = txbConfigNumber.Text;
 
                 if (tg == StringEnum.ANISNameValue.C())
                 {
                     CenterMessageBox.Show(this, StringEnum.ANISNameValue.au(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return;
                 }
 
-                th = ar.Text + StringEnum.ANISNameValue.aV();
+                th = txbConfigNumber.Text + StringEnum.ANISNameValue.aV();
 
-                DialogResult dialogResult = MessageBox.Show(StringEnum.ANISNameValue.av() + ar.Text + StringEnum.ANISNameValue.aW() + aS.Text + StringEnum.ANISNameValue.aw(), StringEnum.ANISNameValue.aX(), MessageBoxButtons.YesNo);
+                DialogResult dialogResult = MessageBox.Show(StringEnum.ANISNameValue.av() + txbConfigNumber.Text + StringEnum.ANISNameValue.aW() + txbConfigName.Text + StringEnum.ANISNameValue.aw(), StringEnum.ANISNameValue.aX(), MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.No) { return; }
 
                 // This passes the same value used in the title check above as the file name
@@ -742,8 +742,8 @@ namespace SOLNEFEN
 
                 initList();
 
-                aef.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
-                aef.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
+                lvSavedConfigs.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
+                lvSavedConfigs.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
 
                 CenterMessageBox.Show(this, StringEnum.ANISNameValue.ax(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -770,7 +770,7 @@ namespace SOLNEFEN
                 for (int i = 1; i <= 15; i++)
                 {
                     Control[] _cbchannelname = Controls.Find(StringEnum.ANISNameValue.aI() + i.ToString(), true);
-                    ((ComboBox)_cbchannelname[0]).SelectedIndex = Convert.ToInt32(yj.Text);
+                    ((ComboBox)_cbchannelname[0]).SelectedIndex = Convert.ToInt32(cbApplyToAll.Text);
                 }
             }
             catch (Exception)
@@ -800,8 +800,8 @@ namespace SOLNEFEN
         {
             ta = null;
             bolinputend = false;
-            uq.Focus();
-            ta = new PasswordConnectionInfo(uq.Text, te, tf);
+            txbDeviceAddress.Focus();
+            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf);
             ta.Timeout = TimeSpan.FromSeconds(10);
             Task.Factory.StartNew(new Action(textboxinput));
         }
@@ -810,7 +810,7 @@ namespace SOLNEFEN
         {
             Stopwatch stopwatch = new Stopwatch();
             // The port boxes go through the same CheckIpString test as the address boxes.
-            TextBox[] _textboxs = { aP, ap, aQ, aq };
+            TextBox[] _textboxs = { txbDeviceInfo1, txbDeviceInfo2, txbDeviceInfo3, txbDeviceInfo4 };
 
             for (int i = 0; i < 4; i++)
             {

@@ -81,7 +81,7 @@ namespace SOLNEFEN
 
             frmRemoteControl subform = new frmRemoteControl();
             subform.StartPosition = FormStartPosition.CenterParent;
-            subform.SendIp = uq.Text;
+            subform.SendIp = txbDeviceAddress.Text;
 
             subform.Show();
         }
@@ -89,7 +89,7 @@ namespace SOLNEFEN
         private void initList()
         {
 
-            aef.Items.Clear();
+            lvSavedConfigs.Items.Clear();
             List<string> ch_list = new List<string>();
             ch_list.Clear();
             string strFilepath = Strings.sq.ay();
@@ -97,7 +97,7 @@ namespace SOLNEFEN
 
             ImageList il = new ImageList();
             il.ImageSize = new Size(1, 20);  //image adjust size
-            aef.SmallImageList = il;
+            lvSavedConfigs.SmallImageList = il;
 
             while (sr.Peek() > -1)
             {
@@ -115,13 +115,13 @@ namespace SOLNEFEN
                     {
                         // Substring(1, 3) assumes the key has at least four characters, with the
                         // three characters after the first being the channel number.
-                        aef.Items.Add(new ListViewItem(new string[] { Strings.sq.C(), section[0].Substring(1, 3), section[1] }, 0));
+                        lvSavedConfigs.Items.Add(new ListViewItem(new string[] { Strings.sq.C(), section[0].Substring(1, 3), section[1] }, 0));
                     }
                 }
             }
             sr.Close();
-            aef.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
-            aef.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
+            lvSavedConfigs.AutoResizeColumn(1, ColumnHeaderAutoResizeStyle.ColumnContent);
+            lvSavedConfigs.AutoResizeColumn(2, ColumnHeaderAutoResizeStyle.ColumnContent);
         }
         private void btnCh_Modify_Click(object sender, EventArgs e)
         {
@@ -142,12 +142,12 @@ namespace SOLNEFEN
             {
                 string oldLine = sr.ReadLine();
                 string[] section = oldLine.Split('|');
-                // Only the line whose key matches the channel in ar is replaced with the text in
-                // aS; all other lines are written back unchanged, so line order and count are
+                // Only the line whose key matches the channel in txbConfigNumber is replaced with the text in
+                // txbConfigName; all other lines are written back unchanged, so line order and count are
                 // kept.
-                if (section[0] == Strings.sq.az() + ar.Text + Strings.sq.BA())
+                if (section[0] == Strings.sq.az() + txbConfigNumber.Text + Strings.sq.BA())
                 {
-                    sw_temp.WriteLine(Strings.sq.az() + ar.Text + Strings.sq.Ba() + aS.Text);
+                    sw_temp.WriteLine(Strings.sq.az() + txbConfigNumber.Text + Strings.sq.Ba() + txbConfigName.Text);
                 }
                 else
                 {
@@ -171,24 +171,24 @@ namespace SOLNEFEN
 
         private void btnCh_del_Click(object sender, EventArgs e)
         {
-            DialogResult diaRes = CenterMessageBox.Show(this, Strings.sq.av() + ar.Text + Strings.sq.aW() + aS.Text + Strings.sq.BB(), Strings.sq.aX(), MessageBoxButtons.YesNo);
+            DialogResult diaRes = CenterMessageBox.Show(this, Strings.sq.av() + txbConfigNumber.Text + Strings.sq.aW() + txbConfigName.Text + Strings.sq.BB(), Strings.sq.aX(), MessageBoxButtons.YesNo);
             if (diaRes == System.Windows.Forms.DialogResult.No)
             {
                 return;
             }
             try
             {
-                // Deleting the channel's folder and clearing aS happen before apply_modify, so the
+                // Deleting the channel's folder and clearing txbConfigName happen before apply_modify, so the
                 // list entry is rewritten with an empty name; the catch path clears it as well
                 // even when the folder delete fails.
-                Directory.Delete(Strings.sq.aq() + ar.Text, true);
-                aS.Clear();
+                Directory.Delete(Strings.sq.aq() + txbConfigNumber.Text, true);
+                txbConfigName.Clear();
                 apply_modify();
             }
             catch
             {
-                CenterMessageBox.Show(this, ar.Text + Strings.sq.Bb(), Strings.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                aS.Clear();
+                CenterMessageBox.Show(this, txbConfigNumber.Text + Strings.sq.Bb(), Strings.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                txbConfigName.Clear();
                 apply_modify();
             }
         }
@@ -199,7 +199,7 @@ namespace SOLNEFEN
             ListViewItem ListItem;
             List<string> ch_list = new List<string>();
             ch_list.Clear();
-            aef.Items.Clear();
+            lvSavedConfigs.Items.Clear();
             string strFilepath = Strings.sq.BC();
             StreamReader sr = new StreamReader(strFilepath);
             while (sr.Peek() > -1)
@@ -211,7 +211,7 @@ namespace SOLNEFEN
 
                     if (section[0] == Strings.sq.az() + i.ToString(Strings.sq.at()) + Strings.sq.BA())
                     {
-                        ListItem = aef.Items.Add(section[0].Substring(1, 3));
+                        ListItem = lvSavedConfigs.Items.Add(section[0].Substring(1, 3));
                         ListItem.SubItems.Add(section[1]);
 
                     }
@@ -224,15 +224,15 @@ namespace SOLNEFEN
         {
             try
             {
-                if (aef.SelectedItems.Count == 0)
+                if (lvSavedConfigs.SelectedItems.Count == 0)
                 {
                     return;
                 }
                 ListViewItem ListItem = new ListViewItem();
 
-                ListItem = aef.SelectedItems[(0)];
-                ar.Text = ListItem.SubItems[(1)].Text;
-                aS.Text = ListItem.SubItems[(2)].Text;
+                ListItem = lvSavedConfigs.SelectedItems[(0)];
+                txbConfigNumber.Text = ListItem.SubItems[(1)].Text;
+                txbConfigName.Text = ListItem.SubItems[(2)].Text;
             }
             catch (Exception)
             {
@@ -275,75 +275,75 @@ namespace SOLNEFEN
             // Y boxes; a coordinate box that holds no number gives 0.
             if (buttonName == Strings.sq.Bc())
             {
-                gettex = ui.Text;
+                gettex = txbCaption1.Text;
                 gettexid = Strings.sq.I();
-                float.TryParse(aG.Text, out gettexx);
-                float.TryParse(ak.Text, out gettexy);
-                gettexfontsize = (string)adt.SelectedValue;
+                float.TryParse(txbCaptionX1.Text, out gettexx);
+                float.TryParse(txbCaptionY1.Text, out gettexy);
+                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.BD())
             {
-                gettex = ve.Text;
+                gettex = txbCaption2.Text;
                 gettexid = Strings.sq.J();
-                float.TryParse(ag.Text, out gettexx);
-                float.TryParse(aL.Text, out gettexy);
-                gettexfontsize = (string)adt.SelectedValue;
+                float.TryParse(txbCaptionX2.Text, out gettexx);
+                float.TryParse(txbCaptionY2.Text, out gettexy);
+                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.Bd())
             {
-                gettex = wc.Text;
+                gettex = txbCaption3.Text;
                 gettexid = Strings.sq.K();
-                float.TryParse(aH.Text, out gettexx);
-                float.TryParse(al.Text, out gettexy);
-                gettexfontsize = (string)adt.SelectedValue;
+                float.TryParse(txbCaptionX3.Text, out gettexx);
+                float.TryParse(txbCaptionY3.Text, out gettexy);
+                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.BE())
             {
-                gettex = vq.Text;
+                gettex = txbCaption4.Text;
                 gettexid = Strings.sq.L();
-                float.TryParse(ah.Text, out gettexx);
-                float.TryParse(aM.Text, out gettexy);
-                gettexfontsize = (string)adt.SelectedValue;
+                float.TryParse(txbCaptionX4.Text, out gettexx);
+                float.TryParse(txbCaptionY4.Text, out gettexy);
+                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.Be())
             {
-                gettex = ab.Text;
+                gettex = txbCaption5.Text;
                 gettexid = Strings.sq.M();
-                float.TryParse(aI.Text, out gettexx);
-                float.TryParse(am.Text, out gettexy);
-                gettexfontsize = (string)adt.SelectedValue;
+                float.TryParse(txbCaptionX5.Text, out gettexx);
+                float.TryParse(txbCaptionY5.Text, out gettexy);
+                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.BF())
             {
-                gettex = xm.Text;
+                gettex = txbCaption6.Text;
                 gettexid = Strings.sq.N();
-                float.TryParse(ai.Text, out gettexx);
-                float.TryParse(aN.Text, out gettexy);
-                gettexfontsize = (string)adt.SelectedValue;
+                float.TryParse(txbCaptionX6.Text, out gettexx);
+                float.TryParse(txbCaptionY6.Text, out gettexy);
+                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.Bf())
             {
-                gettex = xa.Text;
+                gettex = txbCaption7.Text;
                 gettexid = Strings.sq.O();
-                float.TryParse(aJ.Text, out gettexx);
-                float.TryParse(an.Text, out gettexy);
-                gettexfontsize = (string)adt.SelectedValue;
+                float.TryParse(txbCaptionX7.Text, out gettexx);
+                float.TryParse(txbCaptionY7.Text, out gettexy);
+                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.BG())
             {
-                gettex = wo.Text;
+                gettex = txbCaption8.Text;
                 gettexid = Strings.sq.P();
-                float.TryParse(aj.Text, out gettexx);
-                float.TryParse(aO.Text, out gettexy);
-                gettexfontsize = (string)adt.SelectedValue;
+                float.TryParse(txbCaptionX8.Text, out gettexx);
+                float.TryParse(txbCaptionY8.Text, out gettexy);
+                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.Bg())
             {
-                gettex = aF.Text;
+                gettex = txbCaption9.Text;
                 gettexid = Strings.sq.Q();
-                float.TryParse(aK.Text, out gettexx);
-                float.TryParse(ao.Text, out gettexy);
-                gettexfontsize = (string)adt.SelectedValue;
+                float.TryParse(txbCaptionX9.Text, out gettexx);
+                float.TryParse(txbCaptionY9.Text, out gettexy);
+                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
             }
 
             frmtp = new frmTitlePos(this);
@@ -369,48 +369,48 @@ namespace SOLNEFEN
             string[] split_result = getPos.Split(new string[] { Strings.sq.gr() }, StringSplitOptions.None);
             if (getPosId == Strings.sq.I())
             {
-                aG.Text = split_result[0];
-                ak.Text = split_result[1];
+                txbCaptionX1.Text = split_result[0];
+                txbCaptionY1.Text = split_result[1];
             }
             else if (getPosId == Strings.sq.J())
             {
-                ag.Text = split_result[0];
-                aL.Text = split_result[1];
+                txbCaptionX2.Text = split_result[0];
+                txbCaptionY2.Text = split_result[1];
             }
             else if (getPosId == Strings.sq.K())
             {
-                aH.Text = split_result[0];
-                al.Text = split_result[1];
+                txbCaptionX3.Text = split_result[0];
+                txbCaptionY3.Text = split_result[1];
             }
             else if (getPosId == Strings.sq.L())
             {
-                ah.Text = split_result[0];
-                aM.Text = split_result[1];
+                txbCaptionX4.Text = split_result[0];
+                txbCaptionY4.Text = split_result[1];
             }
             else if (getPosId == Strings.sq.M())
             {
-                aI.Text = split_result[0];
-                am.Text = split_result[1];
+                txbCaptionX5.Text = split_result[0];
+                txbCaptionY5.Text = split_result[1];
             }
             else if (getPosId == Strings.sq.N())
             {
-                ai.Text = split_result[0];
-                aN.Text = split_result[1];
+                txbCaptionX6.Text = split_result[0];
+                txbCaptionY6.Text = split_result[1];
             }
             else if (getPosId == Strings.sq.O())
             {
-                aJ.Text = split_result[0];
-                an.Text = split_result[1];
+                txbCaptionX7.Text = split_result[0];
+                txbCaptionY7.Text = split_result[1];
             }
             else if (getPosId == Strings.sq.P())
             {
-                aj.Text = split_result[0];
-                aO.Text = split_result[1];
+                txbCaptionX8.Text = split_result[0];
+                txbCaptionY8.Text = split_result[1];
             }
             else if (getPosId == Strings.sq.Q())
             {
-                aK.Text = split_result[0];
-                ao.Text = split_result[1];
+                txbCaptionX9.Text = split_result[0];
+                txbCaptionY9.Text = split_result[1];
             }
 
         }
@@ -426,13 +426,13 @@ namespace SOLNEFEN
         {
             ta = null;
             bolinputend = false;
-            uq.Focus();
-            acv.Items.Clear();
-            acu.Items.Clear();
-            act.Items.Clear();
-            acs.Items.Clear();
-            acr.Items.Clear();
-            acq.Items.Clear();
+            txbDeviceAddress.Focus();
+            cbClockYear.Items.Clear();
+            cbClockMonth.Items.Clear();
+            cbClockDay.Items.Clear();
+            cbClockHour.Items.Clear();
+            cbClockMinute.Items.Clear();
+            cbClockSecond.Items.Clear();
             Task.Factory.StartNew(r);
 
         }
@@ -442,7 +442,7 @@ namespace SOLNEFEN
             List<string> res = new List<string>();
             ta = null;
             bolinputend = false;
-            uq.Focus();
+            txbDeviceAddress.Focus();
             Task.Factory.StartNew(t);
         }
 
@@ -451,7 +451,7 @@ namespace SOLNEFEN
             List<string> res = new List<string>();
             ta = null;
             bolinputend = false;
-            uq.Focus();
+            txbDeviceAddress.Focus();
             Task.Factory.StartNew(V);
 
         }
@@ -460,10 +460,10 @@ namespace SOLNEFEN
         {
             ta = null;
             bolinputend = false;
-            uq.Focus();
+            txbDeviceAddress.Focus();
             // Connection info is built on the UI thread from the current address text before the
-            // background read starts, so later edits to uq do not affect this read.
-            ta = new PasswordConnectionInfo(uq.Text, te, tf);
+            // background read starts, so later edits to txbDeviceAddress do not affect this read.
+            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf);
             ta.Timeout = TimeSpan.FromSeconds(10);
             Task.Factory.StartNew(w);
         }
@@ -764,27 +764,27 @@ namespace SOLNEFEN
 
         private void ckdisable_Click(object sender, EventArgs e)
         {
-            if (abz.Checked)
+            if (chkLockDeviceInfo.Checked)
             {
-                aP.ReadOnly = true;
-                ap.ReadOnly = true;
-                aQ.ReadOnly = true;
-                aq.ReadOnly = true;
+                txbDeviceInfo1.ReadOnly = true;
+                txbDeviceInfo2.ReadOnly = true;
+                txbDeviceInfo3.ReadOnly = true;
+                txbDeviceInfo4.ReadOnly = true;
             }
             else
             {
-                aP.ReadOnly = false;
-                ap.ReadOnly = false;
-                aQ.ReadOnly = false;
-                aq.ReadOnly = false;
+                txbDeviceInfo1.ReadOnly = false;
+                txbDeviceInfo2.ReadOnly = false;
+                txbDeviceInfo3.ReadOnly = false;
+                txbDeviceInfo4.ReadOnly = false;
             }
         }
         private void list_column2_changed(object sender, ColumnWidthChangedEventArgs e)
         {
             // Keeps this column hidden by snapping its width back to zero whenever it is widened.
-            if (aeg.Width > 1)
+            if (colHidden.Width > 1)
             {
-                aeg.Width = 0;
+                colHidden.Width = 0;
             }
         }
 
@@ -812,10 +812,10 @@ namespace SOLNEFEN
 
         protected override void Dispose(bool disposing)
         {
-            // ug is disposed only on an explicit dispose, not from the finalizer path.
-            if (disposing && ug != null)
+            // components is disposed only on an explicit dispose, not from the finalizer path.
+            if (disposing && components != null)
             {
-                ug.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -18,7 +18,7 @@ namespace SOLNEFEN
         {
             // The components container owns the ErrorProvider, ImageList and ToolTip created
             // below, so they are disposed together with the form.
-            this.ug = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             // The resource manager is keyed on frmMain; the error icon and the form icon are read
             // from it by name further down.
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
@@ -42,26 +42,26 @@ namespace SOLNEFEN
             this.xp = new System.Windows.Forms.ComboBox();
             this.xt = new System.Windows.Forms.ComboBox();
             this.xu = new System.Windows.Forms.ComboBox();
-            // aG through ao are eighteen hidden text boxes in two strips at y 5 and y 35, nine per
+            // txbCaptionX1 through txbCaptionY9 are eighteen hidden text boxes in two strips at y 5 and y 35, nine per
             // strip. Their x steps of about 43 px follow the nine rows in order.
-            this.aG = new System.Windows.Forms.TextBox();
-            this.ag = new System.Windows.Forms.TextBox();
-            this.aH = new System.Windows.Forms.TextBox();
-            this.ah = new System.Windows.Forms.TextBox();
-            this.aI = new System.Windows.Forms.TextBox();
-            this.ai = new System.Windows.Forms.TextBox();
-            this.aJ = new System.Windows.Forms.TextBox();
-            this.aj = new System.Windows.Forms.TextBox();
-            this.aK = new System.Windows.Forms.TextBox();
-            this.ak = new System.Windows.Forms.TextBox();
-            this.aL = new System.Windows.Forms.TextBox();
-            this.al = new System.Windows.Forms.TextBox();
-            this.aM = new System.Windows.Forms.TextBox();
-            this.am = new System.Windows.Forms.TextBox();
-            this.aN = new System.Windows.Forms.TextBox();
-            this.an = new System.Windows.Forms.TextBox();
-            this.aO = new System.Windows.Forms.TextBox();
-            this.ao = new System.Windows.Forms.TextBox();
+            this.txbCaptionX1 = new System.Windows.Forms.TextBox();
+            this.txbCaptionX2 = new System.Windows.Forms.TextBox();
+            this.txbCaptionX3 = new System.Windows.Forms.TextBox();
+            this.txbCaptionX4 = new System.Windows.Forms.TextBox();
+            this.txbCaptionX5 = new System.Windows.Forms.TextBox();
+            this.txbCaptionX6 = new System.Windows.Forms.TextBox();
+            this.txbCaptionX7 = new System.Windows.Forms.TextBox();
+            this.txbCaptionX8 = new System.Windows.Forms.TextBox();
+            this.txbCaptionX9 = new System.Windows.Forms.TextBox();
+            this.txbCaptionY1 = new System.Windows.Forms.TextBox();
+            this.txbCaptionY2 = new System.Windows.Forms.TextBox();
+            this.txbCaptionY3 = new System.Windows.Forms.TextBox();
+            this.txbCaptionY4 = new System.Windows.Forms.TextBox();
+            this.txbCaptionY5 = new System.Windows.Forms.TextBox();
+            this.txbCaptionY6 = new System.Windows.Forms.TextBox();
+            this.txbCaptionY7 = new System.Windows.Forms.TextBox();
+            this.txbCaptionY8 = new System.Windows.Forms.TextBox();
+            this.txbCaptionY9 = new System.Windows.Forms.TextBox();
             this.ac = new System.Windows.Forms.TextBox();
             this.aD = new System.Windows.Forms.TextBox();
             // The NumericUpDown boxes come in threes per row: one-decimal, integer, one-decimal.
@@ -72,8 +72,8 @@ namespace SOLNEFEN
             this.ae = new System.Windows.Forms.TextBox();
             this.xw = new System.Windows.Forms.NumericUpDown();
             this.xx = new System.Windows.Forms.NumericUpDown();
-            this.aF = new System.Windows.Forms.TextBox();
-            this.af = new System.Windows.Forms.TextBox();
+            this.txbCaption9 = new System.Windows.Forms.TextBox();
+            this.txbCameraIp9 = new System.Windows.Forms.TextBox();
             this.we = new System.Windows.Forms.TextBox();
             this.wh = new System.Windows.Forms.TextBox();
             this.wi = new System.Windows.Forms.NumericUpDown();
@@ -82,8 +82,8 @@ namespace SOLNEFEN
             this.wl = new System.Windows.Forms.TextBox();
             this.wm = new System.Windows.Forms.NumericUpDown();
             this.wn = new System.Windows.Forms.NumericUpDown();
-            this.wo = new System.Windows.Forms.TextBox();
-            this.wp = new System.Windows.Forms.TextBox();
+            this.txbCaption8 = new System.Windows.Forms.TextBox();
+            this.txbCameraIp8 = new System.Windows.Forms.TextBox();
             this.wq = new System.Windows.Forms.TextBox();
             this.wt = new System.Windows.Forms.TextBox();
             this.wu = new System.Windows.Forms.NumericUpDown();
@@ -92,8 +92,8 @@ namespace SOLNEFEN
             this.wx = new System.Windows.Forms.TextBox();
             this.wy = new System.Windows.Forms.NumericUpDown();
             this.wz = new System.Windows.Forms.NumericUpDown();
-            this.xa = new System.Windows.Forms.TextBox();
-            this.xb = new System.Windows.Forms.TextBox();
+            this.txbCaption7 = new System.Windows.Forms.TextBox();
+            this.txbCameraIp7 = new System.Windows.Forms.TextBox();
             this.xc = new System.Windows.Forms.TextBox();
             this.xf = new System.Windows.Forms.TextBox();
             this.xg = new System.Windows.Forms.NumericUpDown();
@@ -102,8 +102,8 @@ namespace SOLNEFEN
             this.xj = new System.Windows.Forms.TextBox();
             this.xk = new System.Windows.Forms.NumericUpDown();
             this.xl = new System.Windows.Forms.NumericUpDown();
-            this.xm = new System.Windows.Forms.TextBox();
-            this.xn = new System.Windows.Forms.TextBox();
+            this.txbCaption6 = new System.Windows.Forms.TextBox();
+            this.txbCameraIp6 = new System.Windows.Forms.TextBox();
             this.Z = new System.Windows.Forms.TextBox();
             this.z = new System.Windows.Forms.TextBox();
             this.xq = new System.Windows.Forms.NumericUpDown();
@@ -112,8 +112,8 @@ namespace SOLNEFEN
             this.aB = new System.Windows.Forms.TextBox();
             this.xr = new System.Windows.Forms.NumericUpDown();
             this.xs = new System.Windows.Forms.NumericUpDown();
-            this.ab = new System.Windows.Forms.TextBox();
-            this.aC = new System.Windows.Forms.TextBox();
+            this.txbCaption5 = new System.Windows.Forms.TextBox();
+            this.txbCameraIp5 = new System.Windows.Forms.TextBox();
             this.vg = new System.Windows.Forms.TextBox();
             this.vj = new System.Windows.Forms.TextBox();
             this.vk = new System.Windows.Forms.NumericUpDown();
@@ -122,8 +122,8 @@ namespace SOLNEFEN
             this.vn = new System.Windows.Forms.TextBox();
             this.vo = new System.Windows.Forms.NumericUpDown();
             this.vp = new System.Windows.Forms.NumericUpDown();
-            this.vq = new System.Windows.Forms.TextBox();
-            this.vr = new System.Windows.Forms.TextBox();
+            this.txbCaption4 = new System.Windows.Forms.TextBox();
+            this.txbCameraIp4 = new System.Windows.Forms.TextBox();
             this.vs = new System.Windows.Forms.TextBox();
             this.vv = new System.Windows.Forms.TextBox();
             this.vw = new System.Windows.Forms.NumericUpDown();
@@ -132,8 +132,8 @@ namespace SOLNEFEN
             this.vz = new System.Windows.Forms.TextBox();
             this.wa = new System.Windows.Forms.NumericUpDown();
             this.wb = new System.Windows.Forms.NumericUpDown();
-            this.wc = new System.Windows.Forms.TextBox();
-            this.wd = new System.Windows.Forms.TextBox();
+            this.txbCaption3 = new System.Windows.Forms.TextBox();
+            this.txbCameraIp3 = new System.Windows.Forms.TextBox();
             this.uu = new System.Windows.Forms.TextBox();
             this.ux = new System.Windows.Forms.TextBox();
             this.uy = new System.Windows.Forms.NumericUpDown();
@@ -142,10 +142,10 @@ namespace SOLNEFEN
             this.vb = new System.Windows.Forms.TextBox();
             this.vc = new System.Windows.Forms.NumericUpDown();
             this.vd = new System.Windows.Forms.NumericUpDown();
-            this.ve = new System.Windows.Forms.TextBox();
-            this.vf = new System.Windows.Forms.TextBox();
+            this.txbCaption2 = new System.Windows.Forms.TextBox();
+            this.txbCameraIp2 = new System.Windows.Forms.TextBox();
             this.ut = new System.Windows.Forms.TextBox();
-            this.uq = new System.Windows.Forms.TextBox();
+            this.txbDeviceAddress = new System.Windows.Forms.TextBox();
             this.un = new System.Windows.Forms.TextBox();
             this.up = new System.Windows.Forms.NumericUpDown();
             this.uo = new System.Windows.Forms.TextBox();
@@ -153,12 +153,12 @@ namespace SOLNEFEN
             this.ul = new System.Windows.Forms.TextBox();
             this.uk = new System.Windows.Forms.NumericUpDown();
             this.uj = new System.Windows.Forms.NumericUpDown();
-            this.ui = new System.Windows.Forms.TextBox();
-            this.uh = new System.Windows.Forms.TextBox();
+            this.txbCaption1 = new System.Windows.Forms.TextBox();
+            this.txbCameraIp1 = new System.Windows.Forms.TextBox();
             // The ErrorProvider is created with the container, so it lives as long as the form.
-            this.xy = new System.Windows.Forms.ErrorProvider(this.ug);
+            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
             this.yi = new System.Windows.Forms.GroupBox();
-            this.yj = new System.Windows.Forms.ComboBox();
+            this.cbApplyToAll = new System.Windows.Forms.ComboBox();
             this.yk = new System.Windows.Forms.Label();
             this.yl = new System.Windows.Forms.Label();
             this.ym = new System.Windows.Forms.Label();
@@ -192,8 +192,8 @@ namespace SOLNEFEN
             this.zo = new System.Windows.Forms.ComboBox();
             // The ImageList and ToolTip are also tied to the container; the ToolTip carries the
             // hover text set on labels and group boxes.
-            this.xz = new System.Windows.Forms.ImageList(this.ug);
-            this.ya = new System.Windows.Forms.ToolTip(this.ug);
+            this.xz = new System.Windows.Forms.ImageList(this.components);
+            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.yc = new System.Windows.Forms.Label();
             this.yd = new System.Windows.Forms.Label();
             this.yf = new System.Windows.Forms.Label();
@@ -248,38 +248,38 @@ namespace SOLNEFEN
             this.abs = new System.Windows.Forms.Label();
             this.abw = new System.Windows.Forms.GroupBox();
             this.abx = new System.Windows.Forms.ComboBox();
-            this.aby = new System.Windows.Forms.GroupBox();
-            this.abz = new System.Windows.Forms.CheckBox();
-            this.aca = new System.Windows.Forms.Label();
-            this.acb = new System.Windows.Forms.Button();
-            this.acc = new System.Windows.Forms.Button();
+            this.grpDeviceInfo = new System.Windows.Forms.GroupBox();
+            this.chkLockDeviceInfo = new System.Windows.Forms.CheckBox();
+            this.lblJobStatus = new System.Windows.Forms.Label();
+            this.btnVerifyDeviceInfo = new System.Windows.Forms.Button();
+            this.btnReadDeviceSettings = new System.Windows.Forms.Button();
             this.acd = new System.Windows.Forms.Label();
             this.ace = new System.Windows.Forms.Label();
             this.acf = new System.Windows.Forms.Label();
-            this.aP = new System.Windows.Forms.TextBox();
+            this.txbDeviceInfo1 = new System.Windows.Forms.TextBox();
             this.acg = new System.Windows.Forms.Label();
-            this.ap = new System.Windows.Forms.TextBox();
+            this.txbDeviceInfo2 = new System.Windows.Forms.TextBox();
             this.ach = new System.Windows.Forms.Label();
-            this.aQ = new System.Windows.Forms.TextBox();
-            this.aq = new System.Windows.Forms.TextBox();
+            this.txbDeviceInfo3 = new System.Windows.Forms.TextBox();
+            this.txbDeviceInfo4 = new System.Windows.Forms.TextBox();
             this.aci = new System.Windows.Forms.GroupBox();
-            this.afd = new System.Windows.Forms.Button();
+            this.btnSetClockFromPc = new System.Windows.Forms.Button();
             this.acj = new System.Windows.Forms.Label();
             this.ack = new System.Windows.Forms.Label();
             this.acl = new System.Windows.Forms.Label();
             this.acm = new System.Windows.Forms.Label();
             this.acn = new System.Windows.Forms.Label();
             this.aco = new System.Windows.Forms.Label();
-            this.acp = new System.Windows.Forms.Button();
-            this.acq = new System.Windows.Forms.ComboBox();
-            this.acr = new System.Windows.Forms.ComboBox();
-            this.acs = new System.Windows.Forms.ComboBox();
-            this.act = new System.Windows.Forms.ComboBox();
-            this.acu = new System.Windows.Forms.ComboBox();
-            this.acv = new System.Windows.Forms.ComboBox();
+            this.btnRunShellStep = new System.Windows.Forms.Button();
+            this.cbClockSecond = new System.Windows.Forms.ComboBox();
+            this.cbClockMinute = new System.Windows.Forms.ComboBox();
+            this.cbClockHour = new System.Windows.Forms.ComboBox();
+            this.cbClockDay = new System.Windows.Forms.ComboBox();
+            this.cbClockMonth = new System.Windows.Forms.ComboBox();
+            this.cbClockYear = new System.Windows.Forms.ComboBox();
             this.acw = new System.Windows.Forms.Label();
-            this.acx = new System.Windows.Forms.Button();
-            this.acy = new System.Windows.Forms.Button();
+            this.btnReadDeviceClock = new System.Windows.Forms.Button();
+            this.btnSetClockFromLists = new System.Windows.Forms.Button();
             this.aR = new System.Windows.Forms.TextBox();
             this.acz = new System.Windows.Forms.Label();
             this.ada = new System.Windows.Forms.Label();
@@ -299,51 +299,51 @@ namespace SOLNEFEN
             this.adp = new System.Windows.Forms.ComboBox();
             this.adq = new System.Windows.Forms.GroupBox();
             this.adr = new System.Windows.Forms.ComboBox();
-            this.ads = new System.Windows.Forms.GroupBox();
-            this.adt = new System.Windows.Forms.ComboBox();
+            this.grpCaptionFontSize = new System.Windows.Forms.GroupBox();
+            this.cbCaptionFontSize = new System.Windows.Forms.ComboBox();
             this.adu = new System.Windows.Forms.GroupBox();
             this.adv = new System.Windows.Forms.ComboBox();
             this.adw = new System.Windows.Forms.GroupBox();
             this.adx = new System.Windows.Forms.ComboBox();
             this.ady = new System.Windows.Forms.GroupBox();
             this.adz = new System.Windows.Forms.ComboBox();
-            this.aea = new System.Windows.Forms.GroupBox();
-            this.aeb = new System.Windows.Forms.Button();
-            this.aec = new System.Windows.Forms.Button();
-            this.ar = new System.Windows.Forms.TextBox();
-            this.aS = new System.Windows.Forms.TextBox();
-            this.aed = new System.Windows.Forms.Button();
-            this.aee = new System.Windows.Forms.Button();
-            this.aef = new System.Windows.Forms.ListView();
-            this.aeg = new System.Windows.Forms.ColumnHeader();
-            this.aeh = new System.Windows.Forms.ColumnHeader();
-            this.aei = new System.Windows.Forms.ColumnHeader();
+            this.grpSavedConfigs = new System.Windows.Forms.GroupBox();
+            this.btnRenameConfig = new System.Windows.Forms.Button();
+            this.btnDeleteConfig = new System.Windows.Forms.Button();
+            this.txbConfigNumber = new System.Windows.Forms.TextBox();
+            this.txbConfigName = new System.Windows.Forms.TextBox();
+            this.btnSaveConfig = new System.Windows.Forms.Button();
+            this.btnLoadConfig = new System.Windows.Forms.Button();
+            this.lvSavedConfigs = new System.Windows.Forms.ListView();
+            this.colHidden = new System.Windows.Forms.ColumnHeader();
+            this.colConfigNumber = new System.Windows.Forms.ColumnHeader();
+            this.colConfigName = new System.Windows.Forms.ColumnHeader();
             this.aeq = new System.Windows.Forms.Label();
-            this.yb = new System.Windows.Forms.Button();
-            this.ye = new System.Windows.Forms.Button();
-            this.yg = new System.Windows.Forms.Button();
-            this.zq = new System.Windows.Forms.Button();
-            this.zs = new System.Windows.Forms.Button();
-            this.zt = new System.Windows.Forms.Button();
-            this.abk = new System.Windows.Forms.Button();
-            this.abm = new System.Windows.Forms.Button();
-            this.abo = new System.Windows.Forms.Button();
-            this.abp = new System.Windows.Forms.Button();
-            this.abr = new System.Windows.Forms.Button();
-            this.abt = new System.Windows.Forms.Button();
-            this.abu = new System.Windows.Forms.Button();
-            this.abv = new System.Windows.Forms.Button();
-            this.aej = new System.Windows.Forms.Button();
-            this.aek = new System.Windows.Forms.Button();
-            this.ael = new System.Windows.Forms.Button();
-            this.aem = new System.Windows.Forms.Button();
-            this.aen = new System.Windows.Forms.Button();
-            this.aeo = new System.Windows.Forms.Button();
-            this.aep = new System.Windows.Forms.Button();
+            this.btnResolution9 = new System.Windows.Forms.Button();
+            this.btnCaptionPosition9 = new System.Windows.Forms.Button();
+            this.btnResolution8 = new System.Windows.Forms.Button();
+            this.btnResolution7 = new System.Windows.Forms.Button();
+            this.btnCaptionPosition8 = new System.Windows.Forms.Button();
+            this.btnResolution6 = new System.Windows.Forms.Button();
+            this.btnResolution5 = new System.Windows.Forms.Button();
+            this.btnCaptionPosition7 = new System.Windows.Forms.Button();
+            this.btnResolution4 = new System.Windows.Forms.Button();
+            this.btnRemoteControl = new System.Windows.Forms.Button();
+            this.btnCaptionPosition1 = new System.Windows.Forms.Button();
+            this.btnResolution3 = new System.Windows.Forms.Button();
+            this.btnCaptionPosition4 = new System.Windows.Forms.Button();
+            this.btnResolution2 = new System.Windows.Forms.Button();
+            this.btnCaptionPosition2 = new System.Windows.Forms.Button();
+            this.btnResolution1 = new System.Windows.Forms.Button();
+            this.btnCaptionPosition6 = new System.Windows.Forms.Button();
+            this.btnCaptionPosition5 = new System.Windows.Forms.Button();
+            this.btnCaptionPosition3 = new System.Windows.Forms.Button();
+            this.btnBackup = new System.Windows.Forms.Button();
+            this.btnRestore = new System.Windows.Forms.Button();
             // Two BackgroundWorkers are created here, but no DoWork handler is attached in this
             // method.
             this.aer = new System.ComponentModel.BackgroundWorker();
-            this.aes = new System.Windows.Forms.Button();
+            this.btnOnvif = new System.Windows.Forms.Button();
             this.aet = new System.ComponentModel.BackgroundWorker();
             this.afc = new System.Windows.Forms.Label();
             this.afb = new System.Windows.Forms.Label();
@@ -381,22 +381,22 @@ namespace SOLNEFEN
             ((System.ComponentModel.ISupportInitialize)(this.up)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uk)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uj)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.xy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             // Layout is suspended on every group box and on the form while hundreds of properties
             // are set. Otherwise each Location, Size or Controls.Add would trigger its own layout
             // pass. Every SuspendLayout here needs a matching ResumeLayout at the end.
             this.yi.SuspendLayout();
             this.zv.SuspendLayout();
             this.abw.SuspendLayout();
-            this.aby.SuspendLayout();
+            this.grpDeviceInfo.SuspendLayout();
             this.aci.SuspendLayout();
             this.adh.SuspendLayout();
             this.adq.SuspendLayout();
-            this.ads.SuspendLayout();
+            this.grpCaptionFontSize.SuspendLayout();
             this.adu.SuspendLayout();
             this.adw.SuspendLayout();
             this.ady.SuspendLayout();
-            this.aea.SuspendLayout();
+            this.grpSavedConfigs.SuspendLayout();
             // The form itself is suspended last and resumed last, after all child groups.
             this.SuspendLayout();
             // 
@@ -633,207 +633,207 @@ namespace SOLNEFEN
             this.xu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.xu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // aG
+            // txbCaptionX1
             // 
-            this.aG.Location = new System.Drawing.Point(581, 5);
-            this.aG.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aG.Name = pa.sq.BV();
-            this.aG.Size = new System.Drawing.Size(35, 22);
+            this.txbCaptionX1.Location = new System.Drawing.Point(581, 5);
+            this.txbCaptionX1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionX1.Name = pa.sq.BV();
+            this.txbCaptionX1.Size = new System.Drawing.Size(35, 22);
             // All eighteen hidden boxes share TabIndex 244. That is harmless because TabStop is
             // false on each.
-            this.aG.TabIndex = 244;
-            this.aG.TabStop = false;
+            this.txbCaptionX1.TabIndex = 244;
+            this.txbCaptionX1.TabStop = false;
             // Each hidden box starts with the same pa.sq.H() text, so all eighteen begin with an
             // identical value.
-            this.aG.Text = pa.sq.H();
-            this.aG.Visible = false;
+            this.txbCaptionX1.Text = pa.sq.H();
+            this.txbCaptionX1.Visible = false;
             // 
-            // ag
+            // txbCaptionX2
             // 
-            this.ag.Location = new System.Drawing.Point(625, 5);
-            this.ag.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ag.Name = pa.sq.Bv();
-            this.ag.Size = new System.Drawing.Size(33, 22);
-            this.ag.TabIndex = 244;
-            this.ag.TabStop = false;
-            this.ag.Text = pa.sq.H();
-            this.ag.Visible = false;
+            this.txbCaptionX2.Location = new System.Drawing.Point(625, 5);
+            this.txbCaptionX2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionX2.Name = pa.sq.Bv();
+            this.txbCaptionX2.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionX2.TabIndex = 244;
+            this.txbCaptionX2.TabStop = false;
+            this.txbCaptionX2.Text = pa.sq.H();
+            this.txbCaptionX2.Visible = false;
             // 
-            // aH
+            // txbCaptionX3
             // 
-            this.aH.Location = new System.Drawing.Point(668, 5);
-            this.aH.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aH.Name = pa.sq.BW();
-            this.aH.Size = new System.Drawing.Size(33, 22);
-            this.aH.TabIndex = 244;
-            this.aH.TabStop = false;
-            this.aH.Text = pa.sq.H();
-            this.aH.Visible = false;
+            this.txbCaptionX3.Location = new System.Drawing.Point(668, 5);
+            this.txbCaptionX3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionX3.Name = pa.sq.BW();
+            this.txbCaptionX3.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionX3.TabIndex = 244;
+            this.txbCaptionX3.TabStop = false;
+            this.txbCaptionX3.Text = pa.sq.H();
+            this.txbCaptionX3.Visible = false;
             // 
-            // ah
+            // txbCaptionX4
             // 
-            this.ah.Location = new System.Drawing.Point(711, 5);
-            this.ah.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ah.Name = pa.sq.Bw();
-            this.ah.Size = new System.Drawing.Size(33, 22);
-            this.ah.TabIndex = 244;
-            this.ah.TabStop = false;
-            this.ah.Text = pa.sq.H();
-            this.ah.Visible = false;
+            this.txbCaptionX4.Location = new System.Drawing.Point(711, 5);
+            this.txbCaptionX4.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionX4.Name = pa.sq.Bw();
+            this.txbCaptionX4.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionX4.TabIndex = 244;
+            this.txbCaptionX4.TabStop = false;
+            this.txbCaptionX4.Text = pa.sq.H();
+            this.txbCaptionX4.Visible = false;
             // 
-            // aI
+            // txbCaptionX5
             // 
-            this.aI.Location = new System.Drawing.Point(748, 5);
-            this.aI.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aI.Name = pa.sq.BX();
-            this.aI.Size = new System.Drawing.Size(33, 22);
-            this.aI.TabIndex = 244;
-            this.aI.TabStop = false;
-            this.aI.Text = pa.sq.H();
-            this.aI.Visible = false;
+            this.txbCaptionX5.Location = new System.Drawing.Point(748, 5);
+            this.txbCaptionX5.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionX5.Name = pa.sq.BX();
+            this.txbCaptionX5.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionX5.TabIndex = 244;
+            this.txbCaptionX5.TabStop = false;
+            this.txbCaptionX5.Text = pa.sq.H();
+            this.txbCaptionX5.Visible = false;
             // 
-            // ai
+            // txbCaptionX6
             // 
-            this.ai.Location = new System.Drawing.Point(791, 5);
-            this.ai.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ai.Name = pa.sq.Bx();
-            this.ai.Size = new System.Drawing.Size(33, 22);
-            this.ai.TabIndex = 244;
-            this.ai.TabStop = false;
-            this.ai.Text = pa.sq.H();
-            this.ai.Visible = false;
+            this.txbCaptionX6.Location = new System.Drawing.Point(791, 5);
+            this.txbCaptionX6.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionX6.Name = pa.sq.Bx();
+            this.txbCaptionX6.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionX6.TabIndex = 244;
+            this.txbCaptionX6.TabStop = false;
+            this.txbCaptionX6.Text = pa.sq.H();
+            this.txbCaptionX6.Visible = false;
             // 
-            // aJ
+            // txbCaptionX7
             // 
-            this.aJ.Location = new System.Drawing.Point(833, 5);
-            this.aJ.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aJ.Name = pa.sq.BY();
-            this.aJ.Size = new System.Drawing.Size(33, 22);
-            this.aJ.TabIndex = 244;
-            this.aJ.TabStop = false;
-            this.aJ.Text = pa.sq.H();
-            this.aJ.Visible = false;
+            this.txbCaptionX7.Location = new System.Drawing.Point(833, 5);
+            this.txbCaptionX7.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionX7.Name = pa.sq.BY();
+            this.txbCaptionX7.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionX7.TabIndex = 244;
+            this.txbCaptionX7.TabStop = false;
+            this.txbCaptionX7.Text = pa.sq.H();
+            this.txbCaptionX7.Visible = false;
             // 
-            // aj
+            // txbCaptionX8
             // 
-            this.aj.Location = new System.Drawing.Point(876, 5);
-            this.aj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aj.Name = pa.sq.By();
-            this.aj.Size = new System.Drawing.Size(33, 22);
-            this.aj.TabIndex = 244;
-            this.aj.TabStop = false;
-            this.aj.Text = pa.sq.H();
-            this.aj.Visible = false;
+            this.txbCaptionX8.Location = new System.Drawing.Point(876, 5);
+            this.txbCaptionX8.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionX8.Name = pa.sq.By();
+            this.txbCaptionX8.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionX8.TabIndex = 244;
+            this.txbCaptionX8.TabStop = false;
+            this.txbCaptionX8.Text = pa.sq.H();
+            this.txbCaptionX8.Visible = false;
             // 
-            // aK
+            // txbCaptionX9
             // 
-            this.aK.Location = new System.Drawing.Point(919, 5);
-            this.aK.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aK.Name = pa.sq.BZ();
-            this.aK.Size = new System.Drawing.Size(33, 22);
-            this.aK.TabIndex = 244;
-            this.aK.TabStop = false;
-            this.aK.Text = pa.sq.H();
-            this.aK.Visible = false;
+            this.txbCaptionX9.Location = new System.Drawing.Point(919, 5);
+            this.txbCaptionX9.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionX9.Name = pa.sq.BZ();
+            this.txbCaptionX9.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionX9.TabIndex = 244;
+            this.txbCaptionX9.TabStop = false;
+            this.txbCaptionX9.Text = pa.sq.H();
+            this.txbCaptionX9.Visible = false;
             // 
-            // ak
+            // txbCaptionY1
             // 
-            this.ak.Location = new System.Drawing.Point(581, 35);
-            this.ak.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ak.Name = pa.sq.Bz();
-            this.ak.Size = new System.Drawing.Size(35, 22);
-            this.ak.TabIndex = 244;
-            this.ak.TabStop = false;
-            this.ak.Text = pa.sq.H();
-            this.ak.Visible = false;
+            this.txbCaptionY1.Location = new System.Drawing.Point(581, 35);
+            this.txbCaptionY1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionY1.Name = pa.sq.Bz();
+            this.txbCaptionY1.Size = new System.Drawing.Size(35, 22);
+            this.txbCaptionY1.TabIndex = 244;
+            this.txbCaptionY1.TabStop = false;
+            this.txbCaptionY1.Text = pa.sq.H();
+            this.txbCaptionY1.Visible = false;
             // 
-            // aL
+            // txbCaptionY2
             // 
-            this.aL.Location = new System.Drawing.Point(625, 35);
-            this.aL.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aL.Name = pa.sq.bA();
-            this.aL.Size = new System.Drawing.Size(33, 22);
-            this.aL.TabIndex = 244;
-            this.aL.TabStop = false;
-            this.aL.Text = pa.sq.H();
-            this.aL.Visible = false;
+            this.txbCaptionY2.Location = new System.Drawing.Point(625, 35);
+            this.txbCaptionY2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionY2.Name = pa.sq.bA();
+            this.txbCaptionY2.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionY2.TabIndex = 244;
+            this.txbCaptionY2.TabStop = false;
+            this.txbCaptionY2.Text = pa.sq.H();
+            this.txbCaptionY2.Visible = false;
             // 
-            // al
+            // txbCaptionY3
             // 
-            this.al.Location = new System.Drawing.Point(668, 35);
-            this.al.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.al.Name = pa.sq.ba();
-            this.al.Size = new System.Drawing.Size(33, 22);
-            this.al.TabIndex = 244;
-            this.al.TabStop = false;
-            this.al.Text = pa.sq.H();
-            this.al.Visible = false;
+            this.txbCaptionY3.Location = new System.Drawing.Point(668, 35);
+            this.txbCaptionY3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionY3.Name = pa.sq.ba();
+            this.txbCaptionY3.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionY3.TabIndex = 244;
+            this.txbCaptionY3.TabStop = false;
+            this.txbCaptionY3.Text = pa.sq.H();
+            this.txbCaptionY3.Visible = false;
             // 
-            // aM
+            // txbCaptionY4
             // 
-            this.aM.Location = new System.Drawing.Point(711, 35);
-            this.aM.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aM.Name = pa.sq.bB();
-            this.aM.Size = new System.Drawing.Size(33, 22);
-            this.aM.TabIndex = 244;
-            this.aM.TabStop = false;
-            this.aM.Text = pa.sq.H();
-            this.aM.Visible = false;
+            this.txbCaptionY4.Location = new System.Drawing.Point(711, 35);
+            this.txbCaptionY4.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionY4.Name = pa.sq.bB();
+            this.txbCaptionY4.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionY4.TabIndex = 244;
+            this.txbCaptionY4.TabStop = false;
+            this.txbCaptionY4.Text = pa.sq.H();
+            this.txbCaptionY4.Visible = false;
             // 
-            // am
+            // txbCaptionY5
             // 
-            this.am.Location = new System.Drawing.Point(748, 35);
-            this.am.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.am.Name = pa.sq.bb();
-            this.am.Size = new System.Drawing.Size(33, 22);
-            this.am.TabIndex = 244;
-            this.am.TabStop = false;
-            this.am.Text = pa.sq.H();
-            this.am.Visible = false;
+            this.txbCaptionY5.Location = new System.Drawing.Point(748, 35);
+            this.txbCaptionY5.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionY5.Name = pa.sq.bb();
+            this.txbCaptionY5.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionY5.TabIndex = 244;
+            this.txbCaptionY5.TabStop = false;
+            this.txbCaptionY5.Text = pa.sq.H();
+            this.txbCaptionY5.Visible = false;
             // 
-            // aN
+            // txbCaptionY6
             // 
-            this.aN.Location = new System.Drawing.Point(791, 35);
-            this.aN.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aN.Name = pa.sq.bC();
-            this.aN.Size = new System.Drawing.Size(33, 22);
-            this.aN.TabIndex = 244;
-            this.aN.TabStop = false;
-            this.aN.Text = pa.sq.H();
-            this.aN.Visible = false;
+            this.txbCaptionY6.Location = new System.Drawing.Point(791, 35);
+            this.txbCaptionY6.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionY6.Name = pa.sq.bC();
+            this.txbCaptionY6.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionY6.TabIndex = 244;
+            this.txbCaptionY6.TabStop = false;
+            this.txbCaptionY6.Text = pa.sq.H();
+            this.txbCaptionY6.Visible = false;
             // 
-            // an
+            // txbCaptionY7
             // 
-            this.an.Location = new System.Drawing.Point(833, 35);
-            this.an.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.an.Name = pa.sq.bc();
-            this.an.Size = new System.Drawing.Size(33, 22);
-            this.an.TabIndex = 244;
-            this.an.TabStop = false;
-            this.an.Text = pa.sq.H();
-            this.an.Visible = false;
+            this.txbCaptionY7.Location = new System.Drawing.Point(833, 35);
+            this.txbCaptionY7.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionY7.Name = pa.sq.bc();
+            this.txbCaptionY7.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionY7.TabIndex = 244;
+            this.txbCaptionY7.TabStop = false;
+            this.txbCaptionY7.Text = pa.sq.H();
+            this.txbCaptionY7.Visible = false;
             // 
-            // aO
+            // txbCaptionY8
             // 
-            this.aO.Location = new System.Drawing.Point(876, 35);
-            this.aO.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aO.Name = pa.sq.bD();
-            this.aO.Size = new System.Drawing.Size(33, 22);
-            this.aO.TabIndex = 244;
-            this.aO.TabStop = false;
-            this.aO.Text = pa.sq.H();
-            this.aO.Visible = false;
+            this.txbCaptionY8.Location = new System.Drawing.Point(876, 35);
+            this.txbCaptionY8.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionY8.Name = pa.sq.bD();
+            this.txbCaptionY8.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionY8.TabIndex = 244;
+            this.txbCaptionY8.TabStop = false;
+            this.txbCaptionY8.Text = pa.sq.H();
+            this.txbCaptionY8.Visible = false;
             // 
-            // ao
+            // txbCaptionY9
             // 
-            this.ao.Location = new System.Drawing.Point(919, 35);
-            this.ao.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ao.Name = pa.sq.bd();
-            this.ao.Size = new System.Drawing.Size(33, 22);
-            this.ao.TabIndex = 244;
-            this.ao.TabStop = false;
-            this.ao.Text = pa.sq.H();
-            this.ao.Visible = false;
+            this.txbCaptionY9.Location = new System.Drawing.Point(919, 35);
+            this.txbCaptionY9.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaptionY9.Name = pa.sq.bd();
+            this.txbCaptionY9.Size = new System.Drawing.Size(33, 22);
+            this.txbCaptionY9.TabIndex = 244;
+            this.txbCaptionY9.TabStop = false;
+            this.txbCaptionY9.Text = pa.sq.H();
+            this.txbCaptionY9.Visible = false;
             // 
             // ac
             // 
@@ -970,37 +970,37 @@ namespace SOLNEFEN
             this.xx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.xx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // aF
+            // txbCaption9
             // 
-            this.aF.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCaption9.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             // ImeMode.On for the name field opens the IME on focus so Japanese input is ready.
             // Each row's 333 px name box does this.
-            this.aF.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.aF.Location = new System.Drawing.Point(196, 338);
-            this.aF.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aF.Name = pa.sq.bi();
-            this.aF.Size = new System.Drawing.Size(333, 22);
-            this.aF.TabIndex = 104;
-            this.aF.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.aF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption9.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txbCaption9.Location = new System.Drawing.Point(196, 338);
+            this.txbCaption9.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaption9.Name = pa.sq.bi();
+            this.txbCaption9.Size = new System.Drawing.Size(333, 22);
+            this.txbCaption9.TabIndex = 104;
+            this.txbCaption9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCaption9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // The name field's Validating goes to A, while the code field next to it validates
             // through a. The two checks are different methods.
-            this.aF.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption9.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
-            // af
+            // txbCameraIp9
             // 
-            this.af.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.af.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.af.Location = new System.Drawing.Point(55, 338);
-            this.af.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.af.Name = pa.sq.bJ();
-            this.af.Size = new System.Drawing.Size(132, 22);
-            this.af.TabIndex = 103;
-            this.af.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.af.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            // Code fields at x 55 validate through a. The same a also handles uq, the form's own
-            // Validating, and aep's Click.
-            this.af.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbCameraIp9.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCameraIp9.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbCameraIp9.Location = new System.Drawing.Point(55, 338);
+            this.txbCameraIp9.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCameraIp9.Name = pa.sq.bJ();
+            this.txbCameraIp9.Size = new System.Drawing.Size(132, 22);
+            this.txbCameraIp9.TabIndex = 103;
+            this.txbCameraIp9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCameraIp9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            // Code fields at x 55 validate through a. The same a also handles txbDeviceAddress, the form's own
+            // Validating, and btnRestore's Click.
+            this.txbCameraIp9.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // we
             // 
@@ -1119,31 +1119,31 @@ namespace SOLNEFEN
             this.wn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.wn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // wo
+            // txbCaption8
             // 
-            this.wo.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.wo.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.wo.Location = new System.Drawing.Point(196, 306);
-            this.wo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.wo.Name = pa.sq.bn();
-            this.wo.Size = new System.Drawing.Size(333, 22);
-            this.wo.TabIndex = 92;
-            this.wo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.wo.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption8.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCaption8.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txbCaption8.Location = new System.Drawing.Point(196, 306);
+            this.txbCaption8.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaption8.Name = pa.sq.bn();
+            this.txbCaption8.Size = new System.Drawing.Size(333, 22);
+            this.txbCaption8.TabIndex = 92;
+            this.txbCaption8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCaption8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption8.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
-            // wp
+            // txbCameraIp8
             // 
-            this.wp.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.wp.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.wp.Location = new System.Drawing.Point(55, 306);
-            this.wp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.wp.Name = pa.sq.bO();
-            this.wp.Size = new System.Drawing.Size(132, 22);
-            this.wp.TabIndex = 91;
-            this.wp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.wp.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbCameraIp8.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCameraIp8.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbCameraIp8.Location = new System.Drawing.Point(55, 306);
+            this.txbCameraIp8.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCameraIp8.Name = pa.sq.bO();
+            this.txbCameraIp8.Size = new System.Drawing.Size(132, 22);
+            this.txbCameraIp8.TabIndex = 91;
+            this.txbCameraIp8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCameraIp8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp8.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // wq
             // 
@@ -1262,31 +1262,31 @@ namespace SOLNEFEN
             this.wz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.wz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // xa
+            // txbCaption7
             // 
-            this.xa.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.xa.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.xa.Location = new System.Drawing.Point(196, 275);
-            this.xa.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.xa.Name = pa.sq.bs();
-            this.xa.Size = new System.Drawing.Size(333, 22);
-            this.xa.TabIndex = 80;
-            this.xa.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xa.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.xa.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption7.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCaption7.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txbCaption7.Location = new System.Drawing.Point(196, 275);
+            this.txbCaption7.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaption7.Name = pa.sq.bs();
+            this.txbCaption7.Size = new System.Drawing.Size(333, 22);
+            this.txbCaption7.TabIndex = 80;
+            this.txbCaption7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCaption7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption7.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
-            // xb
+            // txbCameraIp7
             // 
-            this.xb.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.xb.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.xb.Location = new System.Drawing.Point(55, 275);
-            this.xb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.xb.Name = pa.sq.bT();
-            this.xb.Size = new System.Drawing.Size(132, 22);
-            this.xb.TabIndex = 79;
-            this.xb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.xb.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbCameraIp7.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCameraIp7.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbCameraIp7.Location = new System.Drawing.Point(55, 275);
+            this.txbCameraIp7.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCameraIp7.Name = pa.sq.bT();
+            this.txbCameraIp7.Size = new System.Drawing.Size(132, 22);
+            this.txbCameraIp7.TabIndex = 79;
+            this.txbCameraIp7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCameraIp7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp7.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // xc
             // 
@@ -1405,31 +1405,31 @@ namespace SOLNEFEN
             this.xl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.xl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // xm
+            // txbCaption6
             // 
-            this.xm.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.xm.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.xm.Location = new System.Drawing.Point(196, 244);
-            this.xm.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.xm.Name = pa.sq.bx();
-            this.xm.Size = new System.Drawing.Size(333, 22);
-            this.xm.TabIndex = 68;
-            this.xm.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xm.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.xm.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption6.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCaption6.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txbCaption6.Location = new System.Drawing.Point(196, 244);
+            this.txbCaption6.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaption6.Name = pa.sq.bx();
+            this.txbCaption6.Size = new System.Drawing.Size(333, 22);
+            this.txbCaption6.TabIndex = 68;
+            this.txbCaption6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCaption6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption6.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
-            // xn
+            // txbCameraIp6
             // 
-            this.xn.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.xn.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.xn.Location = new System.Drawing.Point(55, 244);
-            this.xn.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.xn.Name = pa.sq.bY();
-            this.xn.Size = new System.Drawing.Size(132, 22);
-            this.xn.TabIndex = 67;
-            this.xn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.xn.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbCameraIp6.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCameraIp6.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbCameraIp6.Location = new System.Drawing.Point(55, 244);
+            this.txbCameraIp6.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCameraIp6.Name = pa.sq.bY();
+            this.txbCameraIp6.Size = new System.Drawing.Size(132, 22);
+            this.txbCameraIp6.TabIndex = 67;
+            this.txbCameraIp6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCameraIp6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp6.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // Z
             // 
@@ -1548,31 +1548,31 @@ namespace SOLNEFEN
             this.xs.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.xs.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // ab
+            // txbCaption5
             // 
-            this.ab.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.ab.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.ab.Location = new System.Drawing.Point(196, 212);
-            this.ab.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ab.Name = pa.sq.Cc();
-            this.ab.Size = new System.Drawing.Size(333, 22);
-            this.ab.TabIndex = 56;
-            this.ab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.ab.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.ab.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption5.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCaption5.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txbCaption5.Location = new System.Drawing.Point(196, 212);
+            this.txbCaption5.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaption5.Name = pa.sq.Cc();
+            this.txbCaption5.Size = new System.Drawing.Size(333, 22);
+            this.txbCaption5.TabIndex = 56;
+            this.txbCaption5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCaption5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption5.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
-            // aC
+            // txbCameraIp5
             // 
-            this.aC.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.aC.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.aC.Location = new System.Drawing.Point(55, 212);
-            this.aC.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aC.Name = pa.sq.CD();
-            this.aC.Size = new System.Drawing.Size(132, 22);
-            this.aC.TabIndex = 55;
-            this.aC.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.aC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.aC.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbCameraIp5.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCameraIp5.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbCameraIp5.Location = new System.Drawing.Point(55, 212);
+            this.txbCameraIp5.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCameraIp5.Name = pa.sq.CD();
+            this.txbCameraIp5.Size = new System.Drawing.Size(132, 22);
+            this.txbCameraIp5.TabIndex = 55;
+            this.txbCameraIp5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCameraIp5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp5.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // vg
             // 
@@ -1691,31 +1691,31 @@ namespace SOLNEFEN
             this.vp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.vp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // vq
+            // txbCaption4
             // 
-            this.vq.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.vq.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.vq.Location = new System.Drawing.Point(196, 181);
-            this.vq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.vq.Name = pa.sq.Ch();
-            this.vq.Size = new System.Drawing.Size(333, 22);
-            this.vq.TabIndex = 44;
-            this.vq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vq.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.vq.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption4.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCaption4.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txbCaption4.Location = new System.Drawing.Point(196, 181);
+            this.txbCaption4.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaption4.Name = pa.sq.Ch();
+            this.txbCaption4.Size = new System.Drawing.Size(333, 22);
+            this.txbCaption4.TabIndex = 44;
+            this.txbCaption4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCaption4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption4.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
-            // vr
+            // txbCameraIp4
             // 
-            this.vr.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.vr.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.vr.Location = new System.Drawing.Point(55, 181);
-            this.vr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.vr.Name = pa.sq.CI();
-            this.vr.Size = new System.Drawing.Size(132, 22);
-            this.vr.TabIndex = 43;
-            this.vr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.vr.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbCameraIp4.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCameraIp4.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbCameraIp4.Location = new System.Drawing.Point(55, 181);
+            this.txbCameraIp4.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCameraIp4.Name = pa.sq.CI();
+            this.txbCameraIp4.Size = new System.Drawing.Size(132, 22);
+            this.txbCameraIp4.TabIndex = 43;
+            this.txbCameraIp4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCameraIp4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp4.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // vs
             // 
@@ -1834,31 +1834,31 @@ namespace SOLNEFEN
             this.wb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.wb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // wc
+            // txbCaption3
             // 
-            this.wc.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.wc.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.wc.Location = new System.Drawing.Point(196, 150);
-            this.wc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.wc.Name = pa.sq.Cm();
-            this.wc.Size = new System.Drawing.Size(333, 22);
-            this.wc.TabIndex = 32;
-            this.wc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.wc.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption3.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCaption3.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txbCaption3.Location = new System.Drawing.Point(196, 150);
+            this.txbCaption3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaption3.Name = pa.sq.Cm();
+            this.txbCaption3.Size = new System.Drawing.Size(333, 22);
+            this.txbCaption3.TabIndex = 32;
+            this.txbCaption3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCaption3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption3.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
-            // wd
+            // txbCameraIp3
             // 
-            this.wd.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.wd.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.wd.Location = new System.Drawing.Point(55, 150);
-            this.wd.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.wd.Name = pa.sq.CN();
-            this.wd.Size = new System.Drawing.Size(132, 22);
-            this.wd.TabIndex = 31;
-            this.wd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.wd.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbCameraIp3.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCameraIp3.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbCameraIp3.Location = new System.Drawing.Point(55, 150);
+            this.txbCameraIp3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCameraIp3.Name = pa.sq.CN();
+            this.txbCameraIp3.Size = new System.Drawing.Size(132, 22);
+            this.txbCameraIp3.TabIndex = 31;
+            this.txbCameraIp3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCameraIp3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp3.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // uu
             // 
@@ -1977,31 +1977,31 @@ namespace SOLNEFEN
             this.vd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.vd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // ve
+            // txbCaption2
             // 
-            this.ve.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.ve.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.ve.Location = new System.Drawing.Point(196, 119);
-            this.ve.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ve.Name = pa.sq.Cr();
-            this.ve.Size = new System.Drawing.Size(333, 22);
-            this.ve.TabIndex = 20;
-            this.ve.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.ve.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.ve.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption2.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCaption2.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txbCaption2.Location = new System.Drawing.Point(196, 119);
+            this.txbCaption2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaption2.Name = pa.sq.Cr();
+            this.txbCaption2.Size = new System.Drawing.Size(333, 22);
+            this.txbCaption2.TabIndex = 20;
+            this.txbCaption2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCaption2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption2.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
-            // vf
+            // txbCameraIp2
             // 
-            this.vf.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.vf.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.vf.Location = new System.Drawing.Point(55, 119);
-            this.vf.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.vf.Name = pa.sq.CS();
-            this.vf.Size = new System.Drawing.Size(132, 22);
-            this.vf.TabIndex = 19;
-            this.vf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.vf.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbCameraIp2.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCameraIp2.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbCameraIp2.Location = new System.Drawing.Point(55, 119);
+            this.txbCameraIp2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCameraIp2.Name = pa.sq.CS();
+            this.txbCameraIp2.Size = new System.Drawing.Size(132, 22);
+            this.txbCameraIp2.TabIndex = 19;
+            this.txbCameraIp2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCameraIp2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp2.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // ut
             // 
@@ -2015,17 +2015,17 @@ namespace SOLNEFEN
             this.ut.TabStop = false;
             this.ut.Visible = false;
             // 
-            // uq
+            // txbDeviceAddress
             // 
-            this.uq.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.uq.Location = new System.Drawing.Point(20, 30);
-            this.uq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.uq.Name = pa.sq.CT();
-            this.uq.Size = new System.Drawing.Size(181, 22);
-            // uq is the first tab stop (TabIndex 0) and has no Font override, unlike the row
+            this.txbDeviceAddress.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbDeviceAddress.Location = new System.Drawing.Point(20, 30);
+            this.txbDeviceAddress.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbDeviceAddress.Name = pa.sq.CT();
+            this.txbDeviceAddress.Size = new System.Drawing.Size(181, 22);
+            // txbDeviceAddress is the first tab stop (TabIndex 0) and has no Font override, unlike the row
             // fields. It validates through a like the code fields.
-            this.uq.TabIndex = 0;
-            this.uq.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbDeviceAddress.TabIndex = 0;
+            this.txbDeviceAddress.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // un
             // 
@@ -2132,46 +2132,46 @@ namespace SOLNEFEN
             this.uj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
             this.uj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
             // 
-            // ui
+            // txbCaption1
             // 
-            this.ui.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.ui.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.ui.Location = new System.Drawing.Point(196, 88);
-            this.ui.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ui.Name = pa.sq.CX();
-            this.ui.Size = new System.Drawing.Size(333, 22);
-            this.ui.TabIndex = 8;
-            this.ui.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.ui.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.ui.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption1.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCaption1.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.txbCaption1.Location = new System.Drawing.Point(196, 88);
+            this.txbCaption1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCaption1.Name = pa.sq.CX();
+            this.txbCaption1.Size = new System.Drawing.Size(333, 22);
+            this.txbCaption1.TabIndex = 8;
+            this.txbCaption1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCaption1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption1.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
             // 
-            // uh
+            // txbCameraIp1
             // 
-            this.uh.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.uh.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.uh.Location = new System.Drawing.Point(55, 88);
-            this.uh.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.uh.Name = pa.sq.Cx();
-            this.uh.Size = new System.Drawing.Size(132, 22);
-            this.uh.TabIndex = 7;
-            this.uh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.uh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.uh.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
+            this.txbCameraIp1.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.txbCameraIp1.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txbCameraIp1.Location = new System.Drawing.Point(55, 88);
+            this.txbCameraIp1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbCameraIp1.Name = pa.sq.Cx();
+            this.txbCameraIp1.Size = new System.Drawing.Size(132, 22);
+            this.txbCameraIp1.TabIndex = 7;
+            this.txbCameraIp1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
+            this.txbCameraIp1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp1.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
-            // xy
+            // errorProvider
             // 
-            this.xy.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
+            this.errorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             // ContainerControl must be the form so the ErrorProvider can place its icons next to
             // controls inside it.
-            this.xy.ContainerControl = this;
+            this.errorProvider.ContainerControl = this;
             // The error icon is loaded from the form's resources by a key from pa.sq. A missing
             // key makes GetObject return null, and the cast then gives a null icon.
-            this.xy.Icon = ((System.Drawing.Icon)(resources.GetObject(pa.sq.CY())));
+            this.errorProvider.Icon = ((System.Drawing.Icon)(resources.GetObject(pa.sq.CY())));
             // 
             // yi
             // 
             this.yi.BackColor = System.Drawing.SystemColors.Window;
-            this.yi.Controls.Add(this.yj);
+            this.yi.Controls.Add(this.cbApplyToAll);
             this.yi.Controls.Add(this.yk);
             this.yi.Controls.Add(this.yl);
             this.yi.Controls.Add(this.ym);
@@ -2204,10 +2204,10 @@ namespace SOLNEFEN
             this.yi.Controls.Add(this.zn);
             this.yi.Controls.Add(this.zo);
             // The error icon for the whole group goes at its top right corner.
-            this.xy.SetIconAlignment(this.yi, System.Windows.Forms.ErrorIconAlignment.TopRight);
+            this.errorProvider.SetIconAlignment(this.yi, System.Windows.Forms.ErrorIconAlignment.TopRight);
             // Padding of -80 moves the icon 80 px inward from the right edge, so it shows inside
             // the 273 px box instead of beside it.
-            this.xy.SetIconPadding(this.yi, -80);
+            this.errorProvider.SetIconPadding(this.yi, -80);
             this.yi.Location = new System.Drawing.Point(17, 389);
             this.yi.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.yi.Name = pa.sq.Cy();
@@ -2218,20 +2218,20 @@ namespace SOLNEFEN
             this.yi.Text = pa.sq.CZ();
             // This group's tooltip is on the group box, so it shows when hovering the frame and
             // caption, not the child combos.
-            this.ya.SetToolTip(this.yi, pa.sq.Cz());
+            this.toolTip.SetToolTip(this.yi, pa.sq.Cz());
             // 
-            // yj
+            // cbApplyToAll
             // 
-            this.yj.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.yj.FormattingEnabled = true;
-            this.yj.Location = new System.Drawing.Point(51, 335);
-            this.yj.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.yj.Name = pa.sq.cA();
-            this.yj.Size = new System.Drawing.Size(79, 23);
-            this.yj.TabIndex = 116;
-            // yj reacts on TextChanged, so handler c fires on every change of selection, including
+            this.cbApplyToAll.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbApplyToAll.FormattingEnabled = true;
+            this.cbApplyToAll.Location = new System.Drawing.Point(51, 335);
+            this.cbApplyToAll.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.cbApplyToAll.Name = pa.sq.cA();
+            this.cbApplyToAll.Size = new System.Drawing.Size(79, 23);
+            this.cbApplyToAll.TabIndex = 116;
+            // cbApplyToAll reacts on TextChanged, so handler c fires on every change of selection, including
             // changes made from code.
-            this.yj.TextChanged += new System.EventHandler(this.change_lanugage);
+            this.cbApplyToAll.TextChanged += new System.EventHandler(this.change_lanugage);
             // 
             // yk
             // 
@@ -2578,7 +2578,7 @@ namespace SOLNEFEN
             this.yc.Size = new System.Drawing.Size(102, 15);
             this.yc.TabIndex = 308;
             this.yc.Text = pa.sq.cy();
-            this.ya.SetToolTip(this.yc, pa.sq.cZ());
+            this.toolTip.SetToolTip(this.yc, pa.sq.cZ());
             // 
             // yd
             // 
@@ -2589,7 +2589,7 @@ namespace SOLNEFEN
             this.yd.Size = new System.Drawing.Size(60, 15);
             this.yd.TabIndex = 306;
             this.yd.Text = pa.sq.DA();
-            this.ya.SetToolTip(this.yd, pa.sq.Da());
+            this.toolTip.SetToolTip(this.yd, pa.sq.Da());
             // 
             // yf
             // 
@@ -2600,7 +2600,7 @@ namespace SOLNEFEN
             this.yf.Size = new System.Drawing.Size(45, 15);
             this.yf.TabIndex = 307;
             this.yf.Text = pa.sq.Db();
-            this.ya.SetToolTip(this.yf, pa.sq.DC());
+            this.toolTip.SetToolTip(this.yf, pa.sq.DC());
             // 
             // yh
             // 
@@ -2611,7 +2611,7 @@ namespace SOLNEFEN
             this.yh.Size = new System.Drawing.Size(62, 15);
             this.yh.TabIndex = 305;
             this.yh.Text = pa.sq.DD();
-            this.ya.SetToolTip(this.yh, pa.sq.Dd());
+            this.toolTip.SetToolTip(this.yh, pa.sq.Dd());
             // 
             // zp
             // 
@@ -2622,7 +2622,7 @@ namespace SOLNEFEN
             this.zp.Size = new System.Drawing.Size(75, 15);
             this.zp.TabIndex = 304;
             this.zp.Text = pa.sq.De();
-            this.ya.SetToolTip(this.zp, pa.sq.DF());
+            this.toolTip.SetToolTip(this.zp, pa.sq.DF());
             // 
             // zr
             // 
@@ -2633,7 +2633,7 @@ namespace SOLNEFEN
             this.zr.Size = new System.Drawing.Size(60, 15);
             this.zr.TabIndex = 300;
             this.zr.Text = pa.sq.DG();
-            this.ya.SetToolTip(this.zr, pa.sq.Dg());
+            this.toolTip.SetToolTip(this.zr, pa.sq.Dg());
             // 
             // zu
             // 
@@ -2644,7 +2644,7 @@ namespace SOLNEFEN
             this.zu.Size = new System.Drawing.Size(60, 15);
             this.zu.TabIndex = 284;
             this.zu.Text = pa.sq.Dh();
-            this.ya.SetToolTip(this.zu, pa.sq.DI());
+            this.toolTip.SetToolTip(this.zu, pa.sq.DI());
             // 
             // zv
             // 
@@ -2696,7 +2696,7 @@ namespace SOLNEFEN
             this.zv.TabIndex = 267;
             this.zv.TabStop = false;
             this.zv.Text = pa.sq.DJ();
-            this.ya.SetToolTip(this.zv, pa.sq.Dj());
+            this.toolTip.SetToolTip(this.zv, pa.sq.Dj());
             // 
             // zw
             // 
@@ -2707,7 +2707,7 @@ namespace SOLNEFEN
             this.zw.Name = pa.sq.DK();
             this.zw.Size = new System.Drawing.Size(53, 23);
             this.zw.TabIndex = 11;
-            // Every combo in zv validates through B. B is also the Click handler of aeo, so there
+            // Every combo in zv validates through B. B is also the Click handler of btnBackup, so there
             // are separate Validating and Click overloads.
             this.zw.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
             // 
@@ -3143,7 +3143,7 @@ namespace SOLNEFEN
             this.abj.Size = new System.Drawing.Size(60, 15);
             this.abj.TabIndex = 287;
             this.abj.Text = pa.sq.dh();
-            this.ya.SetToolTip(this.abj, pa.sq.dI());
+            this.toolTip.SetToolTip(this.abj, pa.sq.dI());
             // 
             // abl
             // 
@@ -3154,7 +3154,7 @@ namespace SOLNEFEN
             this.abl.Size = new System.Drawing.Size(51, 15);
             this.abl.TabIndex = 289;
             this.abl.Text = pa.sq.dJ();
-            this.ya.SetToolTip(this.abl, pa.sq.dj());
+            this.toolTip.SetToolTip(this.abl, pa.sq.dj());
             // 
             // abn
             // 
@@ -3165,7 +3165,7 @@ namespace SOLNEFEN
             this.abn.Size = new System.Drawing.Size(51, 15);
             this.abn.TabIndex = 291;
             this.abn.Text = pa.sq.dk();
-            this.ya.SetToolTip(this.abn, pa.sq.dL());
+            this.toolTip.SetToolTip(this.abn, pa.sq.dL());
             // 
             // abq
             // 
@@ -3176,7 +3176,7 @@ namespace SOLNEFEN
             this.abq.Size = new System.Drawing.Size(75, 15);
             this.abq.TabIndex = 295;
             this.abq.Text = pa.sq.dM();
-            this.ya.SetToolTip(this.abq, pa.sq.dm());
+            this.toolTip.SetToolTip(this.abq, pa.sq.dm());
             // 
             // abs
             // 
@@ -3187,7 +3187,7 @@ namespace SOLNEFEN
             this.abs.Size = new System.Drawing.Size(103, 15);
             this.abs.TabIndex = 299;
             this.abs.Text = pa.sq.dn();
-            this.ya.SetToolTip(this.abs, pa.sq.dO());
+            this.toolTip.SetToolTip(this.abs, pa.sq.dO());
             // 
             // abw
             // 
@@ -3201,7 +3201,7 @@ namespace SOLNEFEN
             this.abw.TabIndex = 279;
             this.abw.TabStop = false;
             this.abw.Text = pa.sq.dP();
-            this.ya.SetToolTip(this.abw, pa.sq.dp());
+            this.toolTip.SetToolTip(this.abw, pa.sq.dp());
             // 
             // abx
             // 
@@ -3215,80 +3215,80 @@ namespace SOLNEFEN
             this.abx.Size = new System.Drawing.Size(116, 23);
             this.abx.TabIndex = 245;
             // 
-            // aby
+            // grpDeviceInfo
             // 
-            this.aby.BackColor = System.Drawing.SystemColors.Window;
-            this.aby.Controls.Add(this.abz);
-            this.aby.Controls.Add(this.aca);
-            this.aby.Controls.Add(this.acb);
-            this.aby.Controls.Add(this.acc);
-            this.aby.Controls.Add(this.acd);
-            this.aby.Controls.Add(this.ace);
-            this.aby.Controls.Add(this.acf);
-            this.aby.Controls.Add(this.aP);
-            this.aby.Controls.Add(this.acg);
-            this.aby.Controls.Add(this.ap);
-            this.aby.Controls.Add(this.ach);
-            this.aby.Controls.Add(this.aQ);
-            this.aby.Controls.Add(this.aq);
-            this.aby.Location = new System.Drawing.Point(1128, 389);
-            this.aby.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aby.Name = pa.sq.dQ();
-            this.aby.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aby.Size = new System.Drawing.Size(244, 284);
-            this.aby.TabIndex = 274;
-            this.aby.TabStop = false;
-            this.aby.Text = pa.sq.dq();
-            this.ya.SetToolTip(this.aby, pa.sq.dR());
+            this.grpDeviceInfo.BackColor = System.Drawing.SystemColors.Window;
+            this.grpDeviceInfo.Controls.Add(this.chkLockDeviceInfo);
+            this.grpDeviceInfo.Controls.Add(this.lblJobStatus);
+            this.grpDeviceInfo.Controls.Add(this.btnVerifyDeviceInfo);
+            this.grpDeviceInfo.Controls.Add(this.btnReadDeviceSettings);
+            this.grpDeviceInfo.Controls.Add(this.acd);
+            this.grpDeviceInfo.Controls.Add(this.ace);
+            this.grpDeviceInfo.Controls.Add(this.acf);
+            this.grpDeviceInfo.Controls.Add(this.txbDeviceInfo1);
+            this.grpDeviceInfo.Controls.Add(this.acg);
+            this.grpDeviceInfo.Controls.Add(this.txbDeviceInfo2);
+            this.grpDeviceInfo.Controls.Add(this.ach);
+            this.grpDeviceInfo.Controls.Add(this.txbDeviceInfo3);
+            this.grpDeviceInfo.Controls.Add(this.txbDeviceInfo4);
+            this.grpDeviceInfo.Location = new System.Drawing.Point(1128, 389);
+            this.grpDeviceInfo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.grpDeviceInfo.Name = pa.sq.dQ();
+            this.grpDeviceInfo.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.grpDeviceInfo.Size = new System.Drawing.Size(244, 284);
+            this.grpDeviceInfo.TabIndex = 274;
+            this.grpDeviceInfo.TabStop = false;
+            this.grpDeviceInfo.Text = pa.sq.dq();
+            this.toolTip.SetToolTip(this.grpDeviceInfo, pa.sq.dR());
             // 
-            // abz
+            // chkLockDeviceInfo
             // 
-            this.abz.AutoSize = true;
-            this.abz.Location = new System.Drawing.Point(139, 15);
-            this.abz.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.abz.Name = pa.sq.dr();
-            this.abz.Size = new System.Drawing.Size(68, 19);
-            this.abz.TabIndex = 123;
-            this.abz.Text = pa.sq.dS();
-            this.abz.UseVisualStyleBackColor = true;
+            this.chkLockDeviceInfo.AutoSize = true;
+            this.chkLockDeviceInfo.Location = new System.Drawing.Point(139, 15);
+            this.chkLockDeviceInfo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.chkLockDeviceInfo.Name = pa.sq.dr();
+            this.chkLockDeviceInfo.Size = new System.Drawing.Size(68, 19);
+            this.chkLockDeviceInfo.TabIndex = 123;
+            this.chkLockDeviceInfo.Text = pa.sq.dS();
+            this.chkLockDeviceInfo.UseVisualStyleBackColor = true;
             // The check box acts on Click, which fires for mouse and keyboard toggles but not when
             // Checked is set from code.
-            this.abz.Click += new System.EventHandler(this.ckdisable_Click);
+            this.chkLockDeviceInfo.Click += new System.EventHandler(this.ckdisable_Click);
             // 
-            // aca
+            // lblJobStatus
             // 
-            this.aca.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.aca.Font = new System.Drawing.Font(pa.sq.Dy(), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.aca.Location = new System.Drawing.Point(24, 219);
-            this.aca.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.aca.Name = pa.sq.ds();
-            this.aca.Size = new System.Drawing.Size(185, 27);
-            this.aca.TabIndex = 122;
-            this.aca.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblJobStatus.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lblJobStatus.Font = new System.Drawing.Font(pa.sq.Dy(), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lblJobStatus.Location = new System.Drawing.Point(24, 219);
+            this.lblJobStatus.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.lblJobStatus.Name = pa.sq.ds();
+            this.lblJobStatus.Size = new System.Drawing.Size(185, 27);
+            this.lblJobStatus.TabIndex = 122;
+            this.lblJobStatus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // acb
+            // btnVerifyDeviceInfo
             // 
-            this.acb.Location = new System.Drawing.Point(117, 250);
-            this.acb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acb.Name = pa.sq.dT();
-            this.acb.Size = new System.Drawing.Size(92, 26);
-            this.acb.TabIndex = 5;
-            this.acb.Text = pa.sq.dt();
-            this.acb.UseVisualStyleBackColor = true;
-            // acb uses handler E and acc uses d. aeo and aep reuse the same two caption strings
+            this.btnVerifyDeviceInfo.Location = new System.Drawing.Point(117, 250);
+            this.btnVerifyDeviceInfo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnVerifyDeviceInfo.Name = pa.sq.dT();
+            this.btnVerifyDeviceInfo.Size = new System.Drawing.Size(92, 26);
+            this.btnVerifyDeviceInfo.TabIndex = 5;
+            this.btnVerifyDeviceInfo.Text = pa.sq.dt();
+            this.btnVerifyDeviceInfo.UseVisualStyleBackColor = true;
+            // btnVerifyDeviceInfo uses handler E and btnReadDeviceSettings uses d. btnBackup and btnRestore reuse the same two caption strings
             // (du, dt) but are wired to B and a.
-            this.acb.Click += new System.EventHandler(this.verified_ipaddress);
+            this.btnVerifyDeviceInfo.Click += new System.EventHandler(this.verified_ipaddress);
             // 
-            // acc
+            // btnReadDeviceSettings
             // 
-            this.acc.Location = new System.Drawing.Point(24, 250);
-            this.acc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acc.Name = pa.sq.dU();
-            this.acc.Size = new System.Drawing.Size(92, 26);
-            this.acc.TabIndex = 4;
-            this.acc.Text = pa.sq.du();
-            this.acc.UseVisualStyleBackColor = true;
-            this.acc.Click += new System.EventHandler(this.load_data);
+            this.btnReadDeviceSettings.Location = new System.Drawing.Point(24, 250);
+            this.btnReadDeviceSettings.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnReadDeviceSettings.Name = pa.sq.dU();
+            this.btnReadDeviceSettings.Size = new System.Drawing.Size(92, 26);
+            this.btnReadDeviceSettings.TabIndex = 4;
+            this.btnReadDeviceSettings.Text = pa.sq.du();
+            this.btnReadDeviceSettings.UseVisualStyleBackColor = true;
+            this.btnReadDeviceSettings.Click += new System.EventHandler(this.load_data);
             // 
             // acd
             // 
@@ -3320,16 +3320,16 @@ namespace SOLNEFEN
             this.acf.TabIndex = 120;
             this.acf.Text = pa.sq.dx();
             // 
-            // aP
+            // txbDeviceInfo1
             // 
-            this.aP.Location = new System.Drawing.Point(24, 39);
-            this.aP.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aP.Name = pa.sq.dY();
-            this.aP.Size = new System.Drawing.Size(184, 22);
-            this.aP.TabIndex = 0;
-            // aP, ap, aQ and aq start with text from pa.sq. aQ and aq both use EC(), so they start
+            this.txbDeviceInfo1.Location = new System.Drawing.Point(24, 39);
+            this.txbDeviceInfo1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbDeviceInfo1.Name = pa.sq.dY();
+            this.txbDeviceInfo1.Size = new System.Drawing.Size(184, 22);
+            this.txbDeviceInfo1.TabIndex = 0;
+            // txbDeviceInfo1, txbDeviceInfo2, txbDeviceInfo3 and txbDeviceInfo4 start with text from pa.sq. txbDeviceInfo3 and txbDeviceInfo4 both use EC(), so they start
             // identical.
-            this.aP.Text = pa.sq.aQ();
+            this.txbDeviceInfo1.Text = pa.sq.aQ();
             // 
             // acg
             // 
@@ -3341,14 +3341,14 @@ namespace SOLNEFEN
             this.acg.TabIndex = 120;
             this.acg.Text = pa.sq.dZ();
             // 
-            // ap
+            // txbDeviceInfo2
             // 
-            this.ap.Location = new System.Drawing.Point(24, 84);
-            this.ap.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ap.Name = pa.sq.dz();
-            this.ap.Size = new System.Drawing.Size(184, 22);
-            this.ap.TabIndex = 1;
-            this.ap.Text = pa.sq.EA();
+            this.txbDeviceInfo2.Location = new System.Drawing.Point(24, 84);
+            this.txbDeviceInfo2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbDeviceInfo2.Name = pa.sq.dz();
+            this.txbDeviceInfo2.Size = new System.Drawing.Size(184, 22);
+            this.txbDeviceInfo2.TabIndex = 1;
+            this.txbDeviceInfo2.Text = pa.sq.EA();
             // 
             // ach
             // 
@@ -3360,44 +3360,44 @@ namespace SOLNEFEN
             this.ach.TabIndex = 120;
             this.ach.Text = pa.sq.EB();
             // 
-            // aQ
+            // txbDeviceInfo3
             // 
-            this.aQ.Location = new System.Drawing.Point(24, 129);
-            this.aQ.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aQ.Name = pa.sq.Eb();
-            this.aQ.Size = new System.Drawing.Size(184, 22);
-            this.aQ.TabIndex = 2;
-            this.aQ.Text = pa.sq.EC();
+            this.txbDeviceInfo3.Location = new System.Drawing.Point(24, 129);
+            this.txbDeviceInfo3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbDeviceInfo3.Name = pa.sq.Eb();
+            this.txbDeviceInfo3.Size = new System.Drawing.Size(184, 22);
+            this.txbDeviceInfo3.TabIndex = 2;
+            this.txbDeviceInfo3.Text = pa.sq.EC();
             // 
-            // aq
+            // txbDeviceInfo4
             // 
-            this.aq.Location = new System.Drawing.Point(24, 174);
-            this.aq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aq.Name = pa.sq.Ec();
-            this.aq.Size = new System.Drawing.Size(184, 22);
-            this.aq.TabIndex = 3;
-            this.aq.Text = pa.sq.EC();
+            this.txbDeviceInfo4.Location = new System.Drawing.Point(24, 174);
+            this.txbDeviceInfo4.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbDeviceInfo4.Name = pa.sq.Ec();
+            this.txbDeviceInfo4.Size = new System.Drawing.Size(184, 22);
+            this.txbDeviceInfo4.TabIndex = 3;
+            this.txbDeviceInfo4.Text = pa.sq.EC();
             // 
             // aci
             // 
             this.aci.BackColor = System.Drawing.SystemColors.Window;
-            this.aci.Controls.Add(this.afd);
+            this.aci.Controls.Add(this.btnSetClockFromPc);
             this.aci.Controls.Add(this.acj);
             this.aci.Controls.Add(this.ack);
             this.aci.Controls.Add(this.acl);
             this.aci.Controls.Add(this.acm);
             this.aci.Controls.Add(this.acn);
             this.aci.Controls.Add(this.aco);
-            this.aci.Controls.Add(this.acp);
-            this.aci.Controls.Add(this.acq);
-            this.aci.Controls.Add(this.acr);
-            this.aci.Controls.Add(this.acs);
-            this.aci.Controls.Add(this.act);
-            this.aci.Controls.Add(this.acu);
-            this.aci.Controls.Add(this.acv);
+            this.aci.Controls.Add(this.btnRunShellStep);
+            this.aci.Controls.Add(this.cbClockSecond);
+            this.aci.Controls.Add(this.cbClockMinute);
+            this.aci.Controls.Add(this.cbClockHour);
+            this.aci.Controls.Add(this.cbClockDay);
+            this.aci.Controls.Add(this.cbClockMonth);
+            this.aci.Controls.Add(this.cbClockYear);
             this.aci.Controls.Add(this.acw);
-            this.aci.Controls.Add(this.acx);
-            this.aci.Controls.Add(this.acy);
+            this.aci.Controls.Add(this.btnReadDeviceClock);
+            this.aci.Controls.Add(this.btnSetClockFromLists);
             this.aci.Controls.Add(this.aR);
             this.aci.Controls.Add(this.acz);
             this.aci.Controls.Add(this.ada);
@@ -3414,18 +3414,18 @@ namespace SOLNEFEN
             this.aci.TabIndex = 273;
             this.aci.TabStop = false;
             this.aci.Text = pa.sq.Ed();
-            this.ya.SetToolTip(this.aci, pa.sq.EE());
+            this.toolTip.SetToolTip(this.aci, pa.sq.EE());
             // 
-            // afd
+            // btnSetClockFromPc
             // 
-            this.afd.Location = new System.Drawing.Point(384, 119);
-            this.afd.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.afd.Name = pa.sq.Ee();
-            this.afd.Size = new System.Drawing.Size(241, 28);
-            this.afd.TabIndex = 9;
-            this.afd.Text = pa.sq.EF();
-            this.afd.UseVisualStyleBackColor = true;
-            this.afd.Click += new System.EventHandler(this.btnGetSet_Click);
+            this.btnSetClockFromPc.Location = new System.Drawing.Point(384, 119);
+            this.btnSetClockFromPc.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnSetClockFromPc.Name = pa.sq.Ee();
+            this.btnSetClockFromPc.Size = new System.Drawing.Size(241, 28);
+            this.btnSetClockFromPc.TabIndex = 9;
+            this.btnSetClockFromPc.Text = pa.sq.EF();
+            this.btnSetClockFromPc.UseVisualStyleBackColor = true;
+            this.btnSetClockFromPc.Click += new System.EventHandler(this.btnGetSet_Click);
             // 
             // acj
             // 
@@ -3487,79 +3487,79 @@ namespace SOLNEFEN
             this.aco.TabIndex = 8;
             this.aco.Text = pa.sq.EL();
             // 
-            // acp
+            // btnRunShellStep
             // 
-            this.acp.Location = new System.Drawing.Point(261, 55);
-            this.acp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acp.Name = pa.sq.El();
-            this.acp.Size = new System.Drawing.Size(84, 26);
-            this.acp.TabIndex = 7;
-            this.acp.Text = pa.sq.EM();
-            this.acp.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.acp.UseVisualStyleBackColor = true;
-            this.acp.Click += new System.EventHandler(this.btnRead_Click);
+            this.btnRunShellStep.Location = new System.Drawing.Point(261, 55);
+            this.btnRunShellStep.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnRunShellStep.Name = pa.sq.El();
+            this.btnRunShellStep.Size = new System.Drawing.Size(84, 26);
+            this.btnRunShellStep.TabIndex = 7;
+            this.btnRunShellStep.Text = pa.sq.EM();
+            this.btnRunShellStep.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnRunShellStep.UseVisualStyleBackColor = true;
+            this.btnRunShellStep.Click += new System.EventHandler(this.btnRead_Click);
             // 
-            // acq
+            // cbClockSecond
             // 
-            this.acq.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.acq.FormattingEnabled = true;
-            this.acq.Location = new System.Drawing.Point(575, 88);
-            this.acq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acq.Name = pa.sq.Em();
-            this.acq.Size = new System.Drawing.Size(48, 23);
+            this.cbClockSecond.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbClockSecond.FormattingEnabled = true;
+            this.cbClockSecond.Location = new System.Drawing.Point(575, 88);
+            this.cbClockSecond.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.cbClockSecond.Name = pa.sq.Em();
+            this.cbClockSecond.Size = new System.Drawing.Size(48, 23);
             // All six combos in this row share TabIndex 6, and the labels share 8. Among equal
             // values the order in Controls decides the tab order.
-            this.acq.TabIndex = 6;
+            this.cbClockSecond.TabIndex = 6;
             // 
-            // acr
+            // cbClockMinute
             // 
-            this.acr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.acr.FormattingEnabled = true;
-            this.acr.Location = new System.Drawing.Point(493, 88);
-            this.acr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acr.Name = pa.sq.EN();
-            this.acr.Size = new System.Drawing.Size(48, 23);
-            this.acr.TabIndex = 6;
+            this.cbClockMinute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbClockMinute.FormattingEnabled = true;
+            this.cbClockMinute.Location = new System.Drawing.Point(493, 88);
+            this.cbClockMinute.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.cbClockMinute.Name = pa.sq.EN();
+            this.cbClockMinute.Size = new System.Drawing.Size(48, 23);
+            this.cbClockMinute.TabIndex = 6;
             // 
-            // acs
+            // cbClockHour
             // 
-            this.acs.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.acs.FormattingEnabled = true;
-            this.acs.Location = new System.Drawing.Point(385, 88);
-            this.acs.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acs.Name = pa.sq.En();
-            this.acs.Size = new System.Drawing.Size(72, 23);
-            this.acs.TabIndex = 6;
+            this.cbClockHour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbClockHour.FormattingEnabled = true;
+            this.cbClockHour.Location = new System.Drawing.Point(385, 88);
+            this.cbClockHour.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.cbClockHour.Name = pa.sq.En();
+            this.cbClockHour.Size = new System.Drawing.Size(72, 23);
+            this.cbClockHour.TabIndex = 6;
             // 
-            // act
+            // cbClockDay
             // 
-            this.act.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.act.FormattingEnabled = true;
-            this.act.Location = new System.Drawing.Point(575, 56);
-            this.act.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.act.Name = pa.sq.EO();
-            this.act.Size = new System.Drawing.Size(48, 23);
-            this.act.TabIndex = 6;
+            this.cbClockDay.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbClockDay.FormattingEnabled = true;
+            this.cbClockDay.Location = new System.Drawing.Point(575, 56);
+            this.cbClockDay.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.cbClockDay.Name = pa.sq.EO();
+            this.cbClockDay.Size = new System.Drawing.Size(48, 23);
+            this.cbClockDay.TabIndex = 6;
             // 
-            // acu
+            // cbClockMonth
             // 
-            this.acu.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.acu.FormattingEnabled = true;
-            this.acu.Location = new System.Drawing.Point(493, 56);
-            this.acu.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acu.Name = pa.sq.Eo();
-            this.acu.Size = new System.Drawing.Size(48, 23);
-            this.acu.TabIndex = 6;
+            this.cbClockMonth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbClockMonth.FormattingEnabled = true;
+            this.cbClockMonth.Location = new System.Drawing.Point(493, 56);
+            this.cbClockMonth.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.cbClockMonth.Name = pa.sq.Eo();
+            this.cbClockMonth.Size = new System.Drawing.Size(48, 23);
+            this.cbClockMonth.TabIndex = 6;
             // 
-            // acv
+            // cbClockYear
             // 
-            this.acv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.acv.FormattingEnabled = true;
-            this.acv.Location = new System.Drawing.Point(385, 56);
-            this.acv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acv.Name = pa.sq.EP();
-            this.acv.Size = new System.Drawing.Size(72, 23);
-            this.acv.TabIndex = 6;
+            this.cbClockYear.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbClockYear.FormattingEnabled = true;
+            this.cbClockYear.Location = new System.Drawing.Point(385, 56);
+            this.cbClockYear.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.cbClockYear.Name = pa.sq.EP();
+            this.cbClockYear.Size = new System.Drawing.Size(72, 23);
+            this.cbClockYear.TabIndex = 6;
             // 
             // acw
             // 
@@ -3570,30 +3570,30 @@ namespace SOLNEFEN
             this.acw.Size = new System.Drawing.Size(75, 15);
             this.acw.TabIndex = 5;
             this.acw.Text = pa.sq.EQ();
-            this.ya.SetToolTip(this.acw, pa.sq.Eq());
+            this.toolTip.SetToolTip(this.acw, pa.sq.Eq());
             // 
-            // acx
+            // btnReadDeviceClock
             // 
-            this.acx.Location = new System.Drawing.Point(464, 22);
-            this.acx.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acx.Name = pa.sq.ER();
-            this.acx.Size = new System.Drawing.Size(76, 25);
-            this.acx.TabIndex = 4;
-            // acx and aee show the same pa.sq.Er() caption but call different handlers (i and C).
-            this.acx.Text = pa.sq.Er();
-            this.acx.UseVisualStyleBackColor = true;
-            this.acx.Click += new System.EventHandler(this.btnMenu_Click);
+            this.btnReadDeviceClock.Location = new System.Drawing.Point(464, 22);
+            this.btnReadDeviceClock.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnReadDeviceClock.Name = pa.sq.ER();
+            this.btnReadDeviceClock.Size = new System.Drawing.Size(76, 25);
+            this.btnReadDeviceClock.TabIndex = 4;
+            // btnReadDeviceClock and btnLoadConfig show the same pa.sq.Er() caption but call different handlers (i and C).
+            this.btnReadDeviceClock.Text = pa.sq.Er();
+            this.btnReadDeviceClock.UseVisualStyleBackColor = true;
+            this.btnReadDeviceClock.Click += new System.EventHandler(this.btnMenu_Click);
             // 
-            // acy
+            // btnSetClockFromLists
             // 
-            this.acy.Location = new System.Drawing.Point(547, 22);
-            this.acy.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.acy.Name = pa.sq.ES();
-            this.acy.Size = new System.Drawing.Size(76, 25);
-            this.acy.TabIndex = 4;
-            this.acy.Text = pa.sq.Es();
-            this.acy.UseVisualStyleBackColor = true;
-            this.acy.Click += new System.EventHandler(this.btnApply_Click);
+            this.btnSetClockFromLists.Location = new System.Drawing.Point(547, 22);
+            this.btnSetClockFromLists.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnSetClockFromLists.Name = pa.sq.ES();
+            this.btnSetClockFromLists.Size = new System.Drawing.Size(76, 25);
+            this.btnSetClockFromLists.TabIndex = 4;
+            this.btnSetClockFromLists.Text = pa.sq.Es();
+            this.btnSetClockFromLists.UseVisualStyleBackColor = true;
+            this.btnSetClockFromLists.Click += new System.EventHandler(this.btnApply_Click);
             // 
             // aR
             // 
@@ -3691,7 +3691,7 @@ namespace SOLNEFEN
             this.adh.TabIndex = 272;
             this.adh.TabStop = false;
             this.adh.Text = pa.sq.Ex();
-            this.ya.SetToolTip(this.adh, pa.sq.EY());
+            this.toolTip.SetToolTip(this.adh, pa.sq.EY());
             // 
             // adi
             // 
@@ -3786,7 +3786,7 @@ namespace SOLNEFEN
             this.adq.TabIndex = 278;
             this.adq.TabStop = false;
             this.adq.Text = pa.sq.ee();
-            this.ya.SetToolTip(this.adq, pa.sq.eF());
+            this.toolTip.SetToolTip(this.adq, pa.sq.eF());
             // 
             // adr
             // 
@@ -3798,29 +3798,29 @@ namespace SOLNEFEN
             this.adr.Size = new System.Drawing.Size(116, 23);
             this.adr.TabIndex = 245;
             // 
-            // ads
+            // grpCaptionFontSize
             // 
-            this.ads.BackColor = System.Drawing.SystemColors.Window;
-            this.ads.Controls.Add(this.adt);
-            this.ads.Location = new System.Drawing.Point(729, 450);
-            this.ads.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ads.Name = pa.sq.ef();
-            this.ads.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ads.Size = new System.Drawing.Size(183, 60);
-            this.ads.TabIndex = 270;
-            this.ads.TabStop = false;
-            this.ads.Text = pa.sq.eG();
-            this.ya.SetToolTip(this.ads, pa.sq.eg());
+            this.grpCaptionFontSize.BackColor = System.Drawing.SystemColors.Window;
+            this.grpCaptionFontSize.Controls.Add(this.cbCaptionFontSize);
+            this.grpCaptionFontSize.Location = new System.Drawing.Point(729, 450);
+            this.grpCaptionFontSize.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.grpCaptionFontSize.Name = pa.sq.ef();
+            this.grpCaptionFontSize.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.grpCaptionFontSize.Size = new System.Drawing.Size(183, 60);
+            this.grpCaptionFontSize.TabIndex = 270;
+            this.grpCaptionFontSize.TabStop = false;
+            this.grpCaptionFontSize.Text = pa.sq.eG();
+            this.toolTip.SetToolTip(this.grpCaptionFontSize, pa.sq.eg());
             // 
-            // adt
+            // cbCaptionFontSize
             // 
-            this.adt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.adt.FormattingEnabled = true;
-            this.adt.Location = new System.Drawing.Point(33, 22);
-            this.adt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.adt.Name = pa.sq.aE();
-            this.adt.Size = new System.Drawing.Size(116, 23);
-            this.adt.TabIndex = 0;
+            this.cbCaptionFontSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbCaptionFontSize.FormattingEnabled = true;
+            this.cbCaptionFontSize.Location = new System.Drawing.Point(33, 22);
+            this.cbCaptionFontSize.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.cbCaptionFontSize.Name = pa.sq.aE();
+            this.cbCaptionFontSize.Size = new System.Drawing.Size(116, 23);
+            this.cbCaptionFontSize.TabIndex = 0;
             // 
             // adu
             // 
@@ -3834,7 +3834,7 @@ namespace SOLNEFEN
             this.adu.TabIndex = 269;
             this.adu.TabStop = false;
             this.adu.Text = pa.sq.eh();
-            this.ya.SetToolTip(this.adu, pa.sq.eI());
+            this.toolTip.SetToolTip(this.adu, pa.sq.eI());
             // 
             // adv
             // 
@@ -3858,7 +3858,7 @@ namespace SOLNEFEN
             this.adw.TabIndex = 271;
             this.adw.TabStop = false;
             this.adw.Text = pa.sq.eJ();
-            this.ya.SetToolTip(this.adw, pa.sq.ej());
+            this.toolTip.SetToolTip(this.adw, pa.sq.ej());
             // 
             // adx
             // 
@@ -3882,7 +3882,7 @@ namespace SOLNEFEN
             this.ady.TabIndex = 268;
             this.ady.TabStop = false;
             this.ady.Text = pa.sq.ek();
-            this.ya.SetToolTip(this.ady, pa.sq.eL());
+            this.toolTip.SetToolTip(this.ady, pa.sq.eL());
             // 
             // adz
             // 
@@ -3894,138 +3894,138 @@ namespace SOLNEFEN
             this.adz.Size = new System.Drawing.Size(116, 23);
             this.adz.TabIndex = 0;
             // 
-            // aea
+            // grpSavedConfigs
             // 
-            this.aea.BackColor = System.Drawing.SystemColors.Window;
-            this.aea.Controls.Add(this.aeb);
-            this.aea.Controls.Add(this.aec);
-            this.aea.Controls.Add(this.ar);
-            this.aea.Controls.Add(this.aS);
-            this.aea.Controls.Add(this.aed);
-            this.aea.Controls.Add(this.aee);
-            this.aea.Controls.Add(this.aef);
-            this.aea.Location = new System.Drawing.Point(1389, 389);
-            this.aea.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aea.Name = pa.sq.el();
-            this.aea.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aea.Size = new System.Drawing.Size(276, 439);
-            this.aea.TabIndex = 276;
-            this.aea.TabStop = false;
-            this.aea.Text = pa.sq.eM();
-            this.ya.SetToolTip(this.aea, pa.sq.em());
+            this.grpSavedConfigs.BackColor = System.Drawing.SystemColors.Window;
+            this.grpSavedConfigs.Controls.Add(this.btnRenameConfig);
+            this.grpSavedConfigs.Controls.Add(this.btnDeleteConfig);
+            this.grpSavedConfigs.Controls.Add(this.txbConfigNumber);
+            this.grpSavedConfigs.Controls.Add(this.txbConfigName);
+            this.grpSavedConfigs.Controls.Add(this.btnSaveConfig);
+            this.grpSavedConfigs.Controls.Add(this.btnLoadConfig);
+            this.grpSavedConfigs.Controls.Add(this.lvSavedConfigs);
+            this.grpSavedConfigs.Location = new System.Drawing.Point(1389, 389);
+            this.grpSavedConfigs.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.grpSavedConfigs.Name = pa.sq.el();
+            this.grpSavedConfigs.Padding = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.grpSavedConfigs.Size = new System.Drawing.Size(276, 439);
+            this.grpSavedConfigs.TabIndex = 276;
+            this.grpSavedConfigs.TabStop = false;
+            this.grpSavedConfigs.Text = pa.sq.eM();
+            this.toolTip.SetToolTip(this.grpSavedConfigs, pa.sq.em());
             // 
-            // aeb
+            // btnRenameConfig
             // 
-            this.aeb.Font = new System.Drawing.Font(pa.sq.Dy(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.aeb.Location = new System.Drawing.Point(185, 25);
-            this.aeb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aeb.Name = pa.sq.eN();
-            this.aeb.Size = new System.Drawing.Size(79, 25);
-            this.aeb.TabIndex = 242;
-            this.aeb.Text = pa.sq.en();
-            // aeb and aec get BottomCenter text.
-            this.aeb.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.aeb.UseVisualStyleBackColor = true;
-            this.aeb.Click += new System.EventHandler(this.btnCh_Modify_Click);
+            this.btnRenameConfig.Font = new System.Drawing.Font(pa.sq.Dy(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnRenameConfig.Location = new System.Drawing.Point(185, 25);
+            this.btnRenameConfig.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnRenameConfig.Name = pa.sq.eN();
+            this.btnRenameConfig.Size = new System.Drawing.Size(79, 25);
+            this.btnRenameConfig.TabIndex = 242;
+            this.btnRenameConfig.Text = pa.sq.en();
+            // btnRenameConfig and btnDeleteConfig get BottomCenter text.
+            this.btnRenameConfig.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnRenameConfig.UseVisualStyleBackColor = true;
+            this.btnRenameConfig.Click += new System.EventHandler(this.btnCh_Modify_Click);
             // 
-            // aec
+            // btnDeleteConfig
             // 
-            this.aec.Font = new System.Drawing.Font(pa.sq.Dy(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.aec.Location = new System.Drawing.Point(185, 50);
-            this.aec.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aec.Name = pa.sq.eO();
-            this.aec.Size = new System.Drawing.Size(79, 25);
-            this.aec.TabIndex = 242;
-            this.aec.Text = pa.sq.eo();
-            this.aec.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.aec.UseVisualStyleBackColor = true;
-            this.aec.Click += new System.EventHandler(this.btnCh_del_Click);
+            this.btnDeleteConfig.Font = new System.Drawing.Font(pa.sq.Dy(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnDeleteConfig.Location = new System.Drawing.Point(185, 50);
+            this.btnDeleteConfig.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnDeleteConfig.Name = pa.sq.eO();
+            this.btnDeleteConfig.Size = new System.Drawing.Size(79, 25);
+            this.btnDeleteConfig.TabIndex = 242;
+            this.btnDeleteConfig.Text = pa.sq.eo();
+            this.btnDeleteConfig.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnDeleteConfig.UseVisualStyleBackColor = true;
+            this.btnDeleteConfig.Click += new System.EventHandler(this.btnCh_del_Click);
             // 
-            // ar
+            // txbConfigNumber
             // 
-            this.ar.Location = new System.Drawing.Point(12, 81);
-            this.ar.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ar.Name = pa.sq.eP();
-            // ar is read-only, so its value only comes from code, such as a list click through H.
-            this.ar.ReadOnly = true;
-            this.ar.Size = new System.Drawing.Size(77, 22);
-            this.ar.TabIndex = 241;
+            this.txbConfigNumber.Location = new System.Drawing.Point(12, 81);
+            this.txbConfigNumber.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbConfigNumber.Name = pa.sq.eP();
+            // txbConfigNumber is read-only, so its value only comes from code, such as a list click through H.
+            this.txbConfigNumber.ReadOnly = true;
+            this.txbConfigNumber.Size = new System.Drawing.Size(77, 22);
+            this.txbConfigNumber.TabIndex = 241;
             // 
-            // aS
+            // txbConfigName
             // 
-            this.aS.Location = new System.Drawing.Point(96, 81);
-            this.aS.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aS.Name = pa.sq.ep();
-            this.aS.Size = new System.Drawing.Size(171, 22);
-            this.aS.TabIndex = 241;
+            this.txbConfigName.Location = new System.Drawing.Point(96, 81);
+            this.txbConfigName.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.txbConfigName.Name = pa.sq.ep();
+            this.txbConfigName.Size = new System.Drawing.Size(171, 22);
+            this.txbConfigName.TabIndex = 241;
             // 
-            // aed
+            // btnSaveConfig
             // 
-            this.aed.Location = new System.Drawing.Point(99, 25);
-            this.aed.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aed.Name = pa.sq.eQ();
-            this.aed.Size = new System.Drawing.Size(79, 50);
-            this.aed.TabIndex = 4;
-            this.aed.Text = pa.sq.eq();
-            this.aed.UseVisualStyleBackColor = true;
-            this.aed.Click += new System.EventHandler(this.button_manual_Click);
+            this.btnSaveConfig.Location = new System.Drawing.Point(99, 25);
+            this.btnSaveConfig.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnSaveConfig.Name = pa.sq.eQ();
+            this.btnSaveConfig.Size = new System.Drawing.Size(79, 50);
+            this.btnSaveConfig.TabIndex = 4;
+            this.btnSaveConfig.Text = pa.sq.eq();
+            this.btnSaveConfig.UseVisualStyleBackColor = true;
+            this.btnSaveConfig.Click += new System.EventHandler(this.button_manual_Click);
             // 
-            // aee
+            // btnLoadConfig
             // 
-            this.aee.Location = new System.Drawing.Point(12, 25);
-            this.aee.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aee.Name = pa.sq.eR();
-            this.aee.Size = new System.Drawing.Size(79, 50);
-            this.aee.TabIndex = 3;
-            this.aee.Text = pa.sq.Er();
-            this.aee.UseVisualStyleBackColor = true;
-            this.aee.Click += new System.EventHandler(this.load_event);
+            this.btnLoadConfig.Location = new System.Drawing.Point(12, 25);
+            this.btnLoadConfig.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnLoadConfig.Name = pa.sq.eR();
+            this.btnLoadConfig.Size = new System.Drawing.Size(79, 50);
+            this.btnLoadConfig.TabIndex = 3;
+            this.btnLoadConfig.Text = pa.sq.Er();
+            this.btnLoadConfig.UseVisualStyleBackColor = true;
+            this.btnLoadConfig.Click += new System.EventHandler(this.load_event);
             // 
-            // aef
+            // lvSavedConfigs
             // 
-            this.aef.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.aeg,
-            this.aeh,
-            this.aei});
+            this.lvSavedConfigs.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.colHidden,
+            this.colConfigNumber,
+            this.colConfigName});
             // Full-row select and MultiSelect false allow exactly one row to be chosen at a time.
             // Handler H runs on Click, so it must also cope with a click on empty space where
             // nothing is selected.
-            this.aef.FullRowSelect = true;
-            this.aef.GridLines = true;
+            this.lvSavedConfigs.FullRowSelect = true;
+            this.lvSavedConfigs.GridLines = true;
             // The headers are not clickable, so no column sort can reorder the rows behind the
             // handlers.
-            this.aef.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
+            this.lvSavedConfigs.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
             // HideSelection false keeps the chosen row highlighted while focus moves to the edit
             // boxes below the list.
-            this.aef.HideSelection = false;
-            this.aef.Location = new System.Drawing.Point(12, 110);
-            this.aef.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aef.MultiSelect = false;
-            this.aef.Name = pa.sq.er();
-            this.aef.Size = new System.Drawing.Size(255, 320);
-            this.aef.TabIndex = 236;
-            this.aef.UseCompatibleStateImageBehavior = false;
-            this.aef.View = System.Windows.Forms.View.Details;
-            this.aef.Click += new System.EventHandler(this.listView1_DoubleClick);
-            this.aef.ColumnWidthChanged += new System.Windows.Forms.ColumnWidthChangedEventHandler(this.list_column2_changed);
+            this.lvSavedConfigs.HideSelection = false;
+            this.lvSavedConfigs.Location = new System.Drawing.Point(12, 110);
+            this.lvSavedConfigs.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.lvSavedConfigs.MultiSelect = false;
+            this.lvSavedConfigs.Name = pa.sq.er();
+            this.lvSavedConfigs.Size = new System.Drawing.Size(255, 320);
+            this.lvSavedConfigs.TabIndex = 236;
+            this.lvSavedConfigs.UseCompatibleStateImageBehavior = false;
+            this.lvSavedConfigs.View = System.Windows.Forms.View.Details;
+            this.lvSavedConfigs.Click += new System.EventHandler(this.listView1_DoubleClick);
+            this.lvSavedConfigs.ColumnWidthChanged += new System.Windows.Forms.ColumnWidthChangedEventHandler(this.list_column2_changed);
             // 
-            // aeg
+            // colHidden
             // 
-            this.aeg.Text = pa.sq.C();
+            this.colHidden.Text = pa.sq.C();
             // A width of 0 hides the first column while its text stays readable from code. Each
             // item's first subitem can hold a key the user never sees.
-            this.aeg.Width = 0;
+            this.colHidden.Width = 0;
             // 
-            // aeh
+            // colConfigNumber
             // 
-            this.aeh.Text = pa.sq.av();
+            this.colConfigNumber.Text = pa.sq.av();
             // The visible columns are 30 and 100 px wide, 130 px in all, inside a 255 px list.
-            this.aeh.Width = 30;
+            this.colConfigNumber.Width = 30;
             // 
-            // aei
+            // colConfigName
             // 
-            this.aei.Text = pa.sq.eS();
-            this.aei.Width = 100;
+            this.colConfigName.Text = pa.sq.eS();
+            this.colConfigName.Width = 100;
             // 
             // aeq
             // 
@@ -4036,253 +4036,253 @@ namespace SOLNEFEN
             this.aeq.Size = new System.Drawing.Size(60, 15);
             this.aeq.TabIndex = 310;
             this.aeq.Text = pa.sq.eT();
-            this.ya.SetToolTip(this.aeq, pa.sq.et());
+            this.toolTip.SetToolTip(this.aeq, pa.sq.et());
             // 
-            // yb
+            // btnResolution9
             // 
-            this.yb.Location = new System.Drawing.Point(1077, 335);
-            this.yb.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.yb.Name = pa.sq.eU();
-            this.yb.Size = new System.Drawing.Size(57, 29);
-            this.yb.TabIndex = 303;
-            // yb, yg, zq, zt, abk, abo, abt, abv and aek are the nine x 1077 row buttons. All
+            this.btnResolution9.Location = new System.Drawing.Point(1077, 335);
+            this.btnResolution9.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnResolution9.Name = pa.sq.eU();
+            this.btnResolution9.Size = new System.Drawing.Size(57, 29);
+            this.btnResolution9.TabIndex = 303;
+            // btnResolution9, btnResolution8, btnResolution7, btnResolution6, btnResolution5, btnResolution4, btnResolution3, btnResolution2 and btnResolution1 are the nine x 1077 row buttons. All
             // share caption Es() and handler e, so e has to tell rows apart by sender.
-            this.yb.Text = pa.sq.Es();
-            this.yb.UseVisualStyleBackColor = true;
-            this.yb.Click += new System.EventHandler(this.setting_resolution_Click);
+            this.btnResolution9.Text = pa.sq.Es();
+            this.btnResolution9.UseVisualStyleBackColor = true;
+            this.btnResolution9.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
-            // ye
+            // btnCaptionPosition9
             // 
-            this.ye.Location = new System.Drawing.Point(543, 335);
-            this.ye.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ye.Name = pa.sq.Bg();
-            this.ye.Size = new System.Drawing.Size(57, 29);
-            this.ye.TabIndex = 281;
-            this.ye.Text = pa.sq.eu();
-            this.ye.UseVisualStyleBackColor = true;
-            this.ye.Click += new System.EventHandler(this.btnsetpos);
+            this.btnCaptionPosition9.Location = new System.Drawing.Point(543, 335);
+            this.btnCaptionPosition9.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnCaptionPosition9.Name = pa.sq.Bg();
+            this.btnCaptionPosition9.Size = new System.Drawing.Size(57, 29);
+            this.btnCaptionPosition9.TabIndex = 281;
+            this.btnCaptionPosition9.Text = pa.sq.eu();
+            this.btnCaptionPosition9.UseVisualStyleBackColor = true;
+            this.btnCaptionPosition9.Click += new System.EventHandler(this.btnsetpos);
             // 
-            // yg
+            // btnResolution8
             // 
-            this.yg.Location = new System.Drawing.Point(1077, 304);
-            this.yg.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.yg.Name = pa.sq.eV();
-            this.yg.Size = new System.Drawing.Size(57, 29);
-            this.yg.TabIndex = 302;
-            this.yg.Text = pa.sq.Es();
-            this.yg.UseVisualStyleBackColor = true;
-            this.yg.Click += new System.EventHandler(this.setting_resolution_Click);
+            this.btnResolution8.Location = new System.Drawing.Point(1077, 304);
+            this.btnResolution8.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnResolution8.Name = pa.sq.eV();
+            this.btnResolution8.Size = new System.Drawing.Size(57, 29);
+            this.btnResolution8.TabIndex = 302;
+            this.btnResolution8.Text = pa.sq.Es();
+            this.btnResolution8.UseVisualStyleBackColor = true;
+            this.btnResolution8.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
-            // zq
+            // btnResolution7
             // 
-            this.zq.Location = new System.Drawing.Point(1077, 272);
-            this.zq.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.zq.Name = pa.sq.ev();
-            this.zq.Size = new System.Drawing.Size(57, 29);
-            this.zq.TabIndex = 297;
-            this.zq.Text = pa.sq.Es();
-            this.zq.UseVisualStyleBackColor = true;
-            this.zq.Click += new System.EventHandler(this.setting_resolution_Click);
+            this.btnResolution7.Location = new System.Drawing.Point(1077, 272);
+            this.btnResolution7.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnResolution7.Name = pa.sq.ev();
+            this.btnResolution7.Size = new System.Drawing.Size(57, 29);
+            this.btnResolution7.TabIndex = 297;
+            this.btnResolution7.Text = pa.sq.Es();
+            this.btnResolution7.UseVisualStyleBackColor = true;
+            this.btnResolution7.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
-            // zs
+            // btnCaptionPosition8
             // 
-            this.zs.Location = new System.Drawing.Point(543, 304);
-            this.zs.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.zs.Name = pa.sq.BG();
-            this.zs.Size = new System.Drawing.Size(57, 29);
-            this.zs.TabIndex = 282;
-            this.zs.Text = pa.sq.eu();
-            this.zs.UseVisualStyleBackColor = true;
-            this.zs.Click += new System.EventHandler(this.btnsetpos);
+            this.btnCaptionPosition8.Location = new System.Drawing.Point(543, 304);
+            this.btnCaptionPosition8.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnCaptionPosition8.Name = pa.sq.BG();
+            this.btnCaptionPosition8.Size = new System.Drawing.Size(57, 29);
+            this.btnCaptionPosition8.TabIndex = 282;
+            this.btnCaptionPosition8.Text = pa.sq.eu();
+            this.btnCaptionPosition8.UseVisualStyleBackColor = true;
+            this.btnCaptionPosition8.Click += new System.EventHandler(this.btnsetpos);
             // 
-            // zt
+            // btnResolution6
             // 
-            this.zt.Location = new System.Drawing.Point(1077, 241);
-            this.zt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.zt.Name = pa.sq.eW();
-            this.zt.Size = new System.Drawing.Size(57, 29);
-            this.zt.TabIndex = 294;
-            this.zt.Text = pa.sq.Es();
-            this.zt.UseVisualStyleBackColor = true;
-            this.zt.Click += new System.EventHandler(this.setting_resolution_Click);
+            this.btnResolution6.Location = new System.Drawing.Point(1077, 241);
+            this.btnResolution6.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnResolution6.Name = pa.sq.eW();
+            this.btnResolution6.Size = new System.Drawing.Size(57, 29);
+            this.btnResolution6.TabIndex = 294;
+            this.btnResolution6.Text = pa.sq.Es();
+            this.btnResolution6.UseVisualStyleBackColor = true;
+            this.btnResolution6.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
-            // abk
+            // btnResolution5
             // 
-            this.abk.Location = new System.Drawing.Point(1077, 210);
-            this.abk.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.abk.Name = pa.sq.ew();
-            this.abk.Size = new System.Drawing.Size(57, 29);
-            this.abk.TabIndex = 292;
-            this.abk.Text = pa.sq.Es();
-            this.abk.UseVisualStyleBackColor = true;
-            this.abk.Click += new System.EventHandler(this.setting_resolution_Click);
+            this.btnResolution5.Location = new System.Drawing.Point(1077, 210);
+            this.btnResolution5.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnResolution5.Name = pa.sq.ew();
+            this.btnResolution5.Size = new System.Drawing.Size(57, 29);
+            this.btnResolution5.TabIndex = 292;
+            this.btnResolution5.Text = pa.sq.Es();
+            this.btnResolution5.UseVisualStyleBackColor = true;
+            this.btnResolution5.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
-            // abm
+            // btnCaptionPosition7
             // 
-            this.abm.Location = new System.Drawing.Point(543, 272);
-            this.abm.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.abm.Name = pa.sq.Bf();
-            this.abm.Size = new System.Drawing.Size(57, 29);
-            this.abm.TabIndex = 286;
-            this.abm.Text = pa.sq.eu();
-            this.abm.UseVisualStyleBackColor = true;
-            this.abm.Click += new System.EventHandler(this.btnsetpos);
+            this.btnCaptionPosition7.Location = new System.Drawing.Point(543, 272);
+            this.btnCaptionPosition7.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnCaptionPosition7.Name = pa.sq.Bf();
+            this.btnCaptionPosition7.Size = new System.Drawing.Size(57, 29);
+            this.btnCaptionPosition7.TabIndex = 286;
+            this.btnCaptionPosition7.Text = pa.sq.eu();
+            this.btnCaptionPosition7.UseVisualStyleBackColor = true;
+            this.btnCaptionPosition7.Click += new System.EventHandler(this.btnsetpos);
             // 
-            // abo
+            // btnResolution4
             // 
-            this.abo.Location = new System.Drawing.Point(1077, 179);
-            this.abo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.abo.Name = pa.sq.eX();
-            this.abo.Size = new System.Drawing.Size(57, 29);
-            this.abo.TabIndex = 288;
-            this.abo.Text = pa.sq.Es();
-            this.abo.UseVisualStyleBackColor = true;
-            this.abo.Click += new System.EventHandler(this.setting_resolution_Click);
+            this.btnResolution4.Location = new System.Drawing.Point(1077, 179);
+            this.btnResolution4.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnResolution4.Name = pa.sq.eX();
+            this.btnResolution4.Size = new System.Drawing.Size(57, 29);
+            this.btnResolution4.TabIndex = 288;
+            this.btnResolution4.Text = pa.sq.Es();
+            this.btnResolution4.UseVisualStyleBackColor = true;
+            this.btnResolution4.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
-            // abp
+            // btnRemoteControl
             // 
-            this.abp.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.abp.Location = new System.Drawing.Point(232, 21);
-            this.abp.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.abp.Name = pa.sq.ex();
-            this.abp.Size = new System.Drawing.Size(123, 35);
-            this.abp.TabIndex = 275;
-            this.abp.Text = pa.sq.eY();
-            this.abp.UseVisualStyleBackColor = true;
-            this.abp.Click += new System.EventHandler(this.btnBrowser_Click);
+            this.btnRemoteControl.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.btnRemoteControl.Location = new System.Drawing.Point(232, 21);
+            this.btnRemoteControl.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnRemoteControl.Name = pa.sq.ex();
+            this.btnRemoteControl.Size = new System.Drawing.Size(123, 35);
+            this.btnRemoteControl.TabIndex = 275;
+            this.btnRemoteControl.Text = pa.sq.eY();
+            this.btnRemoteControl.UseVisualStyleBackColor = true;
+            this.btnRemoteControl.Click += new System.EventHandler(this.btnBrowser_Click);
             // 
-            // abr
+            // btnCaptionPosition1
             // 
-            this.abr.Location = new System.Drawing.Point(543, 85);
-            this.abr.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.abr.Name = pa.sq.Bc();
-            this.abr.Size = new System.Drawing.Size(57, 29);
-            this.abr.TabIndex = 277;
-            this.abr.Text = pa.sq.eu();
-            this.abr.UseVisualStyleBackColor = true;
-            this.abr.Click += new System.EventHandler(this.btnsetpos);
+            this.btnCaptionPosition1.Location = new System.Drawing.Point(543, 85);
+            this.btnCaptionPosition1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnCaptionPosition1.Name = pa.sq.Bc();
+            this.btnCaptionPosition1.Size = new System.Drawing.Size(57, 29);
+            this.btnCaptionPosition1.TabIndex = 277;
+            this.btnCaptionPosition1.Text = pa.sq.eu();
+            this.btnCaptionPosition1.UseVisualStyleBackColor = true;
+            this.btnCaptionPosition1.Click += new System.EventHandler(this.btnsetpos);
             // 
-            // abt
+            // btnResolution3
             // 
-            this.abt.Location = new System.Drawing.Point(1077, 148);
-            this.abt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.abt.Name = pa.sq.ey();
-            this.abt.Size = new System.Drawing.Size(57, 29);
-            this.abt.TabIndex = 285;
-            this.abt.Text = pa.sq.Es();
-            this.abt.UseVisualStyleBackColor = true;
-            this.abt.Click += new System.EventHandler(this.setting_resolution_Click);
+            this.btnResolution3.Location = new System.Drawing.Point(1077, 148);
+            this.btnResolution3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnResolution3.Name = pa.sq.ey();
+            this.btnResolution3.Size = new System.Drawing.Size(57, 29);
+            this.btnResolution3.TabIndex = 285;
+            this.btnResolution3.Text = pa.sq.Es();
+            this.btnResolution3.UseVisualStyleBackColor = true;
+            this.btnResolution3.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
-            // abu
+            // btnCaptionPosition4
             // 
-            this.abu.Location = new System.Drawing.Point(543, 179);
-            this.abu.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.abu.Name = pa.sq.BE();
-            this.abu.Size = new System.Drawing.Size(57, 29);
-            this.abu.TabIndex = 290;
-            this.abu.Text = pa.sq.eu();
-            this.abu.UseVisualStyleBackColor = true;
-            this.abu.Click += new System.EventHandler(this.btnsetpos);
+            this.btnCaptionPosition4.Location = new System.Drawing.Point(543, 179);
+            this.btnCaptionPosition4.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnCaptionPosition4.Name = pa.sq.BE();
+            this.btnCaptionPosition4.Size = new System.Drawing.Size(57, 29);
+            this.btnCaptionPosition4.TabIndex = 290;
+            this.btnCaptionPosition4.Text = pa.sq.eu();
+            this.btnCaptionPosition4.UseVisualStyleBackColor = true;
+            this.btnCaptionPosition4.Click += new System.EventHandler(this.btnsetpos);
             // 
-            // abv
+            // btnResolution2
             // 
-            this.abv.Location = new System.Drawing.Point(1077, 116);
-            this.abv.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.abv.Name = pa.sq.eZ();
-            this.abv.Size = new System.Drawing.Size(57, 29);
-            this.abv.TabIndex = 283;
-            this.abv.Text = pa.sq.Es();
-            this.abv.UseVisualStyleBackColor = true;
-            this.abv.Click += new System.EventHandler(this.setting_resolution_Click);
+            this.btnResolution2.Location = new System.Drawing.Point(1077, 116);
+            this.btnResolution2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnResolution2.Name = pa.sq.eZ();
+            this.btnResolution2.Size = new System.Drawing.Size(57, 29);
+            this.btnResolution2.TabIndex = 283;
+            this.btnResolution2.Text = pa.sq.Es();
+            this.btnResolution2.UseVisualStyleBackColor = true;
+            this.btnResolution2.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
-            // aej
+            // btnCaptionPosition2
             // 
-            this.aej.Location = new System.Drawing.Point(543, 116);
-            this.aej.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aej.Name = pa.sq.BD();
-            this.aej.Size = new System.Drawing.Size(57, 29);
-            this.aej.TabIndex = 301;
-            this.aej.Text = pa.sq.eu();
-            this.aej.UseVisualStyleBackColor = true;
-            this.aej.Click += new System.EventHandler(this.btnsetpos);
+            this.btnCaptionPosition2.Location = new System.Drawing.Point(543, 116);
+            this.btnCaptionPosition2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnCaptionPosition2.Name = pa.sq.BD();
+            this.btnCaptionPosition2.Size = new System.Drawing.Size(57, 29);
+            this.btnCaptionPosition2.TabIndex = 301;
+            this.btnCaptionPosition2.Text = pa.sq.eu();
+            this.btnCaptionPosition2.UseVisualStyleBackColor = true;
+            this.btnCaptionPosition2.Click += new System.EventHandler(this.btnsetpos);
             // 
-            // aek
+            // btnResolution1
             // 
-            this.aek.Location = new System.Drawing.Point(1077, 85);
-            this.aek.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aek.Name = pa.sq.ez();
-            this.aek.Size = new System.Drawing.Size(57, 29);
-            this.aek.TabIndex = 280;
-            this.aek.Text = pa.sq.Es();
-            this.aek.UseVisualStyleBackColor = true;
-            this.aek.Click += new System.EventHandler(this.setting_resolution_Click);
+            this.btnResolution1.Location = new System.Drawing.Point(1077, 85);
+            this.btnResolution1.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnResolution1.Name = pa.sq.ez();
+            this.btnResolution1.Size = new System.Drawing.Size(57, 29);
+            this.btnResolution1.TabIndex = 280;
+            this.btnResolution1.Text = pa.sq.Es();
+            this.btnResolution1.UseVisualStyleBackColor = true;
+            this.btnResolution1.Click += new System.EventHandler(this.setting_resolution_Click);
             // 
-            // ael
+            // btnCaptionPosition6
             // 
-            this.ael.Location = new System.Drawing.Point(543, 241);
-            this.ael.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.ael.Name = pa.sq.BF();
-            this.ael.Size = new System.Drawing.Size(57, 29);
-            this.ael.TabIndex = 293;
-            this.ael.Text = pa.sq.eu();
-            this.ael.UseVisualStyleBackColor = true;
-            this.ael.Click += new System.EventHandler(this.btnsetpos);
+            this.btnCaptionPosition6.Location = new System.Drawing.Point(543, 241);
+            this.btnCaptionPosition6.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnCaptionPosition6.Name = pa.sq.BF();
+            this.btnCaptionPosition6.Size = new System.Drawing.Size(57, 29);
+            this.btnCaptionPosition6.TabIndex = 293;
+            this.btnCaptionPosition6.Text = pa.sq.eu();
+            this.btnCaptionPosition6.UseVisualStyleBackColor = true;
+            this.btnCaptionPosition6.Click += new System.EventHandler(this.btnsetpos);
             // 
-            // aem
+            // btnCaptionPosition5
             // 
-            this.aem.Location = new System.Drawing.Point(543, 210);
-            this.aem.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aem.Name = pa.sq.Be();
-            this.aem.Size = new System.Drawing.Size(57, 29);
-            this.aem.TabIndex = 298;
-            this.aem.Text = pa.sq.eu();
-            this.aem.UseVisualStyleBackColor = true;
-            this.aem.Click += new System.EventHandler(this.btnsetpos);
+            this.btnCaptionPosition5.Location = new System.Drawing.Point(543, 210);
+            this.btnCaptionPosition5.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnCaptionPosition5.Name = pa.sq.Be();
+            this.btnCaptionPosition5.Size = new System.Drawing.Size(57, 29);
+            this.btnCaptionPosition5.TabIndex = 298;
+            this.btnCaptionPosition5.Text = pa.sq.eu();
+            this.btnCaptionPosition5.UseVisualStyleBackColor = true;
+            this.btnCaptionPosition5.Click += new System.EventHandler(this.btnsetpos);
             // 
-            // aen
+            // btnCaptionPosition3
             // 
-            this.aen.Location = new System.Drawing.Point(543, 148);
-            this.aen.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aen.Name = pa.sq.Bd();
-            this.aen.Size = new System.Drawing.Size(57, 29);
-            this.aen.TabIndex = 296;
-            this.aen.Text = pa.sq.eu();
-            this.aen.UseVisualStyleBackColor = true;
-            this.aen.Click += new System.EventHandler(this.btnsetpos);
+            this.btnCaptionPosition3.Location = new System.Drawing.Point(543, 148);
+            this.btnCaptionPosition3.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnCaptionPosition3.Name = pa.sq.Bd();
+            this.btnCaptionPosition3.Size = new System.Drawing.Size(57, 29);
+            this.btnCaptionPosition3.TabIndex = 296;
+            this.btnCaptionPosition3.Text = pa.sq.eu();
+            this.btnCaptionPosition3.UseVisualStyleBackColor = true;
+            this.btnCaptionPosition3.Click += new System.EventHandler(this.btnsetpos);
             // 
-            // aeo
+            // btnBackup
             // 
-            this.aeo.Location = new System.Drawing.Point(1312, 10);
-            this.aeo.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aeo.Name = pa.sq.FA();
-            this.aeo.Size = new System.Drawing.Size(168, 46);
-            this.aeo.TabIndex = 264;
-            this.aeo.Text = pa.sq.du();
-            this.aeo.UseVisualStyleBackColor = true;
-            // aeo and aep are the two large top-right buttons, at 168x46.
-            this.aeo.Click += new System.EventHandler(this.tsmRegister_Click);
+            this.btnBackup.Location = new System.Drawing.Point(1312, 10);
+            this.btnBackup.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnBackup.Name = pa.sq.FA();
+            this.btnBackup.Size = new System.Drawing.Size(168, 46);
+            this.btnBackup.TabIndex = 264;
+            this.btnBackup.Text = pa.sq.du();
+            this.btnBackup.UseVisualStyleBackColor = true;
+            // btnBackup and btnRestore are the two large top-right buttons, at 168x46.
+            this.btnBackup.Click += new System.EventHandler(this.tsmRegister_Click);
             // 
-            // aep
+            // btnRestore
             // 
-            this.aep.Location = new System.Drawing.Point(1508, 10);
-            this.aep.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aep.Name = pa.sq.Fa();
-            this.aep.Size = new System.Drawing.Size(168, 46);
-            this.aep.TabIndex = 265;
-            this.aep.Text = pa.sq.dt();
-            this.aep.UseVisualStyleBackColor = true;
-            this.aep.Click += new System.EventHandler(this.tsmDownload_Click);
+            this.btnRestore.Location = new System.Drawing.Point(1508, 10);
+            this.btnRestore.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnRestore.Name = pa.sq.Fa();
+            this.btnRestore.Size = new System.Drawing.Size(168, 46);
+            this.btnRestore.TabIndex = 265;
+            this.btnRestore.Text = pa.sq.dt();
+            this.btnRestore.UseVisualStyleBackColor = true;
+            this.btnRestore.Click += new System.EventHandler(this.tsmDownload_Click);
             // 
-            // aes
+            // btnOnvif
             // 
-            this.aes.Location = new System.Drawing.Point(363, 21);
-            this.aes.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.aes.Name = pa.sq.FB();
-            this.aes.Size = new System.Drawing.Size(141, 35);
-            this.aes.TabIndex = 311;
-            this.aes.Text = pa.sq.Fb();
-            this.aes.UseVisualStyleBackColor = true;
-            this.aes.Click += new System.EventHandler(this.btnOnvif_Click);
+            this.btnOnvif.Location = new System.Drawing.Point(363, 21);
+            this.btnOnvif.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.btnOnvif.Name = pa.sq.FB();
+            this.btnOnvif.Size = new System.Drawing.Size(141, 35);
+            this.btnOnvif.TabIndex = 311;
+            this.btnOnvif.Text = pa.sq.Fb();
+            this.btnOnvif.UseVisualStyleBackColor = true;
+            this.btnOnvif.Click += new System.EventHandler(this.btnOnvif_Click);
             // 
             // afc
             // 
@@ -4396,71 +4396,71 @@ namespace SOLNEFEN
             this.Controls.Add(this.afa);
             this.Controls.Add(this.afb);
             this.Controls.Add(this.afc);
-            this.Controls.Add(this.aes);
+            this.Controls.Add(this.btnOnvif);
             this.Controls.Add(this.aeq);
-            this.Controls.Add(this.yb);
+            this.Controls.Add(this.btnResolution9);
             this.Controls.Add(this.yc);
             this.Controls.Add(this.yd);
-            this.Controls.Add(this.ye);
+            this.Controls.Add(this.btnCaptionPosition9);
             this.Controls.Add(this.yf);
-            this.Controls.Add(this.yg);
+            this.Controls.Add(this.btnResolution8);
             this.Controls.Add(this.yh);
             this.Controls.Add(this.yi);
             this.Controls.Add(this.zp);
-            this.Controls.Add(this.zq);
+            this.Controls.Add(this.btnResolution7);
             this.Controls.Add(this.zr);
-            this.Controls.Add(this.zs);
-            this.Controls.Add(this.zt);
+            this.Controls.Add(this.btnCaptionPosition8);
+            this.Controls.Add(this.btnResolution6);
             this.Controls.Add(this.zu);
             this.Controls.Add(this.zv);
             this.Controls.Add(this.abj);
-            this.Controls.Add(this.abk);
+            this.Controls.Add(this.btnResolution5);
             this.Controls.Add(this.abl);
-            this.Controls.Add(this.abm);
+            this.Controls.Add(this.btnCaptionPosition7);
             this.Controls.Add(this.abn);
-            this.Controls.Add(this.abo);
-            this.Controls.Add(this.abp);
+            this.Controls.Add(this.btnResolution4);
+            this.Controls.Add(this.btnRemoteControl);
             this.Controls.Add(this.abq);
-            this.Controls.Add(this.abr);
+            this.Controls.Add(this.btnCaptionPosition1);
             this.Controls.Add(this.abs);
-            this.Controls.Add(this.abt);
-            this.Controls.Add(this.abu);
-            this.Controls.Add(this.abv);
+            this.Controls.Add(this.btnResolution3);
+            this.Controls.Add(this.btnCaptionPosition4);
+            this.Controls.Add(this.btnResolution2);
             this.Controls.Add(this.abw);
-            this.Controls.Add(this.aby);
+            this.Controls.Add(this.grpDeviceInfo);
             this.Controls.Add(this.aci);
             this.Controls.Add(this.adh);
             this.Controls.Add(this.adq);
-            this.Controls.Add(this.ads);
+            this.Controls.Add(this.grpCaptionFontSize);
             this.Controls.Add(this.adu);
             this.Controls.Add(this.adw);
             this.Controls.Add(this.ady);
-            this.Controls.Add(this.aea);
-            this.Controls.Add(this.aej);
-            this.Controls.Add(this.aek);
-            this.Controls.Add(this.ael);
-            this.Controls.Add(this.aem);
-            this.Controls.Add(this.aen);
-            this.Controls.Add(this.aeo);
-            this.Controls.Add(this.aep);
-            this.Controls.Add(this.ao);
-            this.Controls.Add(this.aO);
-            this.Controls.Add(this.aK);
-            this.Controls.Add(this.an);
-            this.Controls.Add(this.aj);
-            this.Controls.Add(this.aN);
-            this.Controls.Add(this.aJ);
-            this.Controls.Add(this.am);
-            this.Controls.Add(this.ai);
-            this.Controls.Add(this.aM);
-            this.Controls.Add(this.aI);
-            this.Controls.Add(this.al);
-            this.Controls.Add(this.ah);
-            this.Controls.Add(this.aL);
-            this.Controls.Add(this.aH);
-            this.Controls.Add(this.ak);
-            this.Controls.Add(this.ag);
-            this.Controls.Add(this.aG);
+            this.Controls.Add(this.grpSavedConfigs);
+            this.Controls.Add(this.btnCaptionPosition2);
+            this.Controls.Add(this.btnResolution1);
+            this.Controls.Add(this.btnCaptionPosition6);
+            this.Controls.Add(this.btnCaptionPosition5);
+            this.Controls.Add(this.btnCaptionPosition3);
+            this.Controls.Add(this.btnBackup);
+            this.Controls.Add(this.btnRestore);
+            this.Controls.Add(this.txbCaptionY9);
+            this.Controls.Add(this.txbCaptionY8);
+            this.Controls.Add(this.txbCaptionX9);
+            this.Controls.Add(this.txbCaptionY7);
+            this.Controls.Add(this.txbCaptionX8);
+            this.Controls.Add(this.txbCaptionY6);
+            this.Controls.Add(this.txbCaptionX7);
+            this.Controls.Add(this.txbCaptionY5);
+            this.Controls.Add(this.txbCaptionX6);
+            this.Controls.Add(this.txbCaptionY4);
+            this.Controls.Add(this.txbCaptionX5);
+            this.Controls.Add(this.txbCaptionY3);
+            this.Controls.Add(this.txbCaptionX4);
+            this.Controls.Add(this.txbCaptionY2);
+            this.Controls.Add(this.txbCaptionX3);
+            this.Controls.Add(this.txbCaptionY1);
+            this.Controls.Add(this.txbCaptionX2);
+            this.Controls.Add(this.txbCaptionX1);
             this.Controls.Add(this.ac);
             this.Controls.Add(this.xt);
             this.Controls.Add(this.xu);
@@ -4471,8 +4471,8 @@ namespace SOLNEFEN
             this.Controls.Add(this.ae);
             this.Controls.Add(this.xw);
             this.Controls.Add(this.xx);
-            this.Controls.Add(this.aF);
-            this.Controls.Add(this.af);
+            this.Controls.Add(this.txbCaption9);
+            this.Controls.Add(this.txbCameraIp9);
             this.Controls.Add(this.we);
             this.Controls.Add(this.wf);
             this.Controls.Add(this.wg);
@@ -4483,8 +4483,8 @@ namespace SOLNEFEN
             this.Controls.Add(this.wl);
             this.Controls.Add(this.wm);
             this.Controls.Add(this.wn);
-            this.Controls.Add(this.wo);
-            this.Controls.Add(this.wp);
+            this.Controls.Add(this.txbCaption8);
+            this.Controls.Add(this.txbCameraIp8);
             this.Controls.Add(this.wq);
             this.Controls.Add(this.wr);
             this.Controls.Add(this.ws);
@@ -4495,8 +4495,8 @@ namespace SOLNEFEN
             this.Controls.Add(this.wx);
             this.Controls.Add(this.wy);
             this.Controls.Add(this.wz);
-            this.Controls.Add(this.xa);
-            this.Controls.Add(this.xb);
+            this.Controls.Add(this.txbCaption7);
+            this.Controls.Add(this.txbCameraIp7);
             this.Controls.Add(this.xc);
             this.Controls.Add(this.xd);
             this.Controls.Add(this.xe);
@@ -4507,8 +4507,8 @@ namespace SOLNEFEN
             this.Controls.Add(this.xj);
             this.Controls.Add(this.xk);
             this.Controls.Add(this.xl);
-            this.Controls.Add(this.xm);
-            this.Controls.Add(this.xn);
+            this.Controls.Add(this.txbCaption6);
+            this.Controls.Add(this.txbCameraIp6);
             this.Controls.Add(this.Z);
             this.Controls.Add(this.xo);
             this.Controls.Add(this.xp);
@@ -4519,8 +4519,8 @@ namespace SOLNEFEN
             this.Controls.Add(this.aB);
             this.Controls.Add(this.xr);
             this.Controls.Add(this.xs);
-            this.Controls.Add(this.ab);
-            this.Controls.Add(this.aC);
+            this.Controls.Add(this.txbCaption5);
+            this.Controls.Add(this.txbCameraIp5);
             this.Controls.Add(this.vg);
             this.Controls.Add(this.vh);
             this.Controls.Add(this.vi);
@@ -4531,8 +4531,8 @@ namespace SOLNEFEN
             this.Controls.Add(this.vn);
             this.Controls.Add(this.vo);
             this.Controls.Add(this.vp);
-            this.Controls.Add(this.vq);
-            this.Controls.Add(this.vr);
+            this.Controls.Add(this.txbCaption4);
+            this.Controls.Add(this.txbCameraIp4);
             this.Controls.Add(this.vs);
             this.Controls.Add(this.vt);
             this.Controls.Add(this.vu);
@@ -4543,8 +4543,8 @@ namespace SOLNEFEN
             this.Controls.Add(this.vz);
             this.Controls.Add(this.wa);
             this.Controls.Add(this.wb);
-            this.Controls.Add(this.wc);
-            this.Controls.Add(this.wd);
+            this.Controls.Add(this.txbCaption3);
+            this.Controls.Add(this.txbCameraIp3);
             this.Controls.Add(this.uu);
             this.Controls.Add(this.uv);
             this.Controls.Add(this.uw);
@@ -4555,12 +4555,12 @@ namespace SOLNEFEN
             this.Controls.Add(this.vb);
             this.Controls.Add(this.vc);
             this.Controls.Add(this.vd);
-            this.Controls.Add(this.ve);
-            this.Controls.Add(this.vf);
+            this.Controls.Add(this.txbCaption2);
+            this.Controls.Add(this.txbCameraIp2);
             this.Controls.Add(this.ut);
             this.Controls.Add(this.us);
             this.Controls.Add(this.ur);
-            this.Controls.Add(this.uq);
+            this.Controls.Add(this.txbDeviceAddress);
             this.Controls.Add(this.un);
             this.Controls.Add(this.up);
             this.Controls.Add(this.uo);
@@ -4568,8 +4568,8 @@ namespace SOLNEFEN
             this.Controls.Add(this.ul);
             this.Controls.Add(this.uk);
             this.Controls.Add(this.uj);
-            this.Controls.Add(this.ui);
-            this.Controls.Add(this.uh);
+            this.Controls.Add(this.txbCaption1);
+            this.Controls.Add(this.txbCameraIp1);
             // Double buffering cuts flicker when this many controls repaint at once.
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -4616,28 +4616,28 @@ namespace SOLNEFEN
             ((System.ComponentModel.ISupportInitialize)(this.up)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uk)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uj)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.xy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             // ResumeLayout(false) skips an immediate pass, and PerformLayout then runs one pass
-            // over the finished group. Groups with only one child (abw, adq, ads, adu, adw, ady)
+            // over the finished group. Groups with only one child (abw, adq, grpCaptionFontSize, adu, adw, ady)
             // skip PerformLayout.
             this.yi.ResumeLayout(false);
             this.yi.PerformLayout();
             this.zv.ResumeLayout(false);
             this.zv.PerformLayout();
             this.abw.ResumeLayout(false);
-            this.aby.ResumeLayout(false);
-            this.aby.PerformLayout();
+            this.grpDeviceInfo.ResumeLayout(false);
+            this.grpDeviceInfo.PerformLayout();
             this.aci.ResumeLayout(false);
             this.aci.PerformLayout();
             this.adh.ResumeLayout(false);
             this.adh.PerformLayout();
             this.adq.ResumeLayout(false);
-            this.ads.ResumeLayout(false);
+            this.grpCaptionFontSize.ResumeLayout(false);
             this.adu.ResumeLayout(false);
             this.adw.ResumeLayout(false);
             this.ady.ResumeLayout(false);
-            this.aea.ResumeLayout(false);
-            this.aea.PerformLayout();
+            this.grpSavedConfigs.ResumeLayout(false);
+            this.grpSavedConfigs.PerformLayout();
             // The form resumes last, so its single layout pass sees every child group already laid
             // out.
             this.ResumeLayout(false);

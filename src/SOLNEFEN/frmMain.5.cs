@@ -44,17 +44,17 @@ namespace SOLNEFEN
 
         void ComboDisplay()
         {
-            yj.DisplayMember = pa.sq.FS();
+            cbApplyToAll.DisplayMember = pa.sq.FS();
         }
 
         void ComboValue()
         {
-            yj.ValueMember = pa.sq.Fs();
+            cbApplyToAll.ValueMember = pa.sq.Fs();
         }
 
         void ComboIndex()
         {
-            yj.SelectedIndex = -1;
+            cbApplyToAll.SelectedIndex = -1;
         }
         void RefreshForm()
         {
@@ -68,9 +68,9 @@ namespace SOLNEFEN
             // The progress task starts before connecting so that feedback runs while the blocking
             // download happens on this thread.
             Task.Factory.StartNew(TaskAction);           
-            // The connection info is built before the download, from the address in uq.Text and
+            // The connection info is built before the download, from the address in txbDeviceAddress.Text and
             // the stored credentials te and tf.
-            ta = new PasswordConnectionInfo(uq.Text, te, tf);
+            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf);
             // A 10 s timeout limits how long a connect attempt can hang.
             ta.Timeout = TimeSpan.FromSeconds(10);
 
@@ -128,7 +128,7 @@ namespace SOLNEFEN
 
         void ButtonTextReset()
         {
-            aeo.Text = pa.sq.du();
+            btnBackup.Text = pa.sq.du();
         }
 
         void EnableAllButton()
@@ -140,12 +140,12 @@ namespace SOLNEFEN
                     item.Enabled = true;
                 }
             }
-            aef.Enabled = true;
+            lvSavedConfigs.Enabled = true;
         }
 
         void DisableAllButton()
         {
-            // Only controls of type Button are disabled here. aef is disabled on its own line
+            // Only controls of type Button are disabled here. lvSavedConfigs is disabled on its own line
             // after the loop.
             List<Control> listInstr = GetAllControls<Control>(this);
             foreach (Control item in listInstr)
@@ -155,7 +155,7 @@ namespace SOLNEFEN
                     item.Enabled = false;
                 }
             }
-            aef.Enabled = false;
+            lvSavedConfigs.Enabled = false;
         }
 
         void viewEdge()
@@ -164,10 +164,10 @@ namespace SOLNEFEN
         	setdeviceiptext();
         	try
             {
-                // tg and th are taken from ar.Text. th adds a fixed suffix and forms the folder
+                // tg and th are taken from txbConfigNumber.Text. th adds a fixed suffix and forms the folder
                 // segment placed between defaultpath and each file name below.
-                tg = ar.Text;
-                th = ar.Text + pa.sq.aV();
+                tg = txbConfigNumber.Text;
+                th = txbConfigNumber.Text + pa.sq.aV();
             }
             catch (Exception)
             {
@@ -180,7 +180,7 @@ namespace SOLNEFEN
             ta = null;
             ctl = null;
             
-            ta = new PasswordConnectionInfo(uq.Text, te, tf);
+            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf);
                     try
                     {
                         byte[] file = File.ReadAllBytes(defaultpath + th + PCIDpath);
@@ -388,14 +388,14 @@ namespace SOLNEFEN
                             // The handler is detached while the data source is swapped and the
                             // selection is cleared, so the rebinding does not fire
                             // UserInfoCancel1. It is attached again afterwards.
-                            yj.TextChanged -= change_lanugage;
-                            this.Invoke((Action)(() => yj.DataSource = new BindingSource(mydic, null)));
+                            cbApplyToAll.TextChanged -= change_lanugage;
+                            this.Invoke((Action)(() => cbApplyToAll.DataSource = new BindingSource(mydic, null)));
                             this.Invoke((Action)ComboDisplay2);
                             this.Invoke((Action)ComboValue2);
                             // SelectedIndex -1 leaves the box with no choice selected after
                             // binding, instead of showing the first entry.
                             this.Invoke((Action)ComboIndex2);
-                            yj.TextChanged += change_lanugage;
+                            cbApplyToAll.TextChanged += change_lanugage;
                             mydic.Clear();
                         }
 
@@ -508,17 +508,17 @@ namespace SOLNEFEN
 
         void ComboDisplay2()
         {
-            yj.DisplayMember = pa.sq.FS();
+            cbApplyToAll.DisplayMember = pa.sq.FS();
         }
 
         void ComboValue2()
         {
-            yj.ValueMember = pa.sq.Fs();
+            cbApplyToAll.ValueMember = pa.sq.Fs();
         }
 
         void ComboIndex2()
         {
-            yj.SelectedIndex = -1;
+            cbApplyToAll.SelectedIndex = -1;
         }
 
         // The setup steps viewEdge runs through Invoke for each combo box it binds: the display
@@ -568,7 +568,7 @@ namespace SOLNEFEN
         /// </summary>
         void ShowProgress(StringBuilder output)
         {
-            aeo.Text = output.Append('.').ToString();
+            btnBackup.Text = output.Append('.').ToString();
         }
 
         /// <summary>
@@ -577,12 +577,12 @@ namespace SOLNEFEN
         /// </summary>
         void setdeviceiptext()
         {
-            this.Invoke((Action)(() => aca.Text = uq.Text));
+            this.Invoke((Action)(() => lblJobStatus.Text = txbDeviceAddress.Text));
         }
 
         void setreadytext()
         {
-            this.Invoke((Action)(() => aca.Text = pa.sq.C()));
+            this.Invoke((Action)(() => lblJobStatus.Text = pa.sq.C()));
         }
 
         /// <summary>
@@ -734,22 +734,22 @@ namespace SOLNEFEN
 
         void messagelog1()
         {
-            aP.Text = td[2].Trim();
+            txbDeviceInfo1.Text = td[2].Trim();
         }
 
         void messagelog2()
         {
-            ap.Text = td[2].Trim();
+            txbDeviceInfo2.Text = td[2].Trim();
         }
 
         void messagelog3()
         {
-            aQ.Text = td[2].Trim();
+            txbDeviceInfo3.Text = td[2].Trim();
         }
 
         void messagelog4()
         {
-            aq.Text = td[2].Trim();
+            txbDeviceInfo4.Text = td[2].Trim();
         }
 
         void AlertMsg3Dis()

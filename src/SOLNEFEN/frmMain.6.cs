@@ -10,7 +10,7 @@ namespace SOLNEFEN
         private void r()
         {
             a();
-            ta = new PasswordConnectionInfo(uq.Text, te, tf)
+            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf)
             {
                 Timeout = TimeSpan.FromSeconds(10)
             };
@@ -172,12 +172,12 @@ namespace SOLNEFEN
         /// </summary>
         private void S()
         {
-            acv.Text = tc[0];
-            acu.Text = tc[1];
-            act.Text = tc[2];
-            acs.Text = tc[3];
-            acr.Text = tc[4];
-            acq.Text = tc[5].Replace(pa.sq.FZ(), pa.sq.C());
+            cbClockYear.Text = tc[0];
+            cbClockMonth.Text = tc[1];
+            cbClockDay.Text = tc[2];
+            cbClockHour.Text = tc[3];
+            cbClockMinute.Text = tc[4];
+            cbClockSecond.Text = tc[5].Replace(pa.sq.FZ(), pa.sq.C());
         }
 
         private void s()
@@ -197,7 +197,7 @@ namespace SOLNEFEN
         private void t()
         {
             a();
-            ta = new PasswordConnectionInfo(uq.Text, te, tf)
+            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf)
             {
                 Timeout = TimeSpan.FromSeconds(10)
             };
@@ -245,7 +245,7 @@ namespace SOLNEFEN
         private void V()
         {
             a();
-            ta = new PasswordConnectionInfo(uq.Text, te, tf)
+            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf)
             {
                 Timeout = TimeSpan.FromSeconds(10)
             };
@@ -338,7 +338,7 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// Captures the selected index of adt when it is invoked on the UI thread.
+        /// Captures the selected index of cbCaptionFontSize when it is invoked on the UI thread.
         /// </summary>
         private sealed class pd
         {
@@ -352,7 +352,7 @@ namespace SOLNEFEN
 
             internal void A()
             {
-                afe = aff.adt.SelectedIndex;
+                afe = aff.cbCaptionFontSize.SelectedIndex;
             }
         }
 
@@ -977,7 +977,7 @@ namespace SOLNEFEN
 
             internal void A()
             {
-                ajm.acv.Items.Add(ajl);
+                ajm.cbClockYear.Items.Add(ajl);
             }
         }
 
@@ -989,7 +989,7 @@ namespace SOLNEFEN
 
             internal void A()
             {
-                ajo.acu.Items.Add(ajn);
+                ajo.cbClockMonth.Items.Add(ajn);
             }
         }
 
@@ -1001,7 +1001,7 @@ namespace SOLNEFEN
 
             internal void A()
             {
-                ajq.act.Items.Add(ajp);
+                ajq.cbClockDay.Items.Add(ajp);
             }
         }
 
@@ -1013,7 +1013,7 @@ namespace SOLNEFEN
 
             internal void A()
             {
-                ajs.acs.Items.Add(ajr);
+                ajs.cbClockHour.Items.Add(ajr);
             }
         }
 
@@ -1025,7 +1025,7 @@ namespace SOLNEFEN
 
             internal void A()
             {
-                aju.acr.Items.Add(ajt);
+                aju.cbClockMinute.Items.Add(ajt);
             }
         }
 
@@ -1037,7 +1037,7 @@ namespace SOLNEFEN
 
             internal void A()
             {
-                ajw.acq.Items.Add(ajv);
+                ajw.cbClockSecond.Items.Add(ajv);
             }
         }
 
@@ -1072,8 +1072,8 @@ namespace SOLNEFEN
 
             internal void A()
             {
-                ajz.RunCommand(DateCommand(new DateTime(int.Parse(aka.acv.Text), int.Parse(aka.acu.Text), int.Parse(aka.act.Text),
-                    int.Parse(aka.acs.Text), int.Parse(aka.acr.Text), int.Parse(aka.acq.Text))));
+                ajz.RunCommand(DateCommand(new DateTime(int.Parse(aka.cbClockYear.Text), int.Parse(aka.cbClockMonth.Text), int.Parse(aka.cbClockDay.Text),
+                    int.Parse(aka.cbClockHour.Text), int.Parse(aka.cbClockMinute.Text), int.Parse(aka.cbClockSecond.Text))));
             }
         }
 
