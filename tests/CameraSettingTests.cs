@@ -128,7 +128,7 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
     {
         using (var host = new WindowHost())
         {
-            // A backup from the device sets tb. Loading its settings would also bind the font-size
+            // A backup from the device sets connectionStatus. Loading its settings would also bind the font-size
             // box cbCaptionFontSize to the sizes H, I and J and fill the rows' X/Y boxes, but under the stand-in
             // the load stops at control names put together from hidden parts, so the test does it.
             Device.Backup(host);
@@ -237,9 +237,9 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
         {
             using (var host = new WindowHost())
             {
-                // A backup from the device sets tb.
+                // A backup from the device sets connectionStatus.
                 Device.Backup(host);
-                // Load the saved configuration: its camera records go into tt and tu, then the load
+                // Load the saved configuration: its camera records go into cameraSettings and cameraSettings2, then the load
                 // stops at the other files (not saved here) and says so.
                 host.Ui(() => host.Get<TextBox>("txbConfigNumber").Text = name);
                 host.Click("btnLoadConfig");
@@ -259,7 +259,7 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
                 for (int i = 0; i < 200 && host.Ui(() => dialog.Visible); i++)
                     Thread.Sleep(50);
 
-                var camera = host.Get<frmMain.camera_setting[]>("tt")[ch];
+                var camera = host.Get<frmMain.camera_setting[]>("cameraSettings")[ch];
                 Assert.Equal(new[] { 640, 1280, 800, 0, 0, 0, 0, 0 }, camera.width);
                 Assert.Equal(new[] { 360, 720, 600, 0, 0, 0, 0, 0 }, camera.height);
                 Assert.Equal(3, camera.sizecount);
@@ -356,18 +356,18 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
             byte[] file = Enumerable.Range(0, 9).SelectMany(i => Record(1001 + 250 * i, 3 + 11 * i)).ToArray();
             var loaded = host.Ui(() =>
             {
-                // Load as the loaders do (records into tt, then the reload), save as writedata does
+                // Load as the loaders do (records into cameraSettings, then the reload), save as writedata does
                 // (the apply, then the records).
-                var tt = host.Get<frmMain.camera_setting[]>("tt");
+                var records = host.Get<frmMain.camera_setting[]>("cameraSettings");
                 for (int i = 0; i < 9; i++)
-                    tt[i] = host.Form.BytesToStructure<frmMain.camera_setting>(file.Skip(1560 * i).Take(1560).ToArray());
-                var copy = (frmMain.camera_setting[])tt.Clone();
+                    records[i] = host.Form.BytesToStructure<frmMain.camera_setting>(file.Skip(1560 * i).Take(1560).ToArray());
+                var copy = (frmMain.camera_setting[])records.Clone();
                 host.Form.applyCameraSetting();
                 return copy;
             });
             Assert.Equal(Enumerable.Range(0, 9).Select(i => 1001 + 250 * i), loaded.Select(c => c.latency));
             Assert.Equal(Enumerable.Range(0, 9).Select(i => 3 + 11 * i), loaded.Select(c => c.PTZaccel));
-            byte[] saved = host.Ui(() => host.Get<frmMain.camera_setting[]>("tt").SelectMany(c => host.Form.StructureToBytes(c)).ToArray());
+            byte[] saved = host.Ui(() => host.Get<frmMain.camera_setting[]>("cameraSettings").SelectMany(c => host.Form.StructureToBytes(c)).ToArray());
             // The padding byte before sizecount keeps whatever the native buffer held.
             for (int i = 0; i < 9; i++)
                 saved[1560 * i + 315] = 0;

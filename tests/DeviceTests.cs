@@ -96,7 +96,7 @@ public class DeviceTests : IClassFixture<PreferencesService>
             Device.Backup(host);
             // A second backup from the same window ends as the first.
             Device.Backup(host);
-            Assert.True(host.Get<bool>("tb"));
+            Assert.True(host.Get<bool>("connectionStatus"));
             Assert.True(host.Get<Button>("btnRestore").Enabled);
             foreach (string name in new[] { pa.sq.Fm(), pa.sq.Fo(), pa.sq.FP(), pa.sq.Fq() })
                 Assert.Equal(File.ReadAllBytes(Path.Combine(device.Home, name)), File.ReadAllBytes(Path.Combine(pa.sq.aq() + pa.sq.D(), name)));
@@ -119,7 +119,7 @@ public class DeviceTests : IClassFixture<PreferencesService>
             host.Click("btnBackup");
             Assert.Equal(pa.sq.FR(), host.Answer());
             Device.Until(host, () => host.Get<Button>("btnBackup").Text == pa.sq.du());
-            Assert.False(host.Get<bool>("tb"));
+            Assert.False(host.Get<bool>("connectionStatus"));
 
             // A device at a known address that shows another host key is refused before login.
             File.WriteAllText("known_hosts", "127.0.0.1 SHA256:AnotherDevicesKey\n");
@@ -129,7 +129,7 @@ public class DeviceTests : IClassFixture<PreferencesService>
                 host.Click("btnBackup");
                 Assert.Equal(pa.sq.FR(), host.Answer());
                 Device.Until(host, () => host.Get<Button>("btnBackup").Text == pa.sq.du());
-                Assert.False(host.Get<bool>("tb"));
+                Assert.False(host.Get<bool>("connectionStatus"));
             }
             finally
             {
@@ -208,10 +208,10 @@ public class DeviceTests : IClassFixture<PreferencesService>
             host.Ui(() => host.Get<TextBox>("txbConfigNumber").Text = number);
             host.Click("btnLoadConfig");
             Assert.Equal(pa.sq.az() + number + pa.sq.Ft(), host.Answer());
-            var cameras = host.Get<frmMain.camera_setting[]>("tt");
+            var cameras = host.Get<frmMain.camera_setting[]>("cameraSettings");
             Assert.Equal("camera9", frmMain.UTF8Str(cameras[8].name));
             Assert.Equal(250, cameras[8].latency);
-            Assert.False(host.Get<bool>("tb"));
+            Assert.False(host.Get<bool>("connectionStatus"));
         }
     }
 

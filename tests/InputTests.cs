@@ -130,10 +130,10 @@ public class InputTests
                     c.SelectedIndex = 0;
                 }
             });
-            host.Set("ue", new Control[0]);
+            host.Set("comboMatches", new Control[0]);
             Assert.True(Accepted(host, combos[0]));
-            Assert.Null(host.Get<Control[]>("ue"));
-            Assert.All(host.Get<bool[]>("uf"), Assert.False);
+            Assert.Null(host.Get<Control[]>("comboMatches"));
+            Assert.All(host.Get<bool[]>("groupHasDuplicate"), Assert.False);
         }
     }
 

@@ -20,15 +20,15 @@ namespace SOLNEFEN
         /// Sends one command line over the shell and returns the trimmed text that has arrived
         /// once the shell answers. Each call wraps the same stream in a new writer.
         /// </summary>
-        private static string sr_command(ShellStream Stream, string SendString)
+        private static string sr_command(ShellStream sessionStream, string SendString)
         {
             StringBuilder sb = new StringBuilder();
-            StreamWriter writer = new StreamWriter(Stream);
+            StreamWriter writer = new StreamWriter(sessionStream);
             // Without AutoFlush the command would sit in the writer's buffer and the wait below
             // would never see output.
             writer.AutoFlush = true;
-            WriteStream(SendString, writer, Stream);
-            sb.AppendLine(Stream.Read());
+            WriteStream(SendString, writer, sessionStream);
+            sb.AppendLine(sessionStream.Read());
             string ReturnValue = sb.ToString();
             return ReturnValue.Trim();
         }
@@ -49,7 +49,7 @@ namespace SOLNEFEN
         {
 
 
-            if (tb == false)
+            if (connectionStatus == false)
             {
                 CenterMessageBox.Show(this, Strings.sq.aR(), Strings.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -58,17 +58,17 @@ namespace SOLNEFEN
 
             applyCameraSetting();
             // The third character of the sender button's name is a digit; subtracting 48 ('0') and
-            // 1 maps '1'..'9' to array index 0..8 into tt and tu. A non-digit there gives an index
+            // 1 maps '1'..'9' to array index 0..8 into cameraSettings and cameraSettings2. A non-digit there gives an index
             // outside the arrays.
             int ch = ((Button)sender).Name[2] - 48 - 1; //ch name의 부호 맞춰주기 - ch1~ch9 ch0~ch 8
 
-            frmResolutionDialog frm1 = new frmResolutionDialog();
-            frm1.camera = tt[ch];
-            frm1.camera2 = tu[ch];
-            if (frm1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            frmResolutionDialog resolutionDialog = new frmResolutionDialog();
+            resolutionDialog.camera = cameraSettings[ch];
+            resolutionDialog.camera2 = cameraSettings2[ch];
+            if (resolutionDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                tt[ch] = frm1.camera;
-                tu[ch] = frm1.camera2;
+                cameraSettings[ch] = resolutionDialog.camera;
+                cameraSettings2[ch] = resolutionDialog.camera2;
                 reloadCameraSetting();
             }
         }
@@ -220,7 +220,7 @@ namespace SOLNEFEN
             sr.Close();
         }
         #endregion
-        private void listView1_DoubleClick(object sender, EventArgs e)
+        private void lvSavedConfigs_Click(object sender, EventArgs e)
         {
             try
             {
@@ -257,103 +257,103 @@ namespace SOLNEFEN
         private void btnsetpos(object sender, EventArgs e)
         {
 
-            if (tb == false)
+            if (connectionStatus == false)
             {
                 CenterMessageBox.Show(this, Strings.sq.aR(), Strings.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
             Button button = (Button)sender;
-            string gettex = Strings.sq.C();
-            string gettexid = Strings.sq.C();
-            float gettexx = 0;
-            float gettexy = 0;
-            string gettexfontsize = Strings.sq.C();
+            string captionText = Strings.sq.C();
+            string captionId = Strings.sq.C();
+            float captionX = 0;
+            float captionY = 0;
+            string captionFontSize = Strings.sq.C();
 
             string buttonName = button.Name;
             // Each position button maps to one title text box, one title id and one pair of X and
             // Y boxes; a coordinate box that holds no number gives 0.
             if (buttonName == Strings.sq.Bc())
             {
-                gettex = txbCaption1.Text;
-                gettexid = Strings.sq.I();
-                float.TryParse(txbCaptionX1.Text, out gettexx);
-                float.TryParse(txbCaptionY1.Text, out gettexy);
-                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
+                captionText = txbCaption1.Text;
+                captionId = Strings.sq.I();
+                float.TryParse(txbCaptionX1.Text, out captionX);
+                float.TryParse(txbCaptionY1.Text, out captionY);
+                captionFontSize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.BD())
             {
-                gettex = txbCaption2.Text;
-                gettexid = Strings.sq.J();
-                float.TryParse(txbCaptionX2.Text, out gettexx);
-                float.TryParse(txbCaptionY2.Text, out gettexy);
-                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
+                captionText = txbCaption2.Text;
+                captionId = Strings.sq.J();
+                float.TryParse(txbCaptionX2.Text, out captionX);
+                float.TryParse(txbCaptionY2.Text, out captionY);
+                captionFontSize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.Bd())
             {
-                gettex = txbCaption3.Text;
-                gettexid = Strings.sq.K();
-                float.TryParse(txbCaptionX3.Text, out gettexx);
-                float.TryParse(txbCaptionY3.Text, out gettexy);
-                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
+                captionText = txbCaption3.Text;
+                captionId = Strings.sq.K();
+                float.TryParse(txbCaptionX3.Text, out captionX);
+                float.TryParse(txbCaptionY3.Text, out captionY);
+                captionFontSize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.BE())
             {
-                gettex = txbCaption4.Text;
-                gettexid = Strings.sq.L();
-                float.TryParse(txbCaptionX4.Text, out gettexx);
-                float.TryParse(txbCaptionY4.Text, out gettexy);
-                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
+                captionText = txbCaption4.Text;
+                captionId = Strings.sq.L();
+                float.TryParse(txbCaptionX4.Text, out captionX);
+                float.TryParse(txbCaptionY4.Text, out captionY);
+                captionFontSize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.Be())
             {
-                gettex = txbCaption5.Text;
-                gettexid = Strings.sq.M();
-                float.TryParse(txbCaptionX5.Text, out gettexx);
-                float.TryParse(txbCaptionY5.Text, out gettexy);
-                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
+                captionText = txbCaption5.Text;
+                captionId = Strings.sq.M();
+                float.TryParse(txbCaptionX5.Text, out captionX);
+                float.TryParse(txbCaptionY5.Text, out captionY);
+                captionFontSize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.BF())
             {
-                gettex = txbCaption6.Text;
-                gettexid = Strings.sq.N();
-                float.TryParse(txbCaptionX6.Text, out gettexx);
-                float.TryParse(txbCaptionY6.Text, out gettexy);
-                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
+                captionText = txbCaption6.Text;
+                captionId = Strings.sq.N();
+                float.TryParse(txbCaptionX6.Text, out captionX);
+                float.TryParse(txbCaptionY6.Text, out captionY);
+                captionFontSize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.Bf())
             {
-                gettex = txbCaption7.Text;
-                gettexid = Strings.sq.O();
-                float.TryParse(txbCaptionX7.Text, out gettexx);
-                float.TryParse(txbCaptionY7.Text, out gettexy);
-                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
+                captionText = txbCaption7.Text;
+                captionId = Strings.sq.O();
+                float.TryParse(txbCaptionX7.Text, out captionX);
+                float.TryParse(txbCaptionY7.Text, out captionY);
+                captionFontSize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.BG())
             {
-                gettex = txbCaption8.Text;
-                gettexid = Strings.sq.P();
-                float.TryParse(txbCaptionX8.Text, out gettexx);
-                float.TryParse(txbCaptionY8.Text, out gettexy);
-                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
+                captionText = txbCaption8.Text;
+                captionId = Strings.sq.P();
+                float.TryParse(txbCaptionX8.Text, out captionX);
+                float.TryParse(txbCaptionY8.Text, out captionY);
+                captionFontSize = (string)cbCaptionFontSize.SelectedValue;
             }
             else if (buttonName == Strings.sq.Bg())
             {
-                gettex = txbCaption9.Text;
-                gettexid = Strings.sq.Q();
-                float.TryParse(txbCaptionX9.Text, out gettexx);
-                float.TryParse(txbCaptionY9.Text, out gettexy);
-                gettexfontsize = (string)cbCaptionFontSize.SelectedValue;
+                captionText = txbCaption9.Text;
+                captionId = Strings.sq.Q();
+                float.TryParse(txbCaptionX9.Text, out captionX);
+                float.TryParse(txbCaptionY9.Text, out captionY);
+                captionFontSize = (string)cbCaptionFontSize.SelectedValue;
             }
 
             frmtp = new frmTitlePos(this);
             frmtp.StartPosition = FormStartPosition.CenterParent;
             frmtp.form1 = this;
-            frmtp.GetText = gettex;
-            frmtp.GetTextID = gettexid;
-            frmtp.GetTextX = gettexx;
-            frmtp.GetTextY = gettexy;
-            frmtp.GetFontSize = gettexfontsize;
+            frmtp.GetText = captionText;
+            frmtp.GetTextID = captionId;
+            frmtp.GetTextX = captionX;
+            frmtp.GetTextY = captionY;
+            frmtp.GetFontSize = captionFontSize;
 
             // The dialog reports the chosen position back through setposcomp with the same id,
             // which picks the X and Y boxes to update.
@@ -419,12 +419,12 @@ namespace SOLNEFEN
         /// 다른 폼에서 데이터 접근시 사용되는 property
         /// </summary>
         /// 
-        public string GetPos { get { return tw; } set { tw = value; } }
-        public string GetPosId { get { return tx; } set { tx = value; } }
+        public string GetPos { get { return titlePosition; } set { titlePosition = value; } }
+        public string GetPosId { get { return titlePositionId; } set { titlePositionId = value; } }
 
-        private void btnMenu_Click(object sender, EventArgs e)
+        private void btnReadDeviceClock_Click(object sender, EventArgs e)
         {
-            ta = null;
+            ConnectionInfo = null;
             bolinputend = false;
             txbDeviceAddress.Focus();
             cbClockYear.Items.Clear();
@@ -433,42 +433,42 @@ namespace SOLNEFEN
             cbClockHour.Items.Clear();
             cbClockMinute.Items.Clear();
             cbClockSecond.Items.Clear();
-            Task.Factory.StartNew(r);
+            Task.Factory.StartNew(ReadDeviceClock);
 
         }
         //G/Q config에서 get버튼 클릭시 이벤트
-        private void btnGetSet_Click(object sender, EventArgs e)
+        private void btnSetClockFromPc_Click(object sender, EventArgs e)
         {
             List<string> res = new List<string>();
-            ta = null;
+            ConnectionInfo = null;
             bolinputend = false;
             txbDeviceAddress.Focus();
-            Task.Factory.StartNew(t);
+            Task.Factory.StartNew(SetDeviceClockFromPc);
         }
 
-        private void btnApply_Click(object sender, EventArgs e)
+        private void btnSetClockFromLists_Click(object sender, EventArgs e)
         {
             List<string> res = new List<string>();
-            ta = null;
+            ConnectionInfo = null;
             bolinputend = false;
             txbDeviceAddress.Focus();
-            Task.Factory.StartNew(V);
+            Task.Factory.StartNew(SetDeviceClockFromLists);
 
         }
 
-        private void btnRead_Click(object sender, EventArgs e) //G/Q get
+        private void btnRunShellStep_Click(object sender, EventArgs e) //G/Q get
         {
-            ta = null;
+            ConnectionInfo = null;
             bolinputend = false;
             txbDeviceAddress.Focus();
             // Connection info is built on the UI thread from the current address text before the
             // background read starts, so later edits to txbDeviceAddress do not affect this read.
-            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf);
-            ta.Timeout = TimeSpan.FromSeconds(10);
-            Task.Factory.StartNew(w);
+            ConnectionInfo = new PasswordConnectionInfo(txbDeviceAddress.Text, USERNAME, Pass);
+            ConnectionInfo.Timeout = TimeSpan.FromSeconds(10);
+            Task.Factory.StartNew(RunShellStep);
         }
 
-        private void txb_c_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        private void txbCaption_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             TextBox tBox = (TextBox)sender;
             StringInfo getLength = new StringInfo(tBox.Text);
@@ -534,7 +534,7 @@ namespace SOLNEFEN
             }
         }
 
-        private void frmMain_KeyDown(object sender, KeyEventArgs e)
+        private void CameraRow_KeyDown(object sender, KeyEventArgs e)
         {
             // Enter moves focus to the next control and Shift+Enter to the previous one;
             // Ctrl+Enter is left alone.
@@ -543,7 +543,7 @@ namespace SOLNEFEN
                 this.SelectNextControl(this.ActiveControl, !e.Shift, true, true, true);
             }
         }
-        private void frmMain_KeyPress(object sender, KeyPressEventArgs e)
+        private void CameraRow_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (int)Keys.Return || e.KeyChar == (int)Keys.Escape)
             {
@@ -553,210 +553,210 @@ namespace SOLNEFEN
                 return;
             }
         }
-        private void comboBox2_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        private void CheckDuplicates_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             /*같은 값이 들어가 있으면 경고창 닫히면 combobox 빨간선 나옴 */
-            ue = null;
-            ComboBox textBox = (ComboBox)sender;
-            ty = new HashSet<string>();
-            tz = new HashSet<string>();
-            ua = new HashSet<string>();
-            ub = new HashSet<string>();
-            uc = new HashSet<string>();
-            ud = new HashSet<string>();
-            int COUNT = 1;
+            comboMatches = null;
+            ComboBox validatedCombo = (ComboBox)sender;
+            groupTexts1 = new HashSet<string>();
+            groupTexts2 = new HashSet<string>();
+            groupTexts3 = new HashSet<string>();
+            groupTexts4 = new HashSet<string>();
+            groupTexts5 = new HashSet<string>();
+            groupTexts6 = new HashSet<string>();
+            int groupSize = 1;
 
             // The first pass fills the set for the group from all its boxes; the second pass adds
             // the same texts again, so Add fails at the first box of the group whenever the first
             // pass left the set below the group size.
-            if (textBox.Name.Contains(Strings.sq.BJ()) && this.ActiveControl != textBox)
+            if (validatedCombo.Name.Contains(Strings.sq.BJ()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 4;
+                groupSize = 4;
 
-                for (int i = 1; i <= COUNT; i++)
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
-                    ty.Add((string)ue[0].Text);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
+                    groupTexts1.Add((string)comboMatches[0].Text);
                 }
             }
-            else if (textBox.Name.Contains(Strings.sq.Bj()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.Bj()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 4;
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 4;
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
-                    tz.Add((string)ue[0].Text);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
+                    groupTexts2.Add((string)comboMatches[0].Text);
                 }
             }
-            else if (textBox.Name.Contains(Strings.sq.BK()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.BK()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 4;
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 4;
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
-                    ua.Add((string)ue[0].Text);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
+                    groupTexts3.Add((string)comboMatches[0].Text);
                 }
             }
-            else if (textBox.Name.Contains(Strings.sq.Bk()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.Bk()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 6; //gop
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 6; //gop
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
-                    ub.Add((string)ue[0].Text);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
+                    groupTexts4.Add((string)comboMatches[0].Text);
                 }
             }
-            else if (textBox.Name.Contains(Strings.sq.BL()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.BL()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 6; //iqfactor
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 6; //iqfactor
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
-                    uc.Add((string)ue[0].Text);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
+                    groupTexts5.Add((string)comboMatches[0].Text);
                 }
             }
-            else if (textBox.Name.Contains(Strings.sq.Bl()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.Bl()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 9; //resol
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 9; //resol
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
-                    ud.Add((string)ue[0].Text);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
+                    groupTexts6.Add((string)comboMatches[0].Text);
                 }
             }
 
-            // uf[n] becomes true when two boxes of group n share a value and false once the set
+            // groupHasDuplicate[n] becomes true when two boxes of group n share a value and false once the set
             // already holds the full count of distinct values.
-            if (textBox.Name.Contains(Strings.sq.BJ()) && this.ActiveControl != textBox)  //when there is contents using controls.Find and Contains is key
+            if (validatedCombo.Name.Contains(Strings.sq.BJ()) && this.ActiveControl != validatedCombo)  //when there is contents using controls.Find and Contains is key
             {
-                COUNT = 4;
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 4;
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (ty.Count < 4)
+                    if (groupTexts1.Count < 4)
                     {
-                        if (!ty.Add((string)ue[0].Text))
+                        if (!groupTexts1.Add((string)comboMatches[0].Text))
                         {
-                            uf[0] = true;
+                            groupHasDuplicate[0] = true;
                             return;
                         }
 
                     }
                     else
                     {
-                        uf[0] = false;
+                        groupHasDuplicate[0] = false;
                     }
                 }
             }
-            else if (textBox.Name.Contains(Strings.sq.Bj()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.Bj()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 4;
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 4;
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (tz.Count < 4)
+                    if (groupTexts2.Count < 4)
                     {
-                        if (!tz.Add((string)ue[0].Text))
+                        if (!groupTexts2.Add((string)comboMatches[0].Text))
                         {
-                            uf[1] = true;
+                            groupHasDuplicate[1] = true;
                             return;
                         }
 
                     }
                     else
                     {
-                        uf[1] = false;
+                        groupHasDuplicate[1] = false;
                     }
                 }
             }
-            else if (textBox.Name.Contains(Strings.sq.BK()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.BK()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 4;
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 4;
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (ua.Count < 4)
+                    if (groupTexts3.Count < 4)
                     {
-                        if (!ua.Add((string)ue[0].Text))
+                        if (!groupTexts3.Add((string)comboMatches[0].Text))
                         {
-                            uf[2] = true;
+                            groupHasDuplicate[2] = true;
                             return;
                         }
 
                     }
                     else
                     {
-                        uf[2] = false;
+                        groupHasDuplicate[2] = false;
                     }
                 }
             }
-            else if (textBox.Name.Contains(Strings.sq.Bk()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.Bk()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 6;
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 6;
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (ub.Count < 6)
+                    if (groupTexts4.Count < 6)
                     {
-                        if (!ub.Add((string)ue[0].Text))
+                        if (!groupTexts4.Add((string)comboMatches[0].Text))
                         {
-                            uf[3] = true;
+                            groupHasDuplicate[3] = true;
                             return;
                         }
 
                     }
                     else
                     {
-                        uf[3] = false;
+                        groupHasDuplicate[3] = false;
                     }
                 }
 
             }
-            else if (textBox.Name.Contains(Strings.sq.BL()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.BL()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 6;
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 6;
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (uc.Count < 6)
+                    if (groupTexts5.Count < 6)
                     {
-                        if (!uc.Add((string)ue[0].Text))
+                        if (!groupTexts5.Add((string)comboMatches[0].Text))
                         {
-                            uf[4] = true;
+                            groupHasDuplicate[4] = true;
                             return;
                         }
 
                     }
                     else
                     {
-                        uf[4] = false;
+                        groupHasDuplicate[4] = false;
                     }
                 }
             }
-            else if (textBox.Name.Contains(Strings.sq.Bl()) && this.ActiveControl != textBox)
+            else if (validatedCombo.Name.Contains(Strings.sq.Bl()) && this.ActiveControl != validatedCombo)
             {
-                COUNT = 9;
-                for (int i = 1; i <= COUNT; i++)
+                groupSize = 9;
+                for (int i = 1; i <= groupSize; i++)
                 {
-                    ue = this.Controls.Find(textBox.Name.Substring(0, 4) + i, true);
+                    comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (ud.Count < 9)
+                    if (groupTexts6.Count < 9)
                     {
-                        if (!ud.Add((string)ue[0].Text))
+                        if (!groupTexts6.Add((string)comboMatches[0].Text))
                         {
-                            uf[5] = true;
+                            groupHasDuplicate[5] = true;
                             return;
                         }
 
                     }
                     else
                     {
-                        uf[5] = false;
+                        groupHasDuplicate[5] = false;
                     }
                 }
             }
@@ -779,7 +779,7 @@ namespace SOLNEFEN
                 txbDeviceInfo4.ReadOnly = false;
             }
         }
-        private void list_column2_changed(object sender, ColumnWidthChangedEventArgs e)
+        private void lvSavedConfigs_ColumnWidthChanged(object sender, ColumnWidthChangedEventArgs e)
         {
             // Keeps this column hidden by snapping its width back to zero whenever it is widened.
             if (colHidden.Width > 1)

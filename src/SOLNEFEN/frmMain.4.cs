@@ -417,8 +417,8 @@ namespace SOLNEFEN
             // The same-named method A is wired to KeyDown, KeyPress, Validating and Load. Each
             // binding picks the overload that matches the delegate type. Renaming or removing one
             // overload breaks only that binding.
-            this.ur.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.ur.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.ur.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.ur.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // us
             // 
@@ -431,8 +431,8 @@ namespace SOLNEFEN
             this.us.Name = pa.sq.Bm();
             this.us.Size = new System.Drawing.Size(143, 23);
             this.us.TabIndex = 15;
-            this.us.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.us.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.us.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.us.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // uv
             // 
@@ -444,8 +444,8 @@ namespace SOLNEFEN
             this.uv.Name = pa.sq.BN();
             this.uv.Size = new System.Drawing.Size(143, 23);
             this.uv.TabIndex = 27;
-            this.uv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.uv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.uv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.uv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // uw
             // 
@@ -458,8 +458,8 @@ namespace SOLNEFEN
             this.uw.Name = pa.sq.Bn();
             this.uw.Size = new System.Drawing.Size(141, 23);
             this.uw.TabIndex = 26;
-            this.uw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.uw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.uw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.uw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vh
             // 
@@ -472,8 +472,8 @@ namespace SOLNEFEN
             this.vh.Name = pa.sq.BO();
             this.vh.Size = new System.Drawing.Size(143, 23);
             this.vh.TabIndex = 51;
-            this.vh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vi
             // 
@@ -484,8 +484,8 @@ namespace SOLNEFEN
             this.vi.Name = pa.sq.Bo();
             this.vi.Size = new System.Drawing.Size(141, 23);
             this.vi.TabIndex = 50;
-            this.vi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vt
             // 
@@ -496,8 +496,8 @@ namespace SOLNEFEN
             this.vt.Name = pa.sq.BP();
             this.vt.Size = new System.Drawing.Size(143, 23);
             this.vt.TabIndex = 39;
-            this.vt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vu
             // 
@@ -508,8 +508,8 @@ namespace SOLNEFEN
             this.vu.Name = pa.sq.Bp();
             this.vu.Size = new System.Drawing.Size(141, 23);
             this.vu.TabIndex = 38;
-            this.vu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wf
             // 
@@ -521,8 +521,8 @@ namespace SOLNEFEN
             this.wf.Name = pa.sq.BQ();
             this.wf.Size = new System.Drawing.Size(143, 23);
             this.wf.TabIndex = 99;
-            this.wf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wg
             // 
@@ -533,8 +533,8 @@ namespace SOLNEFEN
             this.wg.Name = pa.sq.Bq();
             this.wg.Size = new System.Drawing.Size(141, 23);
             this.wg.TabIndex = 98;
-            this.wg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wr
             // 
@@ -545,8 +545,8 @@ namespace SOLNEFEN
             this.wr.Name = pa.sq.BR();
             this.wr.Size = new System.Drawing.Size(143, 23);
             this.wr.TabIndex = 87;
-            this.wr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // ws
             // 
@@ -557,8 +557,8 @@ namespace SOLNEFEN
             this.ws.Name = pa.sq.Br();
             this.ws.Size = new System.Drawing.Size(141, 23);
             this.ws.TabIndex = 86;
-            this.ws.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.ws.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.ws.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.ws.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xd
             // 
@@ -569,8 +569,8 @@ namespace SOLNEFEN
             this.xd.Name = pa.sq.BS();
             this.xd.Size = new System.Drawing.Size(143, 23);
             this.xd.TabIndex = 75;
-            this.xd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xe
             // 
@@ -581,8 +581,8 @@ namespace SOLNEFEN
             this.xe.Name = pa.sq.Bs();
             this.xe.Size = new System.Drawing.Size(141, 23);
             this.xe.TabIndex = 74;
-            this.xe.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xe.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xe.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xe.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xo
             // 
@@ -593,8 +593,8 @@ namespace SOLNEFEN
             this.xo.Name = pa.sq.BT();
             this.xo.Size = new System.Drawing.Size(143, 23);
             this.xo.TabIndex = 63;
-            this.xo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xp
             // 
@@ -605,8 +605,8 @@ namespace SOLNEFEN
             this.xp.Name = pa.sq.Bt();
             this.xp.Size = new System.Drawing.Size(141, 23);
             this.xp.TabIndex = 62;
-            this.xp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xt
             // 
@@ -618,8 +618,8 @@ namespace SOLNEFEN
             this.xt.Name = pa.sq.BU();
             this.xt.Size = new System.Drawing.Size(143, 23);
             this.xt.TabIndex = 111;
-            this.xt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xu
             // 
@@ -630,8 +630,8 @@ namespace SOLNEFEN
             this.xu.Name = pa.sq.Bu();
             this.xu.Size = new System.Drawing.Size(141, 23);
             this.xu.TabIndex = 110;
-            this.xu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaptionX1
             // 
@@ -862,8 +862,8 @@ namespace SOLNEFEN
             // check on them has to happen in A's key handling or elsewhere.
             this.aD.Size = new System.Drawing.Size(88, 22);
             this.aD.TabIndex = 105;
-            this.aD.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.aD.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.aD.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.aD.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xv
             // 
@@ -892,8 +892,8 @@ namespace SOLNEFEN
             this.xv.Size = new System.Drawing.Size(75, 22);
             this.xv.TabIndex = 112;
             this.xv.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.xv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // ad
             // 
@@ -928,8 +928,8 @@ namespace SOLNEFEN
             this.ae.Name = pa.sq.bH();
             this.ae.Size = new System.Drawing.Size(88, 22);
             this.ae.TabIndex = 106;
-            this.ae.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.ae.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.ae.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.ae.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xw
             // 
@@ -967,8 +967,8 @@ namespace SOLNEFEN
             this.xx.Size = new System.Drawing.Size(67, 22);
             this.xx.TabIndex = 113;
             this.xx.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.xx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaption9
             // 
@@ -981,11 +981,11 @@ namespace SOLNEFEN
             this.txbCaption9.Name = pa.sq.bi();
             this.txbCaption9.Size = new System.Drawing.Size(333, 22);
             this.txbCaption9.TabIndex = 104;
-            this.txbCaption9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCaption9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCaption9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCaption9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // The name field's Validating goes to A, while the code field next to it validates
             // through a. The two checks are different methods.
-            this.txbCaption9.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption9.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp9
             // 
@@ -996,8 +996,8 @@ namespace SOLNEFEN
             this.txbCameraIp9.Name = pa.sq.bJ();
             this.txbCameraIp9.Size = new System.Drawing.Size(132, 22);
             this.txbCameraIp9.TabIndex = 103;
-            this.txbCameraIp9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCameraIp9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCameraIp9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // Code fields at x 55 validate through a. The same a also handles txbDeviceAddress, the form's own
             // Validating, and btnRestore's Click.
             this.txbCameraIp9.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
@@ -1023,8 +1023,8 @@ namespace SOLNEFEN
             this.wh.Name = pa.sq.bK();
             this.wh.Size = new System.Drawing.Size(88, 22);
             this.wh.TabIndex = 93;
-            this.wh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wh.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wi
             // 
@@ -1047,8 +1047,8 @@ namespace SOLNEFEN
             this.wi.Size = new System.Drawing.Size(75, 22);
             this.wi.TabIndex = 100;
             this.wi.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.wi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wi.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wj
             // 
@@ -1081,8 +1081,8 @@ namespace SOLNEFEN
             this.wl.Name = pa.sq.bM();
             this.wl.Size = new System.Drawing.Size(88, 22);
             this.wl.TabIndex = 94;
-            this.wl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wm
             // 
@@ -1116,8 +1116,8 @@ namespace SOLNEFEN
             this.wn.Size = new System.Drawing.Size(67, 22);
             this.wn.TabIndex = 101;
             this.wn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.wn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaption8
             // 
@@ -1128,9 +1128,9 @@ namespace SOLNEFEN
             this.txbCaption8.Name = pa.sq.bn();
             this.txbCaption8.Size = new System.Drawing.Size(333, 22);
             this.txbCaption8.TabIndex = 92;
-            this.txbCaption8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCaption8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.txbCaption8.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCaption8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
+            this.txbCaption8.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp8
             // 
@@ -1141,8 +1141,8 @@ namespace SOLNEFEN
             this.txbCameraIp8.Name = pa.sq.bO();
             this.txbCameraIp8.Size = new System.Drawing.Size(132, 22);
             this.txbCameraIp8.TabIndex = 91;
-            this.txbCameraIp8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCameraIp8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCameraIp8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             this.txbCameraIp8.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // wq
@@ -1166,8 +1166,8 @@ namespace SOLNEFEN
             this.wt.Name = pa.sq.bP();
             this.wt.Size = new System.Drawing.Size(88, 22);
             this.wt.TabIndex = 81;
-            this.wt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wu
             // 
@@ -1190,8 +1190,8 @@ namespace SOLNEFEN
             this.wu.Size = new System.Drawing.Size(75, 22);
             this.wu.TabIndex = 88;
             this.wu.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.wu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wv
             // 
@@ -1224,8 +1224,8 @@ namespace SOLNEFEN
             this.wx.Name = pa.sq.bR();
             this.wx.Size = new System.Drawing.Size(88, 22);
             this.wx.TabIndex = 82;
-            this.wx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wx.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wx.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wy
             // 
@@ -1259,8 +1259,8 @@ namespace SOLNEFEN
             this.wz.Size = new System.Drawing.Size(67, 22);
             this.wz.TabIndex = 89;
             this.wz.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.wz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaption7
             // 
@@ -1271,9 +1271,9 @@ namespace SOLNEFEN
             this.txbCaption7.Name = pa.sq.bs();
             this.txbCaption7.Size = new System.Drawing.Size(333, 22);
             this.txbCaption7.TabIndex = 80;
-            this.txbCaption7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCaption7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.txbCaption7.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCaption7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
+            this.txbCaption7.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp7
             // 
@@ -1284,8 +1284,8 @@ namespace SOLNEFEN
             this.txbCameraIp7.Name = pa.sq.bT();
             this.txbCameraIp7.Size = new System.Drawing.Size(132, 22);
             this.txbCameraIp7.TabIndex = 79;
-            this.txbCameraIp7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCameraIp7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCameraIp7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             this.txbCameraIp7.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // xc
@@ -1309,8 +1309,8 @@ namespace SOLNEFEN
             this.xf.Name = pa.sq.bU();
             this.xf.Size = new System.Drawing.Size(88, 22);
             this.xf.TabIndex = 69;
-            this.xf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xf.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xf.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xg
             // 
@@ -1333,8 +1333,8 @@ namespace SOLNEFEN
             this.xg.Size = new System.Drawing.Size(75, 22);
             this.xg.TabIndex = 76;
             this.xg.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.xg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xh
             // 
@@ -1367,8 +1367,8 @@ namespace SOLNEFEN
             this.xj.Name = pa.sq.bW();
             this.xj.Size = new System.Drawing.Size(88, 22);
             this.xj.TabIndex = 70;
-            this.xj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xk
             // 
@@ -1402,8 +1402,8 @@ namespace SOLNEFEN
             this.xl.Size = new System.Drawing.Size(67, 22);
             this.xl.TabIndex = 77;
             this.xl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.xl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaption6
             // 
@@ -1414,9 +1414,9 @@ namespace SOLNEFEN
             this.txbCaption6.Name = pa.sq.bx();
             this.txbCaption6.Size = new System.Drawing.Size(333, 22);
             this.txbCaption6.TabIndex = 68;
-            this.txbCaption6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCaption6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.txbCaption6.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCaption6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
+            this.txbCaption6.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp6
             // 
@@ -1427,8 +1427,8 @@ namespace SOLNEFEN
             this.txbCameraIp6.Name = pa.sq.bY();
             this.txbCameraIp6.Size = new System.Drawing.Size(132, 22);
             this.txbCameraIp6.TabIndex = 67;
-            this.txbCameraIp6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCameraIp6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCameraIp6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             this.txbCameraIp6.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // Z
@@ -1452,8 +1452,8 @@ namespace SOLNEFEN
             this.z.Name = pa.sq.bZ();
             this.z.Size = new System.Drawing.Size(88, 22);
             this.z.TabIndex = 57;
-            this.z.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.z.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.z.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.z.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xq
             // 
@@ -1476,8 +1476,8 @@ namespace SOLNEFEN
             this.xq.Size = new System.Drawing.Size(75, 22);
             this.xq.TabIndex = 64;
             this.xq.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.xq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xq.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xq.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xq.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // aA
             // 
@@ -1510,8 +1510,8 @@ namespace SOLNEFEN
             this.aB.Name = pa.sq.CB();
             this.aB.Size = new System.Drawing.Size(88, 22);
             this.aB.TabIndex = 58;
-            this.aB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.aB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.aB.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.aB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // xr
             // 
@@ -1545,8 +1545,8 @@ namespace SOLNEFEN
             this.xs.Size = new System.Drawing.Size(67, 22);
             this.xs.TabIndex = 65;
             this.xs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.xs.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.xs.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.xs.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.xs.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaption5
             // 
@@ -1557,9 +1557,9 @@ namespace SOLNEFEN
             this.txbCaption5.Name = pa.sq.Cc();
             this.txbCaption5.Size = new System.Drawing.Size(333, 22);
             this.txbCaption5.TabIndex = 56;
-            this.txbCaption5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCaption5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.txbCaption5.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCaption5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
+            this.txbCaption5.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp5
             // 
@@ -1570,8 +1570,8 @@ namespace SOLNEFEN
             this.txbCameraIp5.Name = pa.sq.CD();
             this.txbCameraIp5.Size = new System.Drawing.Size(132, 22);
             this.txbCameraIp5.TabIndex = 55;
-            this.txbCameraIp5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCameraIp5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCameraIp5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             this.txbCameraIp5.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // vg
@@ -1595,8 +1595,8 @@ namespace SOLNEFEN
             this.vj.Name = pa.sq.CE();
             this.vj.Size = new System.Drawing.Size(88, 22);
             this.vj.TabIndex = 45;
-            this.vj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vk
             // 
@@ -1619,8 +1619,8 @@ namespace SOLNEFEN
             this.vk.Size = new System.Drawing.Size(75, 22);
             this.vk.TabIndex = 52;
             this.vk.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.vk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vk.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vk.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vl
             // 
@@ -1653,8 +1653,8 @@ namespace SOLNEFEN
             this.vn.Name = pa.sq.CG();
             this.vn.Size = new System.Drawing.Size(88, 22);
             this.vn.TabIndex = 46;
-            this.vn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vo
             // 
@@ -1688,8 +1688,8 @@ namespace SOLNEFEN
             this.vp.Size = new System.Drawing.Size(67, 22);
             this.vp.TabIndex = 53;
             this.vp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.vp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vp.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vp.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaption4
             // 
@@ -1700,9 +1700,9 @@ namespace SOLNEFEN
             this.txbCaption4.Name = pa.sq.Ch();
             this.txbCaption4.Size = new System.Drawing.Size(333, 22);
             this.txbCaption4.TabIndex = 44;
-            this.txbCaption4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCaption4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.txbCaption4.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCaption4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
+            this.txbCaption4.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp4
             // 
@@ -1713,8 +1713,8 @@ namespace SOLNEFEN
             this.txbCameraIp4.Name = pa.sq.CI();
             this.txbCameraIp4.Size = new System.Drawing.Size(132, 22);
             this.txbCameraIp4.TabIndex = 43;
-            this.txbCameraIp4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCameraIp4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCameraIp4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             this.txbCameraIp4.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // vs
@@ -1738,8 +1738,8 @@ namespace SOLNEFEN
             this.vv.Name = pa.sq.CJ();
             this.vv.Size = new System.Drawing.Size(88, 22);
             this.vv.TabIndex = 33;
-            this.vv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vv.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vw
             // 
@@ -1762,8 +1762,8 @@ namespace SOLNEFEN
             this.vw.Size = new System.Drawing.Size(75, 22);
             this.vw.TabIndex = 40;
             this.vw.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.vw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vw.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vw.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vx
             // 
@@ -1796,8 +1796,8 @@ namespace SOLNEFEN
             this.vz.Name = pa.sq.CL();
             this.vz.Size = new System.Drawing.Size(88, 22);
             this.vz.TabIndex = 34;
-            this.vz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vz.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // wa
             // 
@@ -1831,8 +1831,8 @@ namespace SOLNEFEN
             this.wb.Size = new System.Drawing.Size(67, 22);
             this.wb.TabIndex = 41;
             this.wb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.wb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.wb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.wb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.wb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaption3
             // 
@@ -1843,9 +1843,9 @@ namespace SOLNEFEN
             this.txbCaption3.Name = pa.sq.Cm();
             this.txbCaption3.Size = new System.Drawing.Size(333, 22);
             this.txbCaption3.TabIndex = 32;
-            this.txbCaption3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCaption3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.txbCaption3.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCaption3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
+            this.txbCaption3.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp3
             // 
@@ -1856,8 +1856,8 @@ namespace SOLNEFEN
             this.txbCameraIp3.Name = pa.sq.CN();
             this.txbCameraIp3.Size = new System.Drawing.Size(132, 22);
             this.txbCameraIp3.TabIndex = 31;
-            this.txbCameraIp3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCameraIp3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCameraIp3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             this.txbCameraIp3.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // uu
@@ -1881,8 +1881,8 @@ namespace SOLNEFEN
             this.ux.Name = pa.sq.CO();
             this.ux.Size = new System.Drawing.Size(88, 22);
             this.ux.TabIndex = 21;
-            this.ux.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.ux.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.ux.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.ux.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // uy
             // 
@@ -1905,8 +1905,8 @@ namespace SOLNEFEN
             this.uy.Size = new System.Drawing.Size(75, 22);
             this.uy.TabIndex = 28;
             this.uy.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.uy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.uy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.uy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.uy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // uz
             // 
@@ -1939,8 +1939,8 @@ namespace SOLNEFEN
             this.vb.Name = pa.sq.CQ();
             this.vb.Size = new System.Drawing.Size(88, 22);
             this.vb.TabIndex = 22;
-            this.vb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vb.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vb.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // vc
             // 
@@ -1974,8 +1974,8 @@ namespace SOLNEFEN
             this.vd.Size = new System.Drawing.Size(67, 22);
             this.vd.TabIndex = 29;
             this.vd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.vd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.vd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.vd.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.vd.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaption2
             // 
@@ -1986,9 +1986,9 @@ namespace SOLNEFEN
             this.txbCaption2.Name = pa.sq.Cr();
             this.txbCaption2.Size = new System.Drawing.Size(333, 22);
             this.txbCaption2.TabIndex = 20;
-            this.txbCaption2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCaption2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.txbCaption2.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCaption2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
+            this.txbCaption2.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp2
             // 
@@ -1999,8 +1999,8 @@ namespace SOLNEFEN
             this.txbCameraIp2.Name = pa.sq.CS();
             this.txbCameraIp2.Size = new System.Drawing.Size(132, 22);
             this.txbCameraIp2.TabIndex = 19;
-            this.txbCameraIp2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCameraIp2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCameraIp2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             this.txbCameraIp2.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // ut
@@ -2036,8 +2036,8 @@ namespace SOLNEFEN
             this.un.Name = pa.sq.Ct();
             this.un.Size = new System.Drawing.Size(88, 22);
             this.un.TabIndex = 9;
-            this.un.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.un.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.un.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.un.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // up
             // 
@@ -2060,8 +2060,8 @@ namespace SOLNEFEN
             this.up.Size = new System.Drawing.Size(75, 22);
             this.up.TabIndex = 16;
             this.up.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.up.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.up.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.up.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.up.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // uo
             // 
@@ -2094,8 +2094,8 @@ namespace SOLNEFEN
             this.ul.Name = pa.sq.Cv();
             this.ul.Size = new System.Drawing.Size(88, 22);
             this.ul.TabIndex = 10;
-            this.ul.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.ul.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.ul.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.ul.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // uk
             // 
@@ -2129,8 +2129,8 @@ namespace SOLNEFEN
             this.uj.Size = new System.Drawing.Size(67, 22);
             this.uj.TabIndex = 17;
             this.uj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.uj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.uj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.uj.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             // 
             // txbCaption1
             // 
@@ -2141,9 +2141,9 @@ namespace SOLNEFEN
             this.txbCaption1.Name = pa.sq.CX();
             this.txbCaption1.Size = new System.Drawing.Size(333, 22);
             this.txbCaption1.TabIndex = 8;
-            this.txbCaption1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCaption1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
-            this.txbCaption1.Validating += new System.ComponentModel.CancelEventHandler(this.txb_c_Validating);
+            this.txbCaption1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCaption1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
+            this.txbCaption1.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp1
             // 
@@ -2154,8 +2154,8 @@ namespace SOLNEFEN
             this.txbCameraIp1.Name = pa.sq.Cx();
             this.txbCameraIp1.Size = new System.Drawing.Size(132, 22);
             this.txbCameraIp1.TabIndex = 7;
-            this.txbCameraIp1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMain_KeyDown);
-            this.txbCameraIp1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
+            this.txbCameraIp1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
+            this.txbCameraIp1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
             this.txbCameraIp1.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // errorProvider
@@ -2231,7 +2231,7 @@ namespace SOLNEFEN
             this.cbApplyToAll.TabIndex = 116;
             // cbApplyToAll reacts on TextChanged, so handler c fires on every change of selection, including
             // changes made from code.
-            this.cbApplyToAll.TextChanged += new System.EventHandler(this.change_lanugage);
+            this.cbApplyToAll.TextChanged += new System.EventHandler(this.cbApplyToAll_TextChanged);
             // 
             // yk
             // 
@@ -2406,7 +2406,7 @@ namespace SOLNEFEN
             this.za.TabIndex = 8;
             // Every yi combo runs D on Validated, which fires only after validation passes and
             // focus leaves the combo. It does not fire while the selection is still changing.
-            this.za.Validated += new System.EventHandler(this.normal_lanugage);
+            this.za.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zb
             // 
@@ -2417,7 +2417,7 @@ namespace SOLNEFEN
             this.zb.Name = pa.sq.cR();
             this.zb.Size = new System.Drawing.Size(79, 23);
             this.zb.TabIndex = 7;
-            this.zb.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zb.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zc
             // 
@@ -2428,7 +2428,7 @@ namespace SOLNEFEN
             this.zc.Name = pa.sq.cr();
             this.zc.Size = new System.Drawing.Size(79, 23);
             this.zc.TabIndex = 14;
-            this.zc.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zc.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zd
             // 
@@ -2439,7 +2439,7 @@ namespace SOLNEFEN
             this.zd.Name = pa.sq.cS();
             this.zd.Size = new System.Drawing.Size(79, 23);
             this.zd.TabIndex = 6;
-            this.zd.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zd.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // ze
             // 
@@ -2450,7 +2450,7 @@ namespace SOLNEFEN
             this.ze.Name = pa.sq.cs();
             this.ze.Size = new System.Drawing.Size(79, 23);
             this.ze.TabIndex = 13;
-            this.ze.Validated += new System.EventHandler(this.normal_lanugage);
+            this.ze.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zf
             // 
@@ -2461,7 +2461,7 @@ namespace SOLNEFEN
             this.zf.Name = pa.sq.cT();
             this.zf.Size = new System.Drawing.Size(79, 23);
             this.zf.TabIndex = 5;
-            this.zf.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zf.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zg
             // 
@@ -2472,7 +2472,7 @@ namespace SOLNEFEN
             this.zg.Name = pa.sq.ct();
             this.zg.Size = new System.Drawing.Size(79, 23);
             this.zg.TabIndex = 12;
-            this.zg.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zg.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zh
             // 
@@ -2483,7 +2483,7 @@ namespace SOLNEFEN
             this.zh.Name = pa.sq.cU();
             this.zh.Size = new System.Drawing.Size(79, 23);
             this.zh.TabIndex = 4;
-            this.zh.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zh.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zi
             // 
@@ -2494,7 +2494,7 @@ namespace SOLNEFEN
             this.zi.Name = pa.sq.cu();
             this.zi.Size = new System.Drawing.Size(79, 23);
             this.zi.TabIndex = 11;
-            this.zi.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zi.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zj
             // 
@@ -2505,7 +2505,7 @@ namespace SOLNEFEN
             this.zj.Name = pa.sq.cV();
             this.zj.Size = new System.Drawing.Size(79, 23);
             this.zj.TabIndex = 3;
-            this.zj.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zj.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zk
             // 
@@ -2516,7 +2516,7 @@ namespace SOLNEFEN
             this.zk.Name = pa.sq.cv();
             this.zk.Size = new System.Drawing.Size(79, 23);
             this.zk.TabIndex = 10;
-            this.zk.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zk.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zl
             // 
@@ -2527,7 +2527,7 @@ namespace SOLNEFEN
             this.zl.Name = pa.sq.cW();
             this.zl.Size = new System.Drawing.Size(79, 23);
             this.zl.TabIndex = 2;
-            this.zl.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zl.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zm
             // 
@@ -2538,7 +2538,7 @@ namespace SOLNEFEN
             this.zm.Name = pa.sq.cw();
             this.zm.Size = new System.Drawing.Size(79, 23);
             this.zm.TabIndex = 9;
-            this.zm.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zm.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zn
             // 
@@ -2549,7 +2549,7 @@ namespace SOLNEFEN
             this.zn.Name = pa.sq.cX();
             this.zn.Size = new System.Drawing.Size(79, 23);
             this.zn.TabIndex = 1;
-            this.zn.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zn.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zo
             // 
@@ -2560,7 +2560,7 @@ namespace SOLNEFEN
             this.zo.Name = pa.sq.cx();
             this.zo.Size = new System.Drawing.Size(79, 23);
             this.zo.TabIndex = 0;
-            this.zo.Validated += new System.EventHandler(this.normal_lanugage);
+            this.zo.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // xz
             // 
@@ -2709,7 +2709,7 @@ namespace SOLNEFEN
             this.zw.TabIndex = 11;
             // Every combo in zv validates through B. B is also the Click handler of btnBackup, so there
             // are separate Validating and Click overloads.
-            this.zw.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.zw.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // zx
             // 
@@ -2720,7 +2720,7 @@ namespace SOLNEFEN
             this.zx.Name = pa.sq.Dk();
             this.zx.Size = new System.Drawing.Size(53, 23);
             this.zx.TabIndex = 32;
-            this.zx.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.zx.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // zy
             // 
@@ -2731,7 +2731,7 @@ namespace SOLNEFEN
             this.zy.Name = pa.sq.DL();
             this.zy.Size = new System.Drawing.Size(53, 23);
             this.zy.TabIndex = 17;
-            this.zy.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.zy.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // zz
             // 
@@ -2742,7 +2742,7 @@ namespace SOLNEFEN
             this.zz.Name = pa.sq.Dl();
             this.zz.Size = new System.Drawing.Size(53, 23);
             this.zz.TabIndex = 23;
-            this.zz.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.zz.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aaa
             // 
@@ -2753,7 +2753,7 @@ namespace SOLNEFEN
             this.aaa.Name = pa.sq.DM();
             this.aaa.Size = new System.Drawing.Size(53, 23);
             this.aaa.TabIndex = 27;
-            this.aaa.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aaa.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aab
             // 
@@ -2764,7 +2764,7 @@ namespace SOLNEFEN
             this.aab.Name = pa.sq.Dm();
             this.aab.Size = new System.Drawing.Size(53, 23);
             this.aab.TabIndex = 28;
-            this.aab.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aab.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aac
             // 
@@ -2775,7 +2775,7 @@ namespace SOLNEFEN
             this.aac.Name = pa.sq.DN();
             this.aac.Size = new System.Drawing.Size(53, 23);
             this.aac.TabIndex = 29;
-            this.aac.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aac.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aad
             // 
@@ -2786,7 +2786,7 @@ namespace SOLNEFEN
             this.aad.Name = pa.sq.Dn();
             this.aad.Size = new System.Drawing.Size(53, 23);
             this.aad.TabIndex = 14;
-            this.aad.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aad.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aae
             // 
@@ -2797,7 +2797,7 @@ namespace SOLNEFEN
             this.aae.Name = pa.sq.DO();
             this.aae.Size = new System.Drawing.Size(53, 23);
             this.aae.TabIndex = 20;
-            this.aae.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aae.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aaf
             // 
@@ -2808,7 +2808,7 @@ namespace SOLNEFEN
             this.aaf.Name = pa.sq.Do();
             this.aaf.Size = new System.Drawing.Size(53, 23);
             this.aaf.TabIndex = 7;
-            this.aaf.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aaf.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aag
             // 
@@ -2819,7 +2819,7 @@ namespace SOLNEFEN
             this.aag.Name = pa.sq.DP();
             this.aag.Size = new System.Drawing.Size(53, 23);
             this.aag.TabIndex = 3;
-            this.aag.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aag.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aah
             // 
@@ -2830,7 +2830,7 @@ namespace SOLNEFEN
             this.aah.Name = pa.sq.Dp();
             this.aah.Size = new System.Drawing.Size(53, 23);
             this.aah.TabIndex = 10;
-            this.aah.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aah.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aai
             // 
@@ -2841,7 +2841,7 @@ namespace SOLNEFEN
             this.aai.Name = pa.sq.DQ();
             this.aai.Size = new System.Drawing.Size(53, 23);
             this.aai.TabIndex = 31;
-            this.aai.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aai.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aaj
             // 
@@ -2852,7 +2852,7 @@ namespace SOLNEFEN
             this.aaj.Name = pa.sq.Dq();
             this.aaj.Size = new System.Drawing.Size(53, 23);
             this.aaj.TabIndex = 16;
-            this.aaj.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aaj.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aak
             // 
@@ -2863,7 +2863,7 @@ namespace SOLNEFEN
             this.aak.Name = pa.sq.DR();
             this.aak.Size = new System.Drawing.Size(53, 23);
             this.aak.TabIndex = 22;
-            this.aak.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aak.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aal
             // 
@@ -2874,7 +2874,7 @@ namespace SOLNEFEN
             this.aal.Name = pa.sq.Dr();
             this.aal.Size = new System.Drawing.Size(53, 23);
             this.aal.TabIndex = 30;
-            this.aal.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aal.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aam
             // 
@@ -2885,7 +2885,7 @@ namespace SOLNEFEN
             this.aam.Name = pa.sq.DS();
             this.aam.Size = new System.Drawing.Size(53, 23);
             this.aam.TabIndex = 15;
-            this.aam.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aam.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aan
             // 
@@ -2896,7 +2896,7 @@ namespace SOLNEFEN
             this.aan.Name = pa.sq.Ds();
             this.aan.Size = new System.Drawing.Size(53, 23);
             this.aan.TabIndex = 21;
-            this.aan.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aan.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aao
             // 
@@ -2907,7 +2907,7 @@ namespace SOLNEFEN
             this.aao.Name = pa.sq.DT();
             this.aao.Size = new System.Drawing.Size(53, 23);
             this.aao.TabIndex = 6;
-            this.aao.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aao.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aap
             // 
@@ -2918,7 +2918,7 @@ namespace SOLNEFEN
             this.aap.Name = pa.sq.Dt();
             this.aap.Size = new System.Drawing.Size(53, 23);
             this.aap.TabIndex = 24;
-            this.aap.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aap.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aaq
             // 
@@ -2929,7 +2929,7 @@ namespace SOLNEFEN
             this.aaq.Name = pa.sq.DU();
             this.aaq.Size = new System.Drawing.Size(53, 23);
             this.aaq.TabIndex = 2;
-            this.aaq.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aaq.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aar
             // 
@@ -2940,7 +2940,7 @@ namespace SOLNEFEN
             this.aar.Name = pa.sq.Du();
             this.aar.Size = new System.Drawing.Size(53, 23);
             this.aar.TabIndex = 25;
-            this.aar.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aar.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aas
             // 
@@ -2951,7 +2951,7 @@ namespace SOLNEFEN
             this.aas.Name = pa.sq.DV();
             this.aas.Size = new System.Drawing.Size(53, 23);
             this.aas.TabIndex = 9;
-            this.aas.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aas.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aat
             // 
@@ -2962,7 +2962,7 @@ namespace SOLNEFEN
             this.aat.Name = pa.sq.Dv();
             this.aat.Size = new System.Drawing.Size(53, 23);
             this.aat.TabIndex = 26;
-            this.aat.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aat.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aau
             // 
@@ -2973,7 +2973,7 @@ namespace SOLNEFEN
             this.aau.Name = pa.sq.DW();
             this.aau.Size = new System.Drawing.Size(53, 23);
             this.aau.TabIndex = 13;
-            this.aau.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aau.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aav
             // 
@@ -2984,7 +2984,7 @@ namespace SOLNEFEN
             this.aav.Name = pa.sq.Dw();
             this.aav.Size = new System.Drawing.Size(53, 23);
             this.aav.TabIndex = 19;
-            this.aav.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aav.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aaw
             // 
@@ -2995,7 +2995,7 @@ namespace SOLNEFEN
             this.aaw.Name = pa.sq.DX();
             this.aaw.Size = new System.Drawing.Size(53, 23);
             this.aaw.TabIndex = 5;
-            this.aaw.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aaw.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aax
             // 
@@ -3006,7 +3006,7 @@ namespace SOLNEFEN
             this.aax.Name = pa.sq.Dx();
             this.aax.Size = new System.Drawing.Size(53, 23);
             this.aax.TabIndex = 1;
-            this.aax.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aax.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aay
             // 
@@ -3017,7 +3017,7 @@ namespace SOLNEFEN
             this.aay.Name = pa.sq.DY();
             this.aay.Size = new System.Drawing.Size(53, 23);
             this.aay.TabIndex = 8;
-            this.aay.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aay.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aaz
             // 
@@ -3035,7 +3035,7 @@ namespace SOLNEFEN
             this.aaz.Name = pa.sq.DZ();
             this.aaz.Size = new System.Drawing.Size(121, 54);
             this.aaz.TabIndex = 12;
-            this.aaz.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aaz.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // aba
             // 
@@ -3048,7 +3048,7 @@ namespace SOLNEFEN
             this.aba.Name = pa.sq.Dz();
             this.aba.Size = new System.Drawing.Size(121, 54);
             this.aba.TabIndex = 18;
-            this.aba.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.aba.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // abb
             // 
@@ -3059,7 +3059,7 @@ namespace SOLNEFEN
             this.abb.Name = pa.sq.dA();
             this.abb.Size = new System.Drawing.Size(53, 23);
             this.abb.TabIndex = 4;
-            this.abb.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.abb.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // abc
             // 
@@ -3072,7 +3072,7 @@ namespace SOLNEFEN
             this.abc.TabIndex = 0;
             // abc is TabIndex 0 in zv and sits at x 12; its row partner aaq at y 89 is TabIndex 2.
             // So Tab moves down and right in an interleaved order, not strictly left to right.
-            this.abc.Validating += new System.ComponentModel.CancelEventHandler(this.comboBox2_Validating);
+            this.abc.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // abd
             // 
@@ -3425,7 +3425,7 @@ namespace SOLNEFEN
             this.btnSetClockFromPc.TabIndex = 9;
             this.btnSetClockFromPc.Text = pa.sq.EF();
             this.btnSetClockFromPc.UseVisualStyleBackColor = true;
-            this.btnSetClockFromPc.Click += new System.EventHandler(this.btnGetSet_Click);
+            this.btnSetClockFromPc.Click += new System.EventHandler(this.btnSetClockFromPc_Click);
             // 
             // acj
             // 
@@ -3497,7 +3497,7 @@ namespace SOLNEFEN
             this.btnRunShellStep.Text = pa.sq.EM();
             this.btnRunShellStep.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.btnRunShellStep.UseVisualStyleBackColor = true;
-            this.btnRunShellStep.Click += new System.EventHandler(this.btnRead_Click);
+            this.btnRunShellStep.Click += new System.EventHandler(this.btnRunShellStep_Click);
             // 
             // cbClockSecond
             // 
@@ -3582,7 +3582,7 @@ namespace SOLNEFEN
             // btnReadDeviceClock and btnLoadConfig show the same pa.sq.Er() caption but call different handlers (i and C).
             this.btnReadDeviceClock.Text = pa.sq.Er();
             this.btnReadDeviceClock.UseVisualStyleBackColor = true;
-            this.btnReadDeviceClock.Click += new System.EventHandler(this.btnMenu_Click);
+            this.btnReadDeviceClock.Click += new System.EventHandler(this.btnReadDeviceClock_Click);
             // 
             // btnSetClockFromLists
             // 
@@ -3593,7 +3593,7 @@ namespace SOLNEFEN
             this.btnSetClockFromLists.TabIndex = 4;
             this.btnSetClockFromLists.Text = pa.sq.Es();
             this.btnSetClockFromLists.UseVisualStyleBackColor = true;
-            this.btnSetClockFromLists.Click += new System.EventHandler(this.btnApply_Click);
+            this.btnSetClockFromLists.Click += new System.EventHandler(this.btnSetClockFromLists_Click);
             // 
             // aR
             // 
@@ -3968,7 +3968,7 @@ namespace SOLNEFEN
             this.btnSaveConfig.TabIndex = 4;
             this.btnSaveConfig.Text = pa.sq.eq();
             this.btnSaveConfig.UseVisualStyleBackColor = true;
-            this.btnSaveConfig.Click += new System.EventHandler(this.button_manual_Click);
+            this.btnSaveConfig.Click += new System.EventHandler(this.btnSaveConfig_Click);
             // 
             // btnLoadConfig
             // 
@@ -3979,7 +3979,7 @@ namespace SOLNEFEN
             this.btnLoadConfig.TabIndex = 3;
             this.btnLoadConfig.Text = pa.sq.Er();
             this.btnLoadConfig.UseVisualStyleBackColor = true;
-            this.btnLoadConfig.Click += new System.EventHandler(this.load_event);
+            this.btnLoadConfig.Click += new System.EventHandler(this.btnLoadConfig_Click);
             // 
             // lvSavedConfigs
             // 
@@ -4006,8 +4006,8 @@ namespace SOLNEFEN
             this.lvSavedConfigs.TabIndex = 236;
             this.lvSavedConfigs.UseCompatibleStateImageBehavior = false;
             this.lvSavedConfigs.View = System.Windows.Forms.View.Details;
-            this.lvSavedConfigs.Click += new System.EventHandler(this.listView1_DoubleClick);
-            this.lvSavedConfigs.ColumnWidthChanged += new System.Windows.Forms.ColumnWidthChangedEventHandler(this.list_column2_changed);
+            this.lvSavedConfigs.Click += new System.EventHandler(this.lvSavedConfigs_Click);
+            this.lvSavedConfigs.ColumnWidthChanged += new System.Windows.Forms.ColumnWidthChangedEventHandler(this.lvSavedConfigs_ColumnWidthChanged);
             // 
             // colHidden
             // 
@@ -4260,7 +4260,7 @@ namespace SOLNEFEN
             this.btnBackup.Text = pa.sq.du();
             this.btnBackup.UseVisualStyleBackColor = true;
             // btnBackup and btnRestore are the two large top-right buttons, at 168x46.
-            this.btnBackup.Click += new System.EventHandler(this.tsmRegister_Click);
+            this.btnBackup.Click += new System.EventHandler(this.btnBackup_Click);
             // 
             // btnRestore
             // 
@@ -4271,7 +4271,7 @@ namespace SOLNEFEN
             this.btnRestore.TabIndex = 265;
             this.btnRestore.Text = pa.sq.dt();
             this.btnRestore.UseVisualStyleBackColor = true;
-            this.btnRestore.Click += new System.EventHandler(this.tsmDownload_Click);
+            this.btnRestore.Click += new System.EventHandler(this.btnRestore_Click);
             // 
             // btnOnvif
             // 

@@ -67,12 +67,12 @@ namespace SOLNEFEN
         	setdeviceiptext();
             // The progress task starts before connecting so that feedback runs while the blocking
             // download happens on this thread.
-            Task.Factory.StartNew(TaskAction);           
+            Task.Factory.StartNew(ShowBackupProgress);           
             // The connection info is built before the download, from the address in txbDeviceAddress.Text and
-            // the stored credentials te and tf.
-            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf);
+            // the stored credentials USERNAME and Pass.
+            ConnectionInfo = new PasswordConnectionInfo(txbDeviceAddress.Text, USERNAME, Pass);
             // A 10 s timeout limits how long a connect attempt can hang.
-            ta.Timeout = TimeSpan.FromSeconds(10);
+            ConnectionInfo.Timeout = TimeSpan.FromSeconds(10);
 
 
             GetConfigurationFiles();
@@ -87,19 +87,19 @@ namespace SOLNEFEN
                 catch (Exception)
                 {
                     bolinputend = true;
-                    this.Invoke((Action)viewprogressbar2);
+                    this.Invoke((Action)ShowBackupFailed);
                 }
             }
 
-            if (ti)
+            if (isDownFinsh)
             {
-                tb = true;
+                connectionStatus = true;
 
             }
             setreadytext();
         }
 
-        private void TaskAction()
+        private void ShowBackupProgress()
         {
             StringBuilder output = new StringBuilder();
             // The progress loop runs in cycles of five 800 ms ticks, about 4 s per cycle, and
@@ -158,16 +158,16 @@ namespace SOLNEFEN
             lvSavedConfigs.Enabled = false;
         }
 
-        void viewEdge()
+        void LoadSavedConfiguration()
         {
             Control[] ctl;
         	setdeviceiptext();
         	try
             {
-                // tg and th are taken from txbConfigNumber.Text. th adds a fixed suffix and forms the folder
+                // titleName and configFolder are taken from txbConfigNumber.Text. configFolder adds a fixed suffix and forms the folder
                 // segment placed between defaultpath and each file name below.
-                tg = txbConfigNumber.Text;
-                th = txbConfigNumber.Text + pa.sq.aV();
+                titleName = txbConfigNumber.Text;
+                configFolder = txbConfigNumber.Text + pa.sq.aV();
             }
             catch (Exception)
             {
@@ -177,14 +177,14 @@ namespace SOLNEFEN
 
             // The connection info and the control lookup are cleared so that nothing from an
             // earlier run carries over.
-            ta = null;
+            ConnectionInfo = null;
             ctl = null;
             
-            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf);
+            ConnectionInfo = new PasswordConnectionInfo(txbDeviceAddress.Text, USERNAME, Pass);
                     try
                     {
-                        byte[] file = File.ReadAllBytes(defaultpath + th + PCIDpath);
-                        byte[] file2 = File.ReadAllBytes(defaultpath + th + cameraIDpath);
+                        byte[] file = File.ReadAllBytes(defaultpath + configFolder + PCIDpath);
+                        byte[] file2 = File.ReadAllBytes(defaultpath + configFolder + cameraIDpath);
                         int sizecam = Marshal.SizeOf(typeof(camera_setting));
                         int sizecam2 = Marshal.SizeOf(typeof(camera_setting2));
                         for (int i = 0; i < 9; i++)
@@ -193,8 +193,8 @@ namespace SOLNEFEN
                             // i starts at byte i * size. A file shorter than nine records gives a
                             // short slice for the last ones, and any resulting exception is
                             // swallowed so the rest of the form still loads.
-                            tt[i] = BytesToStructure<camera_setting>((file.Skip(i * sizecam).Take(sizecam)).ToArray());
-                            tu[i] = BytesToStructure<camera_setting2>((file2.Skip(i * sizecam2).Take(sizecam2)).ToArray());
+                            cameraSettings[i] = BytesToStructure<camera_setting>((file.Skip(i * sizecam).Take(sizecam)).ToArray());
+                            cameraSettings2[i] = BytesToStructure<camera_setting2>((file2.Skip(i * sizecam2).Take(sizecam2)).ToArray());
                         }
                         reloadCameraSetting();
 
@@ -205,16 +205,16 @@ namespace SOLNEFEN
                     try
                     {
                         Dictionary<string, string> mydic = new Dictionary<string, string>();
-                        using (StreamReader sr = new StreamReader(defaultpath + th + iosettingpath, false))
+                        using (StreamReader sr = new StreamReader(defaultpath + configFolder + iosettingpath, false))
                         {
                             mydic.Add(pa.sq.x(), pa.sq.I());
                             mydic.Add(pa.sq.Y(), pa.sq.H());
                             // The file is split on '\n' only, so a line ending in "\r\n" keeps its
                             // '\r' in its last field. The number of comma fields in line 0 decides
                             // how many numbered combo boxes, 1..n, are looked up.
-                            tc = sr.ReadToEnd().Split('\n');
-                            td = tc[0].Split(',');
-                            for (int i = 0; i < td.Length; i++)
+                            arrLine = sr.ReadToEnd().Split('\n');
+                            arrColumn = arrLine[0].Split(',');
+                            for (int i = 0; i < arrColumn.Length; i++)
                             {
                                 // Controls.Find searches all nested containers. If no control has
                                 // this name, ctl[0] throws, and the outer catch then reports the
@@ -244,8 +244,8 @@ namespace SOLNEFEN
                             // row number followed by the column number.
                             for (int i = 1; i < 7; i++)
                             {
-                                td = tc[i].Split(',');
-                                for (int j = 0; j < td.Length; j++)
+                                arrColumn = arrLine[i].Split(',');
+                                for (int j = 0; j < arrColumn.Length; j++)
                                 {
                                     ctl = Controls.Find(pa.sq.Z() + i + pa.sq.z() + (j + 1), true);
                                     this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -259,8 +259,8 @@ namespace SOLNEFEN
                             mydic.Add(pa.sq.aa(), pa.sq.I());
                             mydic.Add(pa.sq.aB(), pa.sq.J());
                             mydic.Add(pa.sq.ab(), pa.sq.K());
-                            td = tc[7].Split(',');
-                            for (int i = 0; i < td.Length; i++)
+                            arrColumn = arrLine[7].Split(',');
+                            for (int i = 0; i < arrColumn.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aC(), true);
                                 this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -272,8 +272,8 @@ namespace SOLNEFEN
                             mydic.Add(pa.sq.ac(), pa.sq.H());
                             mydic.Add(pa.sq.aD(), pa.sq.I());
                             mydic.Add(pa.sq.ad(), pa.sq.J());
-                            td = tc[8].Split(',');
-                            for (int i = 0; i < td.Length; i++)
+                            arrColumn = arrLine[8].Split(',');
+                            for (int i = 0; i < arrColumn.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aE(), true);
                                this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -284,8 +284,8 @@ namespace SOLNEFEN
                             mydic.Clear();
                             mydic.Add(pa.sq.aA(), pa.sq.H());
                             mydic.Add(pa.sq.ae(), pa.sq.I());
-                            td = tc[9].Split(',');
-                            for (int i = 0; i < td.Length; i++)
+                            arrColumn = arrLine[9].Split(',');
+                            for (int i = 0; i < arrColumn.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aF(), true);
                                 this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic,null)));
@@ -296,8 +296,8 @@ namespace SOLNEFEN
                             mydic.Clear();
                             mydic.Add(pa.sq.af(), pa.sq.H());
                             mydic.Add(pa.sq.aG(), pa.sq.I());
-                            td = tc[10].Split(',');
-                            for (int i = 0; i < td.Length; i++)
+                            arrColumn = arrLine[10].Split(',');
+                            for (int i = 0; i < arrColumn.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.ag(), true);
                                 this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -307,7 +307,7 @@ namespace SOLNEFEN
                             }
                             mydic.Clear();
                         }
-                        using (StreamReader sr = new StreamReader(defaultpath + th + plcsettingpath, false))
+                        using (StreamReader sr = new StreamReader(defaultpath + configFolder + plcsettingpath, false))
                         {
                             mydic.Add(pa.sq.g(), pa.sq.H());
                             mydic.Add(pa.sq.h(), pa.sq.I());
@@ -325,15 +325,15 @@ namespace SOLNEFEN
                             mydic.Add(pa.sq.t(), pa.sq.U());
                             mydic.Add(pa.sq.u(), pa.sq.V());
                             mydic.Add(pa.sq.v(), pa.sq.W());
-                            tc = sr.ReadToEnd().Split('\n');
+                            arrLine = sr.ReadToEnd().Split('\n');
                             int j;
                             // Length - 1 skips the empty piece left after a trailing newline. For
                             // example, "a\nb\n" splits into three pieces, and only the first two
                             // are read.
-                            for (int i = 0; i < tc.Length - 1; i++)
+                            for (int i = 0; i < arrLine.Length - 1; i++)
                             {
-                                td = tc[i].Split(',');
-                                for (j = 0; j < td.Length; j++)
+                                arrColumn = arrLine[i].Split(',');
+                                for (j = 0; j < arrColumn.Length; j++)
                                 {
                                     ctl = Controls.Find(pa.sq.w(), true);
                                     this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -344,39 +344,39 @@ namespace SOLNEFEN
                             }
                             mydic.Clear();
                         }
-                        using (StreamReader sr = new StreamReader(defaultpath + th + configpath, false))
+                        using (StreamReader sr = new StreamReader(defaultpath + configFolder + configpath, false))
                         {
                             // This builds 100 choices. Entry 0 pairs one fixed label with one
                             // fixed value, and entries 1 to 99 map each number to itself.
-                            string[] dic = new string[100];
-                            string[] dic2 = new string[100];
-                            for (int i = 0; i <= dic2.Length - 1; i++)
+                            string[] choiceKeys = new string[100];
+                            string[] choiceValues = new string[100];
+                            for (int i = 0; i <= choiceValues.Length - 1; i++)
                             {
                                 if (i == 0)
                                 {
-                                    dic2[i] = pa.sq.H();
-                                    dic[i] = pa.sq.ah();
+                                    choiceValues[i] = pa.sq.H();
+                                    choiceKeys[i] = pa.sq.ah();
                                 }
                                 else
                                 {
-                                    dic2[i] = i.ToString();
-                                    dic[i] = i.ToString();
+                                    choiceValues[i] = i.ToString();
+                                    choiceKeys[i] = i.ToString();
                                 }
                             }
-                            for (int i = 0; i < dic.Length; i++)
+                            for (int i = 0; i < choiceKeys.Length; i++)
                             {
                                 // The indexer is used instead of Add, so a key that repeats
                                 // overwrites the earlier entry instead of throwing.
-                                mydic[dic[i]] = dic2[i];
+                                mydic[choiceKeys[i]] = choiceValues[i];
                             }
-                            tc = sr.ReadToEnd().Split('\n');
+                            arrLine = sr.ReadToEnd().Split('\n');
                             // The last 16 lines of this file are not used for camera IP rows. A
                             // file of 20 lines fills rows 1 to 4, and a file with 16 lines or
                             // fewer fills none.
-                            for (int i = 0; i < tc.Length - 16; i++)
+                            for (int i = 0; i < arrLine.Length - 16; i++)
                             {
-                                td = tc[i].Split(',');
-                                for (int j = 0; j < td.Length; j++)
+                                arrColumn = arrLine[i].Split(',');
+                                for (int j = 0; j < arrColumn.Length; j++)
                                 {
                                     ctl = Controls.Find(pa.sq.aI() + (i + 1), true);
                                     this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -388,25 +388,25 @@ namespace SOLNEFEN
                             // The handler is detached while the data source is swapped and the
                             // selection is cleared, so the rebinding does not fire
                             // UserInfoCancel1. It is attached again afterwards.
-                            cbApplyToAll.TextChanged -= change_lanugage;
+                            cbApplyToAll.TextChanged -= cbApplyToAll_TextChanged;
                             this.Invoke((Action)(() => cbApplyToAll.DataSource = new BindingSource(mydic, null)));
                             this.Invoke((Action)ComboDisplay2);
                             this.Invoke((Action)ComboValue2);
                             // SelectedIndex -1 leaves the box with no choice selected after
                             // binding, instead of showing the first entry.
                             this.Invoke((Action)ComboIndex2);
-                            cbApplyToAll.TextChanged += change_lanugage;
+                            cbApplyToAll.TextChanged += cbApplyToAll_TextChanged;
                             mydic.Clear();
                         }
 
 
-                        using (StreamReader sr = new StreamReader(defaultpath + th + checkIPpath, false))
+                        using (StreamReader sr = new StreamReader(defaultpath + configFolder + checkIPpath, false))
                         {
                             mydic.Add(pa.sq.g(), pa.sq.I());
                             mydic.Add(pa.sq.aJ(), pa.sq.H());
-                            tc = sr.ReadToEnd().Split('\n');
-                            td = tc[0].Split(',');
-                            for (int i = 0; i < td.Length; i++)
+                            arrLine = sr.ReadToEnd().Split('\n');
+                            arrColumn = arrLine[0].Split(',');
+                            for (int i = 0; i < arrColumn.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aj(), true);
                                 this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -420,8 +420,8 @@ namespace SOLNEFEN
                             mydic.Add(pa.sq.aA(), pa.sq.H());
                             // The lines of this file are read in the order 0, 2, 3, then 1. Line 1
                             // only enables controls and binds no data source.
-                            td = tc[2].Split(',');
-                            for (int i = 0; i < td.Length; i++)
+                            arrColumn = arrLine[2].Split(',');
+                            for (int i = 0; i < arrColumn.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aK(), true);
                                 this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -438,8 +438,8 @@ namespace SOLNEFEN
                             mydic.Add(pa.sq.aN(), pa.sq.M());
                             mydic.Add(pa.sq.an(), pa.sq.N());
                             mydic.Add(pa.sq.aO(), pa.sq.O());
-                            td = tc[3].Split(',');
-                            for (int i = 0; i < td.Length; i++)
+                            arrColumn = arrLine[3].Split(',');
+                            for (int i = 0; i < arrColumn.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.ao(), true);
                                 this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -448,8 +448,8 @@ namespace SOLNEFEN
                                 this.Invoke((Action)(() => EdgeDrillipFault(ctl)));
                             }
                             mydic.Clear();
-                            td = tc[1].Split(',');
-                            for (int i = 0; i < td.Length; i++)
+                            arrColumn = arrLine[1].Split(',');
+                            for (int i = 0; i < arrColumn.Length; i++)
                             {
                                 ctl = Controls.Find(pa.sq.aP(), true);
                                 this.Invoke((Action)(() => EnableEdgeip(ctl)));
@@ -457,28 +457,28 @@ namespace SOLNEFEN
                             mydic.Clear();
 
                         }
-                        using (StreamReader sr = new StreamReader(defaultpath + th + rackpath, false))
+                        using (StreamReader sr = new StreamReader(defaultpath + configFolder + rackpath, false))
                         {
-                            tc = sr.ReadToEnd().Split('\n');
-                            for (int i = 0; i < tc.Length - 1; i++)
+                            arrLine = sr.ReadToEnd().Split('\n');
+                            for (int i = 0; i < arrLine.Length - 1; i++)
                             {
                                 // ctl still holds whatever the last lookup in the checkIP section
                                 // returned. No new lookup is made for the rack lines.
                                 this.Invoke((Action)(() => RackValue(ctl, i)));
                             }
                         }
-                        using (StreamReader sr = new StreamReader(defaultpath + th + kpmpath, false))
+                        using (StreamReader sr = new StreamReader(defaultpath + configFolder + kpmpath, false))
                         {
-                            tc = sr.ReadToEnd().Split('\n');
+                            arrLine = sr.ReadToEnd().Split('\n');
                             // This offers the values 0 to 31 as both key and text.
                             for (int i = 0; i < 32; i++)
                             {
                                 mydic.Add(i.ToString(), i.ToString());
                             }
-                            for (int i = 0; i < tc.Length - 1; i++)
+                            for (int i = 0; i < arrLine.Length - 1; i++)
                             {
-                                td = tc[i].Split(',');
-                                for (int j = 0; j < td.Length; j++)
+                                arrColumn = arrLine[i].Split(',');
+                                for (int j = 0; j < arrColumn.Length; j++)
                                 {
                                     ctl = Controls.Find(pa.sq.f(), true);
                                     this.Invoke((Action)(() => ((ComboBox)ctl[0]).DataSource = new BindingSource(mydic, null)));
@@ -490,17 +490,17 @@ namespace SOLNEFEN
                             mydic.Clear();
                         }
 
-                        this.Invoke((Action)configenableback);
-                        // tb is set only after every file has been parsed without an exception
+                        this.Invoke((Action)RefreshAfterLoad);
+                        // connectionStatus is set only after every file has been parsed without an exception
                         // reaching the outer catch.
-                        tb = true;
-                        this.Invoke((Action)AlertMsg2Dis);
+                        connectionStatus = true;
+                        this.Invoke((Action)ShowLoadDone);
                     }
                     catch (Exception)
                     {
-                        this.Invoke((Action)viewprogressbar);
-                        // The failure message includes the address text read into tg at the start.
-                        CenterMessageBox.Show(this, pa.sq.az() + tg + pa.sq.Ft(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        this.Invoke((Action)RefreshWindow);
+                        // The failure message includes the address text read into titleName at the start.
+                        CenterMessageBox.Show(this, pa.sq.az() + titleName + pa.sq.Ft(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }             
 
                     setreadytext();
@@ -521,49 +521,49 @@ namespace SOLNEFEN
             cbApplyToAll.SelectedIndex = -1;
         }
 
-        // The setup steps viewEdge runs through Invoke for each combo box it binds: the display
-        // and value members, then the value to select, taken from td.
-        void EnableFeeder(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveFeeder(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void FeederValue(Control[] ctl, int i) => new pi { afm = ctl, afn = new pj { A = i, afo = this } }.B();
-        void EnableDul(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveDul(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void DulValue(Control[] ctl, int i) => new pi { afm = ctl, afn = new pj { A = i, afo = this } }.B();
-        void EnableReject(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveReject(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void RejectIOEnable(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
-        void EnableTruck(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveTruck(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void TruckFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
-        void EnableBandcut(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveBandcut(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void BandCutFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
-        void EnableIO(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveIO(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void RolldropIOFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
-        void EnablePLCSetting(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActivePLCSetting(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void PLCSettingFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
-        void EnableCameraIpsetting(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveCameraIP(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void CameraIPValue(Control[] ctl, int i) => new pi { afm = ctl, afn = new pj { A = i, afo = this } }.B();
-        void EnableComIp(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveComIp(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void ComIpErr(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
-        void EnableRackIP(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveRackip(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void RackIPFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
-        void EnableEdgeDrillip(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveEdgedrillip(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void EdgeDrillipFault(Control[] ctl) => new ps { agb = ctl, agc = this }.B();
-        void EnableEdgeip(Control[] ctl) => new qb { ags = ctl, agt = this }.A();
-        void RackValue(Control[] ctl, int i) => new pk { afp = i, afq = new pl { afr = this } }.A();
-        void EnableCameraGex(Control[] ctl) => new ps { agb = ctl, agc = this }.A();
-        void ActiveCameraGex(Control[] ctl) => new ps { agb = ctl, agc = this }.a();
-        void CameraGexValue(Control[] ctl, int i) => new pi { afm = ctl, afn = new pj { A = i, afo = this } }.B();
+        // The setup steps LoadSavedConfiguration runs through Invoke for each combo box it binds: the display
+        // and value members, then the value to select, taken from arrColumn.
+        void EnableFeeder(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveFeeder(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void FeederValue(Control[] ctl, int i) => new ComboFieldSetup { foundControls = ctl, fieldRef = new FieldRef { fieldIndex = i, mainForm = this } }.SelectField();
+        void EnableDul(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveDul(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void DulValue(Control[] ctl, int i) => new ComboFieldSetup { foundControls = ctl, fieldRef = new FieldRef { fieldIndex = i, mainForm = this } }.SelectField();
+        void EnableReject(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveReject(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void RejectIOEnable(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SelectFirstField();
+        void EnableTruck(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveTruck(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void TruckFault(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SelectFirstField();
+        void EnableBandcut(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveBandcut(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void BandCutFault(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SelectFirstField();
+        void EnableIO(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveIO(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void RolldropIOFault(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SelectFirstField();
+        void EnablePLCSetting(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActivePLCSetting(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void PLCSettingFault(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SelectFirstField();
+        void EnableCameraIpsetting(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveCameraIP(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void CameraIPValue(Control[] ctl, int i) => new ComboFieldSetup { foundControls = ctl, fieldRef = new FieldRef { fieldIndex = i, mainForm = this } }.SelectField();
+        void EnableComIp(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveComIp(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void ComIpErr(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SelectFirstField();
+        void EnableRackIP(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveRackip(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void RackIPFault(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SelectFirstField();
+        void EnableEdgeDrillip(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveEdgedrillip(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void EdgeDrillipFault(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SelectFirstField();
+        void EnableEdgeip(Control[] ctl) => new FirstFieldToText { foundControls = ctl, mainForm = this }.CopyFirstField();
+        void RackValue(Control[] ctl, int i) => new RackLineToRow { lineIndex = i, rowLookup = new RowLookup { mainForm = this } }.CopyLineToRow();
+        void EnableCameraGex(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
+        void ActiveCameraGex(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
+        void CameraGexValue(Control[] ctl, int i) => new ComboFieldSetup { foundControls = ctl, fieldRef = new FieldRef { fieldIndex = i, mainForm = this } }.SelectField();
 
         /// <summary>
-        /// One progress step: adds a dot to the text of the backup button, which TaskAction
+        /// One progress step: adds a dot to the text of the backup button, which ShowBackupProgress
         /// clears every fifth step and ButtonTextReset restores at the end.
         /// </summary>
         void ShowProgress(StringBuilder output)
@@ -595,17 +595,17 @@ namespace SOLNEFEN
             File.Copy(defaultpath + tmppath, defaultpath + pa.sq.D() + tmppath, true);
         }
 
-        void configenableback()
+        void RefreshAfterLoad()
         {
             this.Refresh();
         }
 
-        void AlertMsg2Dis()
+        void ShowLoadDone()
         {
             CenterMessageBox.Show(this, pa.sq.FU(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        void viewprogressbar()
+        void RefreshWindow()
         {
             RefreshForm();
         }
@@ -634,7 +634,7 @@ namespace SOLNEFEN
             try
             {
                 setdeviceiptext();
-                using(ScpClient client = new ScpClient(ta))
+                using(ScpClient client = new ScpClient(ConnectionInfo))
                 {
                     client.HostKeyReceived += CheckHostKey;
                     // The target folder is created before connecting, because ScpClient.Download
@@ -652,17 +652,17 @@ namespace SOLNEFEN
                     client.Download(kpmpath, new DirectoryInfo(defaultpath + pa.sq.D()));
 
                     // The remote configuration is copied into defaultpath. The local files read in
-                    // viewEdge come from here.
+                    // LoadSavedConfiguration come from here.
                     client.Download(pa.sq.FV(), new DirectoryInfo(defaultpath));
                     client.Disconnect();
                     // Counts completed downloads. An exception partway through leaves the count
                     // unchanged.
-                    tv++;
+                    _int_GetCall++;
                 }
 
-                ti = true;
+                isDownFinsh = true;
 
-                using (var ssh = new SshClient(ta))
+                using (var ssh = new SshClient(ConnectionInfo))
                 {
                     ssh.HostKeyReceived += CheckHostKey;
                     ssh.Connect();
@@ -675,36 +675,36 @@ namespace SOLNEFEN
                     }
                     else
                     {
-                        using (var kfcdfile = ssh.CreateCommand(pa.sq.Fw()))
+                        using (var infoCommand = ssh.CreateCommand(pa.sq.Fw()))
                         {
-                            tc = kfcdfile.Execute().Split('\n');
+                            arrLine = infoCommand.Execute().Split('\n');
 
                             // Length - 1 drops the piece after the final newline of the command
                             // output.
-                            for (int i = 0; i < tc.Length - 1; i++)
+                            for (int i = 0; i < arrLine.Length - 1; i++)
                             {
                                 // Splitting on a single space means repeated spaces produce empty
-                                // fields, so td[2] is the third raw field, not the third word.
-                                td = tc[i].Split(' ');
+                                // fields, so arrColumn[2] is the third raw field, not the third word.
+                                arrColumn = arrLine[i].Split(' ');
 
                                 // Only output lines 7, 8, 11 and 12 feed the four text fields.
-                                // messagelog1 to messagelog4 read the shared td, which still holds
+                                // ShowDeviceInfo1 to ShowDeviceInfo4 read the shared arrColumn, which still holds
                                 // this line because Invoke has not returned yet.
                                 if (i == 7)
                                 {
-                                    this.Invoke((Action)messagelog1);
+                                    this.Invoke((Action)ShowDeviceInfo1);
                                 }
                                 if (i == 8)
                                 {
-                                    this.Invoke((Action)messagelog2);
+                                    this.Invoke((Action)ShowDeviceInfo2);
                                 }
                                 if (i == 11)
                                 {
-                                    this.Invoke((Action)messagelog3);
+                                    this.Invoke((Action)ShowDeviceInfo3);
                                 }
                                 if (i == 12)
                                 {
-                                    this.Invoke((Action)messagelog4);
+                                    this.Invoke((Action)ShowDeviceInfo4);
                                 }
                             }
                         }
@@ -717,47 +717,47 @@ namespace SOLNEFEN
                     // throw when the file is absent.
                     File.Delete(defaultpath + tmppath);
                    
-                    this.Invoke((Action)AlertMsg3Dis);
+                    this.Invoke((Action)ShowDownloadDone);
                 }
                 setreadytext();
             }
             catch(Exception)
             {
-            	// Setting bolinputend stops the progress loop in TaskAction, which would otherwise
+            	// Setting bolinputend stops the progress loop in ShowBackupProgress, which would otherwise
             	// keep running after a failure.
             	bolinputend = true;
-           		this.Invoke((Action)viewprogressbar2);
+           		this.Invoke((Action)ShowBackupFailed);
            		setreadytext();
                 
             }
           }
 
-        void messagelog1()
+        void ShowDeviceInfo1()
         {
-            txbDeviceInfo1.Text = td[2].Trim();
+            txbDeviceInfo1.Text = arrColumn[2].Trim();
         }
 
-        void messagelog2()
+        void ShowDeviceInfo2()
         {
-            txbDeviceInfo2.Text = td[2].Trim();
+            txbDeviceInfo2.Text = arrColumn[2].Trim();
         }
 
-        void messagelog3()
+        void ShowDeviceInfo3()
         {
-            txbDeviceInfo3.Text = td[2].Trim();
+            txbDeviceInfo3.Text = arrColumn[2].Trim();
         }
 
-        void messagelog4()
+        void ShowDeviceInfo4()
         {
-            txbDeviceInfo4.Text = td[2].Trim();
+            txbDeviceInfo4.Text = arrColumn[2].Trim();
         }
 
-        void AlertMsg3Dis()
+        void ShowDownloadDone()
         {
             CenterMessageBox.Show(this, pa.sq.FX(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        void viewprogressbar2()
+        void ShowBackupFailed()
         {
             CenterMessageBox.Show(this, pa.sq.FR(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }

@@ -7,10 +7,10 @@ namespace SOLNEFEN
 {
     public partial class frmMain : Form
     {
-        private void r()
+        private void ReadDeviceClock()
         {
-            a();
-            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf)
+            LockButtons();
+            ConnectionInfo = new PasswordConnectionInfo(txbDeviceAddress.Text, USERNAME, Pass)
             {
                 Timeout = TimeSpan.FromSeconds(10)
             };
@@ -18,24 +18,24 @@ namespace SOLNEFEN
             {
                 // One helper instance is shared across the whole loop, and Invoke is synchronous,
                 // so each call reads the loop value before it advances.
-                qq yearItem = new qq();
-                yearItem.ajm = this;
+                YearItem yearItem = new YearItem();
+                yearItem.mainForm = this;
                 // Fills the year choices with 2015 through 2030 inclusive, 16 entries. Each value
                 // is added through Invoke, so this method runs off the UI thread and must not
                 // touch controls directly.
-                for (yearItem.ajl = 2015; yearItem.ajl <= 2030; yearItem.ajl++)
+                for (yearItem.year = 2015; yearItem.year <= 2030; yearItem.year++)
                 {
-                    Invoke(new Action(yearItem.A));
+                    Invoke(new Action(yearItem.AddYear));
                 }
-                qr monthItem = new qr();
-                monthItem.ajo = this;
+                MonthItem monthItem = new MonthItem();
+                monthItem.mainForm = this;
                 // Fills the month choices with 1 through 12. The day list depends on the month and
                 // year read from the device below, so it is filled after the connection, not here.
-                for (monthItem.ajn = 1; monthItem.ajn <= 12; monthItem.ajn++)
+                for (monthItem.month = 1; monthItem.month <= 12; monthItem.month++)
                 {
-                    Invoke(new Action(monthItem.A));
+                    Invoke(new Action(monthItem.AddMonth));
                 }
-                using (SshClient sshClient = new SshClient(ta))
+                using (SshClient sshClient = new SshClient(ConnectionInfo))
                 {
                     sshClient.HostKeyReceived += CheckHostKey;
                     int month_days = 0;
@@ -106,86 +106,86 @@ namespace SOLNEFEN
                     {
                         month_days = 31;
                     }
-                    qs dayItem = new qs();
-                    dayItem.ajq = this;
+                    DayItem dayItem = new DayItem();
+                    dayItem.mainForm = this;
                     // Adds days 1 through month_days. For example, month_days of 30 gives 30
                     // entries, and 0 gives none.
-                    for (dayItem.ajp = 1; dayItem.ajp <= month_days; dayItem.ajp++)
+                    for (dayItem.day = 1; dayItem.day <= month_days; dayItem.day++)
                     {
-                        Invoke(new Action(dayItem.A));
+                        Invoke(new Action(dayItem.AddDay));
                     }
                 }
-                qt hourItem = new qt();
-                hourItem.ajs = this;
+                HourItem hourItem = new HourItem();
+                hourItem.mainForm = this;
                 // Hours run 0 through 23, and minutes and seconds below run 0 through 59. They do
                 // not depend on the device.
-                for (hourItem.ajr = 0; hourItem.ajr <= 23; hourItem.ajr++)
+                for (hourItem.hour = 0; hourItem.hour <= 23; hourItem.hour++)
                 {
-                    Invoke(new Action(hourItem.A));
+                    Invoke(new Action(hourItem.AddHour));
                 }
-                qu minuteItem = new qu();
-                minuteItem.aju = this;
-                for (minuteItem.ajt = 0; minuteItem.ajt <= 59; minuteItem.ajt++)
+                MinuteItem minuteItem = new MinuteItem();
+                minuteItem.mainForm = this;
+                for (minuteItem.minute = 0; minuteItem.minute <= 59; minuteItem.minute++)
                 {
-                    Invoke(new Action(minuteItem.A));
+                    Invoke(new Action(minuteItem.AddMinute));
                 }
-                qv secondItem = new qv();
-                secondItem.ajw = this;
-                for (secondItem.ajv = 0; secondItem.ajv <= 59; secondItem.ajv++)
+                SecondItem secondItem = new SecondItem();
+                secondItem.mainForm = this;
+                for (secondItem.second = 0; secondItem.second <= 59; secondItem.second++)
                 {
-                    Invoke(new Action(secondItem.A));
+                    Invoke(new Action(secondItem.AddSecond));
                 }
                 // Opens a second connection, because the first one was already disconnected after
                 // the month and year were read.
-                using (SshClient sshClient2 = new SshClient(ta))
+                using (SshClient sshClient2 = new SshClient(ConnectionInfo))
                 {
                     sshClient2.HostKeyReceived += CheckHostKey;
                     sshClient2.Connect();
                     using (SshCommand sshCommand = sshClient2.CreateCommand(pa.sq.fG()))
                     {
                         // The command runs twice, and only the output of the second run is split
-                        // and kept in tc.
+                        // and kept in arrLine.
                         sshCommand.Execute();
-                        // tc is split on commas, and S reads indexes 0 through 5. Output with
+                        // arrLine is split on commas, and S reads indexes 0 through 5. Output with
                         // fewer than six fields throws inside S during Invoke, which sends control
                         // to the catch and its failure message.
-                        tc = sshCommand.Execute().Split(new char[] { ',' });
-                        Invoke(new Action(S));
+                        arrLine = sshCommand.Execute().Split(new char[] { ',' });
+                        Invoke(new Action(ShowDeviceClock));
                     }
                     sshClient2.Disconnect();
-                    Invoke(new Action(s));
+                    Invoke(new Action(ShowClockReadDone));
                 }
                 // A is called on both the success path and the failure path, so whatever a() set
                 // up at the start is always undone once.
-                A();
+                UnlockButtons();
             }
             catch (Exception)
             {
-                Invoke(new Action(T));
-                A();
+                Invoke(new Action(ShowClockReadFailed));
+                UnlockButtons();
             }
         }
 
         /// <summary>
-        /// Writes the six device fields from tc into their text boxes. Only the last field has the
+        /// Writes the six device fields from arrLine into their text boxes. Only the last field has the
         /// substring stripped.
         /// </summary>
-        private void S()
+        private void ShowDeviceClock()
         {
-            cbClockYear.Text = tc[0];
-            cbClockMonth.Text = tc[1];
-            cbClockDay.Text = tc[2];
-            cbClockHour.Text = tc[3];
-            cbClockMinute.Text = tc[4];
-            cbClockSecond.Text = tc[5].Replace(pa.sq.FZ(), pa.sq.C());
+            cbClockYear.Text = arrLine[0];
+            cbClockMonth.Text = arrLine[1];
+            cbClockDay.Text = arrLine[2];
+            cbClockHour.Text = arrLine[3];
+            cbClockMinute.Text = arrLine[4];
+            cbClockSecond.Text = arrLine[5].Replace(pa.sq.FZ(), pa.sq.C());
         }
 
-        private void s()
+        private void ShowClockReadDone()
         {
             CenterMessageBox.Show(this, pa.sq.FU(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
-        private void T()
+        private void ShowClockReadFailed()
         {
             CenterMessageBox.Show(this, pa.sq.FR(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
@@ -194,46 +194,46 @@ namespace SOLNEFEN
         /// Sets the device clock from the PC. The time is captured once as DateTime.Now before
         /// connecting, so connection delay is not added to the value sent.
         /// </summary>
-        private void t()
+        private void SetDeviceClockFromPc()
         {
-            a();
-            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf)
+            LockButtons();
+            ConnectionInfo = new PasswordConnectionInfo(txbDeviceAddress.Text, USERNAME, Pass)
             {
                 Timeout = TimeSpan.FromSeconds(10)
             };
             try
             {
-                using (SshClient sshClient = new SshClient(ta))
+                using (SshClient sshClient = new SshClient(ConnectionInfo))
                 {
                     sshClient.HostKeyReceived += CheckHostKey;
-                    qw connection = new qw();
-                    connection.A = sshClient;
-                    Y timeUpdate = new Y();
-                    timeUpdate.ajy = connection;
-                    timeUpdate.ajx = DateTime.Now;
+                    ClientHolder connection = new ClientHolder();
+                    connection.heldClient = sshClient;
+                    PcTimeItem timeUpdate = new PcTimeItem();
+                    timeUpdate.holder = connection;
+                    timeUpdate.pcTime = DateTime.Now;
                     sshClient.Connect();
                     // The time is applied through Invoke, before the command that follows it on
                     // the same connection.
-                    Invoke(new Action(timeUpdate.A));
+                    Invoke(new Action(timeUpdate.SendDateCommand));
                     sshClient.RunCommand(pa.sq.fg());
                     sshClient.Disconnect();
-                    Invoke(new Action(U));
+                    Invoke(new Action(ShowClockSetFromPcDone));
                 }
-                A();
+                UnlockButtons();
             }
             catch (Exception)
             {
-                Invoke(new Action(u));
-                A();
+                Invoke(new Action(ShowClockSetFromPcFailed));
+                UnlockButtons();
             }
         }
 
-        private void U()
+        private void ShowClockSetFromPcDone()
         {
             CenterMessageBox.Show(this, pa.sq.fH(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
-        private void u()
+        private void ShowClockSetFromPcFailed()
         {
             CenterMessageBox.Show(this, pa.sq.FR(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
@@ -242,56 +242,56 @@ namespace SOLNEFEN
         /// Sets the device clock by hand. The helper reads the chosen values on the UI thread
         /// through Invoke and runs its command on the client it was given.
         /// </summary>
-        private void V()
+        private void SetDeviceClockFromLists()
         {
-            a();
-            ta = new PasswordConnectionInfo(txbDeviceAddress.Text, te, tf)
+            LockButtons();
+            ConnectionInfo = new PasswordConnectionInfo(txbDeviceAddress.Text, USERNAME, Pass)
             {
                 Timeout = TimeSpan.FromSeconds(10)
             };
             try
             {
-                using (SshClient sshClient = new SshClient(ta))
+                using (SshClient sshClient = new SshClient(ConnectionInfo))
                 {
                     sshClient.HostKeyReceived += CheckHostKey;
-                    y manualTime = new y();
-                    manualTime.aka = this;
-                    manualTime.ajz = sshClient;
+                    ChosenTimeItem manualTime = new ChosenTimeItem();
+                    manualTime.mainForm = this;
+                    manualTime.deviceSsh = sshClient;
                     sshClient.Connect();
-                    Invoke(new Action(manualTime.A));
+                    Invoke(new Action(manualTime.SendDateCommand));
                     sshClient.RunCommand(pa.sq.fg());
                     sshClient.Disconnect();
-                    Invoke(new Action(v));
+                    Invoke(new Action(ShowClockSetFromListsDone));
                 }
-                A();
+                UnlockButtons();
             }
             catch (Exception)
             {
-                Invoke(new Action(W));
-                A();
+                Invoke(new Action(ShowClockSetFromListsFailed));
+                UnlockButtons();
             }
         }
 
-        private void v()
+        private void ShowClockSetFromListsDone()
         {
             CenterMessageBox.Show(this, pa.sq.fh(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
-        private void W()
+        private void ShowClockSetFromListsFailed()
         {
             CenterMessageBox.Show(this, pa.sq.FR(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         /// <summary>
-        /// Uses ta as already built. Unlike the other device actions, this method does not create
-        /// new connection info, so it depends on an earlier call having set ta.
+        /// Uses ConnectionInfo as already built. Unlike the other device actions, this method does not create
+        /// new connection info, so it depends on an earlier call having set ConnectionInfo.
         /// </summary>
-        private void w()
+        private void RunShellStep()
         {
             try
             {
-                a();
-                using (SshClient sshClient = new SshClient(ta))
+                LockButtons();
+                using (SshClient sshClient = new SshClient(ConnectionInfo))
                 {
                     sshClient.HostKeyReceived += CheckHostKey;
                     sshClient.Connect();
@@ -300,13 +300,13 @@ namespace SOLNEFEN
                     ShellStream shellStream = sshClient.CreateShellStream(pa.sq.E(), 80U, 24U, 800U, 600U, 1024);
                     sr_command(shellStream, pa.sq.fI());
                     TimeSpan timeout = TimeSpan.FromSeconds(10.0);
-                    DateTime dt = DateTime.Now + timeout;
+                    DateTime waitUntil = DateTime.Now + timeout;
                     // Reads the shell until the expected text shows up, giving up after 10
                     // seconds. Read can return partial output, so a match split across two reads
                     // is not seen.
                     while (!shellStream.Read().Contains(pa.sq.fi()))
                     {
-                        if (DateTime.Now <= dt)
+                        if (DateTime.Now <= waitUntil)
                         {
                             continue;
                         }
@@ -316,23 +316,23 @@ namespace SOLNEFEN
                     }
                     sshClient.RunCommand(pa.sq.fg());
                     sshClient.Disconnect();
-                    Invoke(new Action(X));
+                    Invoke(new Action(ShowShellStepDone));
                 }
-                A();
+                UnlockButtons();
             }
             catch (Exception)
             {
-                Invoke(new Action(x));
-                A();
+                Invoke(new Action(ShowShellStepFailed));
+                UnlockButtons();
             }
         }
 
-        private void X()
+        private void ShowShellStepDone()
         {
             CenterMessageBox.Show(this, pa.sq.fH(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
-        private void x()
+        private void ShowShellStepFailed()
         {
             CenterMessageBox.Show(this, pa.sq.FR(), pa.sq.@as(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
@@ -340,241 +340,241 @@ namespace SOLNEFEN
         /// <summary>
         /// Captures the selected index of cbCaptionFontSize when it is invoked on the UI thread.
         /// </summary>
-        private sealed class pd
+        private sealed class SelectedIndexReader
         {
-            public int afe;
+            public int selectedIndex;
 
-            public frmMain aff;
+            public frmMain mainForm;
 
-            public pd()
+            public SelectedIndexReader()
             {
             }
 
-            internal void A()
+            internal void ReadSelectedIndex()
             {
-                afe = aff.cbCaptionFontSize.SelectedIndex;
+                selectedIndex = mainForm.cbCaptionFontSize.SelectedIndex;
             }
         }
 
         /// <summary>
-        /// Copies camera settings entry tt[afg] into the controls for camera afg + 1. Control names
+        /// Copies camera settings entry cameraSettings[cameraIndex] into the controls for camera cameraIndex + 1. Control names
         /// are built from a prefix, the 1-based number and a field suffix.
         /// </summary>
-        private sealed class pe
+        private sealed class CameraRecordToRow
         {
-            public int afg;
+            public int cameraIndex;
 
-            public pf afh;
+            public RowFillContext context;
 
-            public pe()
+            public CameraRecordToRow()
             {
             }
 
-            internal void A()
+            internal void CopyToRow()
             {
                 // The four address bytes are joined with a separator, giving text such as
                 // 192.168.1.10.
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.Ob()), true)[0].Text = string.Concat(new string[] { afh.afi.tt[afg].ipAddress[0].ToString(), pa.sq.OC(), afh.afi.tt[afg].ipAddress[1].ToString(), pa.sq.OC(), afh.afi.tt[afg].ipAddress[2].ToString(), pa.sq.OC(), afh.afi.tt[afg].ipAddress[3].ToString() });
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.Oc()), true)[0].Text = frmMain.UTF8Str(afh.afi.tt[afg].name);
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.OD()), true)[0].Text = frmMain.UTF8Str(afh.afi.tt[afg].user);
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.Od()), true)[0].Text = frmMain.UTF8Str(afh.afi.tt[afg].pass);
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.OE()), true)[0].Text = frmMain.UTF8Str(afh.afi.tt[afg].manufacturer);
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.Oe()), true)[0].Text = frmMain.UTF8Str(afh.afi.tt[afg].model);
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Ob()), true)[0].Text = string.Concat(new string[] { context.mainForm.cameraSettings[cameraIndex].ipAddress[0].ToString(), pa.sq.OC(), context.mainForm.cameraSettings[cameraIndex].ipAddress[1].ToString(), pa.sq.OC(), context.mainForm.cameraSettings[cameraIndex].ipAddress[2].ToString(), pa.sq.OC(), context.mainForm.cameraSettings[cameraIndex].ipAddress[3].ToString() });
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Oc()), true)[0].Text = frmMain.UTF8Str(context.mainForm.cameraSettings[cameraIndex].name);
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OD()), true)[0].Text = frmMain.UTF8Str(context.mainForm.cameraSettings[cameraIndex].user);
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Od()), true)[0].Text = frmMain.UTF8Str(context.mainForm.cameraSettings[cameraIndex].pass);
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OE()), true)[0].Text = frmMain.UTF8Str(context.mainForm.cameraSettings[cameraIndex].manufacturer);
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Oe()), true)[0].Text = frmMain.UTF8Str(context.mainForm.cameraSettings[cameraIndex].model);
                 // The resolution list is rebuilt for this camera. Keys are index strings such as
                 // "0", "1" and so on, and each display text includes the width and height.
-                afh.A.Clear();
-                for (int i = 0; i < afh.afi.tt[afg].sizecount; i++)
+                context.resolutions.Clear();
+                for (int i = 0; i < context.mainForm.cameraSettings[cameraIndex].sizecount; i++)
                 {
-                    afh.A.Add(string.Concat(new string[] { i.ToString(), pa.sq.nn(), afh.afi.tt[afg].width[i].ToString(), pa.sq.Hr(), afh.afi.tt[afg].height[i].ToString() }), i.ToString());
+                    context.resolutions.Add(string.Concat(new string[] { i.ToString(), pa.sq.nn(), context.mainForm.cameraSettings[cameraIndex].width[i].ToString(), pa.sq.Hr(), context.mainForm.cameraSettings[cameraIndex].height[i].ToString() }), i.ToString());
                 }
                 // A camera with no sizes still gets one placeholder entry, so the combo boxes are
                 // never bound to an empty source.
-                if (afh.A.Count == 0)
+                if (context.resolutions.Count == 0)
                 {
-                    afh.A.Add(pa.sq.OF(), pa.sq.H());
+                    context.resolutions.Add(pa.sq.OF(), pa.sq.H());
                 }
-                ComboBox comboBox = (ComboBox)afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.Of()), true)[0];
+                ComboBox comboBox = (ComboBox)context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Of()), true)[0];
                 // Both resolution combo boxes bind to the same dictionary, but each gets its own
                 // BindingSource, so their selections stay independent.
-                comboBox.DataSource = new BindingSource(afh.A, null);
+                comboBox.DataSource = new BindingSource(context.resolutions, null);
                 comboBox.DisplayMember = pa.sq.FS();
                 comboBox.ValueMember = pa.sq.hI();
                 // SelectedValue is matched against the index key, so vgaindex and hdindex must be
                 // within 0 to sizecount - 1 to select an item.
-                comboBox.SelectedValue = afh.afi.tt[afg].vgaindex.ToString();
-                comboBox = (ComboBox)afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.OG()), true)[0];
-                comboBox.DataSource = new BindingSource(afh.A, null);
+                comboBox.SelectedValue = context.mainForm.cameraSettings[cameraIndex].vgaindex.ToString();
+                comboBox = (ComboBox)context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OG()), true)[0];
+                comboBox.DataSource = new BindingSource(context.resolutions, null);
                 comboBox.DisplayMember = pa.sq.FS();
                 comboBox.ValueMember = pa.sq.hI();
-                comboBox.SelectedValue = afh.afi.tt[afg].hdindex.ToString();
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.Og()), true)[0].Text = frmMain.UTF8Str(afh.afi.tt[afg].onvifUrl);
+                comboBox.SelectedValue = context.mainForm.cameraSettings[cameraIndex].hdindex.ToString();
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Og()), true)[0].Text = frmMain.UTF8Str(context.mainForm.cameraSettings[cameraIndex].onvifUrl);
                 // Latency is stored as an integer scaled by 1000 and shown divided by 1000. A
                 // stored 1500 shows as 1.5.
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.OH()), true)[0].Text = (afh.afi.tt[afg].latency / 1000f).ToString();
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.Oh()), true)[0].Text = afh.afi.tt[afg].PTZstartSpeed.ToString();
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OH()), true)[0].Text = (context.mainForm.cameraSettings[cameraIndex].latency / 1000f).ToString();
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Oh()), true)[0].Text = context.mainForm.cameraSettings[cameraIndex].PTZstartSpeed.ToString();
                 // Acceleration is stored scaled by 10 and shown divided by 10. A stored 25 shows
                 // as 2.5.
-                afh.afi.Controls.Find(string.Concat(pa.sq.OB(), (afg + 1).ToString(), pa.sq.OI()), true)[0].Text = (afh.afi.tt[afg].PTZaccel / 10f).ToString(pa.sq.C());
+                context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OI()), true)[0].Text = (context.mainForm.cameraSettings[cameraIndex].PTZaccel / 10f).ToString(pa.sq.C());
             }
         }
 
-        private sealed class pf
+        private sealed class RowFillContext
         {
-            public Dictionary<string, string> A;
+            public Dictionary<string, string> resolutions;
 
-            public frmMain afi;
+            public frmMain mainForm;
 
-            public pf()
+            public RowFillContext()
             {
             }
         }
 
         /// <summary>
-        /// Reads the controls for camera afj + 1 back into tt[afj]. This is the reverse of pe, and
+        /// Reads the controls for camera cameraIndex + 1 back into cameraSettings[cameraIndex]. This is the reverse of CameraRecordToRow, and
         /// each scale factor is applied the other way.
         /// </summary>
-        private sealed class pg
+        private sealed class CameraRowToRecord
         {
-            public int afj;
+            public int cameraIndex;
 
-            public ph afk;
+            public RowReadContext context;
 
-            public pg()
+            public CameraRowToRecord()
             {
             }
 
-            internal void A()
+            internal void CopyToRecord()
             {
                 // The address must have at least four dot-separated parts, each a valid integer.
                 // The cast to byte keeps only the low 8 bits, so 256 is stored as 0.
-                afk.afl.tt[afj].ipAddress[0] = (byte)int.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[0]);
-                afk.afl.tt[afj].ipAddress[1] = (byte)int.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[1]);
-                afk.afl.tt[afj].ipAddress[2] = (byte)int.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[2]);
-                afk.afl.tt[afj].ipAddress[3] = (byte)int.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[3]);
-                // tt is an array of structs, and each field is written through a ref so the stored
+                context.mainForm.cameraSettings[cameraIndex].ipAddress[0] = (byte)int.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[0]);
+                context.mainForm.cameraSettings[cameraIndex].ipAddress[1] = (byte)int.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[1]);
+                context.mainForm.cameraSettings[cameraIndex].ipAddress[2] = (byte)int.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[2]);
+                context.mainForm.cameraSettings[cameraIndex].ipAddress[3] = (byte)int.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[3]);
+                // cameraSettings is an array of structs, and each field is written through a ref so the stored
                 // element changes, not a copy.
-                ref camera_setting local = ref afk.afl.tt[afj];
+                ref camera_setting local = ref context.mainForm.cameraSettings[cameraIndex];
                 // Text fields are converted to fixed-size byte fields: 61 bytes for name, user and
                 // pass, 64 for maker and model, and 128 for the stream URL.
-                local.name = frmMain.UTF8Byte(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Oc()), true)[0].Text, 61);
-                ref camera_setting local2 = ref afk.afl.tt[afj];
-                local2.user = frmMain.UTF8Byte(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.OD()), true)[0].Text, 61);
-                ref camera_setting local3 = ref afk.afl.tt[afj];
-                local3.pass = frmMain.UTF8Byte(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Od()), true)[0].Text, 61);
-                ref camera_setting local4 = ref afk.afl.tt[afj];
-                local4.manufacturer = frmMain.UTF8Byte(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.OE()), true)[0].Text, 64);
-                ref camera_setting local5 = ref afk.afl.tt[afj];
-                local5.model = frmMain.UTF8Byte(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Oe()), true)[0].Text, 64);
-                afk.A.Clear();
+                local.name = frmMain.UTF8Byte(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Oc()), true)[0].Text, 61);
+                ref camera_setting local2 = ref context.mainForm.cameraSettings[cameraIndex];
+                local2.user = frmMain.UTF8Byte(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OD()), true)[0].Text, 61);
+                ref camera_setting local3 = ref context.mainForm.cameraSettings[cameraIndex];
+                local3.pass = frmMain.UTF8Byte(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Od()), true)[0].Text, 61);
+                ref camera_setting local4 = ref context.mainForm.cameraSettings[cameraIndex];
+                local4.manufacturer = frmMain.UTF8Byte(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OE()), true)[0].Text, 64);
+                ref camera_setting local5 = ref context.mainForm.cameraSettings[cameraIndex];
+                local5.model = frmMain.UTF8Byte(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Oe()), true)[0].Text, 64);
+                context.resolutions.Clear();
                 // sizecount is recounted from the widths, not from the combo box, as the number of
                 // leading nonzero widths, capped at 8.
-                afk.afl.tt[afj].sizecount = 0;
-                while (afk.afl.tt[afj].sizecount < 8 && afk.afl.tt[afj].width[afk.afl.tt[afj].sizecount] != 0)
+                context.mainForm.cameraSettings[cameraIndex].sizecount = 0;
+                while (context.mainForm.cameraSettings[cameraIndex].sizecount < 8 && context.mainForm.cameraSettings[cameraIndex].width[context.mainForm.cameraSettings[cameraIndex].sizecount] != 0)
                 {
-                    afk.afl.tt[afj].sizecount++;
+                    context.mainForm.cameraSettings[cameraIndex].sizecount++;
                 }
-                ref camera_setting local6 = ref afk.afl.tt[afj];
+                ref camera_setting local6 = ref context.mainForm.cameraSettings[cameraIndex];
                 // The selected value must be an index key. The placeholder key used when no sizes
                 // exist also has to parse as an integer, or this throws.
-                local6.vgaindex = int.Parse(((ComboBox)afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Of()), true)[0]).SelectedValue.ToString());
-                ref camera_setting local7 = ref afk.afl.tt[afj];
-                local7.hdindex = int.Parse(((ComboBox)afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.OG()), true)[0]).SelectedValue.ToString());
-                ref camera_setting local8 = ref afk.afl.tt[afj];
-                local8.onvifUrl = frmMain.UTF8Byte(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Og()), true)[0].Text, 128);
-                float num = float.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.OH()), true)[0].Text);
-                // Seconds are converted to stored milliseconds, rounded: the 0.251 that pe shows for
+                local6.vgaindex = int.Parse(((ComboBox)context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Of()), true)[0]).SelectedValue.ToString());
+                ref camera_setting local7 = ref context.mainForm.cameraSettings[cameraIndex];
+                local7.hdindex = int.Parse(((ComboBox)context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OG()), true)[0]).SelectedValue.ToString());
+                ref camera_setting local8 = ref context.mainForm.cameraSettings[cameraIndex];
+                local8.onvifUrl = frmMain.UTF8Byte(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Og()), true)[0].Text, 128);
+                float num = float.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OH()), true)[0].Text);
+                // Seconds are converted to stored milliseconds, rounded: the 0.251 that CameraRecordToRow shows for
                 // a stored 251 is 250.99998 once scaled, and truncating it would lose a millisecond.
-                afk.afl.tt[afj].latency = (int)Math.Round(num * 1000f);
-                ref camera_setting local9 = ref afk.afl.tt[afj];
-                local9.PTZstartSpeed = int.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.Oh()), true)[0].Text);
-                float num2 = float.Parse(afk.afl.Controls.Find(string.Concat(pa.sq.OB(), (afj + 1).ToString(), pa.sq.OI()), true)[0].Text);
+                context.mainForm.cameraSettings[cameraIndex].latency = (int)Math.Round(num * 1000f);
+                ref camera_setting local9 = ref context.mainForm.cameraSettings[cameraIndex];
+                local9.PTZstartSpeed = int.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Oh()), true)[0].Text);
+                float num2 = float.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.OI()), true)[0].Text);
                 // An entry of 2.57 becomes 25, because the cast truncates the result.
-                afk.afl.tt[afj].PTZaccel = (int)(num2 * 10f);
+                context.mainForm.cameraSettings[cameraIndex].PTZaccel = (int)(num2 * 10f);
             }
         }
 
-        private sealed class ph
+        private sealed class RowReadContext
         {
-            public Dictionary<string, string> A;
+            public Dictionary<string, string> resolutions;
 
-            public frmMain afl;
+            public frmMain mainForm;
 
-            public ph()
+            public RowReadContext()
             {
             }
         }
 
-        private sealed class pi
+        private sealed class ComboFieldSetup
         {
-            public Control[] afm;
+            public Control[] foundControls;
 
-            public pj afn;
+            public FieldRef fieldRef;
 
-            public pi()
+            public ComboFieldSetup()
             {
             }
 
             /// <summary>
             /// This helper and the ones after it set up a combo box in separate steps, so each step
             /// can be run through Invoke. B selects the entry whose value equals the trimmed field
-            /// td[A].
+            /// arrColumn[A].
             /// </summary>
-            internal void A()
+            internal void SetDisplayMember()
             {
-                ((ComboBox)afm[0]).DisplayMember = pa.sq.FS();
+                ((ComboBox)foundControls[0]).DisplayMember = pa.sq.FS();
             }
 
-            internal void a()
+            internal void SetValueMember()
             {
-                ((ComboBox)afm[0]).ValueMember = pa.sq.hI();
+                ((ComboBox)foundControls[0]).ValueMember = pa.sq.hI();
             }
 
-            internal void B()
+            internal void SelectField()
             {
-                ((ComboBox)afm[0]).SelectedValue = afn.afo.td[afn.A].Trim();
-            }
-        }
-
-        private sealed class pj
-        {
-            public int A;
-
-            public frmMain afo;
-
-            public pj()
-            {
+                ((ComboBox)foundControls[0]).SelectedValue = fieldRef.mainForm.arrColumn[fieldRef.fieldIndex].Trim();
             }
         }
 
-        private sealed class pk
+        private sealed class FieldRef
         {
-            public int afp;
+            public int fieldIndex;
 
-            public pl afq;
+            public frmMain mainForm;
 
-            public pk()
+            public FieldRef()
             {
-            }
-
-            internal void A()
-            {
-                // td is filled from the comma-separated entry tc[afp]. Its first two fields go to
-                // the two text controls for row afp + 1, so each entry needs at least two fields.
-                afq.afr.td = afq.afr.tc[afp].Split(new char[] { ',' });
-                afq.A = afq.afr.Controls.Find(string.Concat(pa.sq.OB(), (afp + 1).ToString(), pa.sq.Oi()), true);
-                afq.A[0].Text = afq.afr.td[0];
-                afq.A = afq.afr.Controls.Find(string.Concat(pa.sq.OB(), (afp + 1).ToString(), pa.sq.OJ()), true);
-                afq.A[0].Text = afq.afr.td[1];
             }
         }
 
-        private sealed class pl
+        private sealed class RackLineToRow
         {
-            public Control[] A;
+            public int lineIndex;
 
-            public frmMain afr;
+            public RowLookup rowLookup;
 
-            public pl()
+            public RackLineToRow()
+            {
+            }
+
+            internal void CopyLineToRow()
+            {
+                // arrColumn is filled from the comma-separated entry arrLine[lineIndex]. Its first two fields go to
+                // the two text controls for row lineIndex + 1, so each entry needs at least two fields.
+                rowLookup.mainForm.arrColumn = rowLookup.mainForm.arrLine[lineIndex].Split(new char[] { ',' });
+                rowLookup.foundControls = rowLookup.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (lineIndex + 1).ToString(), pa.sq.Oi()), true);
+                rowLookup.foundControls[0].Text = rowLookup.mainForm.arrColumn[0];
+                rowLookup.foundControls = rowLookup.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (lineIndex + 1).ToString(), pa.sq.OJ()), true);
+                rowLookup.foundControls[0].Text = rowLookup.mainForm.arrColumn[1];
+            }
+        }
+
+        private sealed class RowLookup
+        {
+            public Control[] foundControls;
+
+            public frmMain mainForm;
+
+            public RowLookup()
             {
             }
         }
@@ -601,7 +601,7 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)afs[0]).SelectedValue = aft.afu.td[aft.A].Trim();
+                ((ComboBox)afs[0]).SelectedValue = aft.afu.arrColumn[aft.A].Trim();
             }
         }
 
@@ -638,7 +638,7 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)afv[0]).SelectedValue = afw.afx.td[afw.A].Trim();
+                ((ComboBox)afv[0]).SelectedValue = afw.afx.arrColumn[afw.A].Trim();
             }
         }
 
@@ -675,7 +675,7 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)afy[0]).SelectedValue = afz.aga.td[afz.A].Trim();
+                ((ComboBox)afy[0]).SelectedValue = afz.aga.arrColumn[afz.A].Trim();
             }
         }
 
@@ -690,29 +690,29 @@ namespace SOLNEFEN
             }
         }
 
-        private sealed class ps
+        private sealed class ComboSetup
         {
-            public Control[] agb;
+            public Control[] foundControls;
 
-            public frmMain agc;
+            public frmMain mainForm;
 
-            public ps()
+            public ComboSetup()
             {
             }
 
-            internal void A()
+            internal void SetDisplayMember()
             {
-                ((ComboBox)agb[0]).DisplayMember = pa.sq.FS();
+                ((ComboBox)foundControls[0]).DisplayMember = pa.sq.FS();
             }
 
-            internal void a()
+            internal void SetValueMember()
             {
-                ((ComboBox)agb[0]).ValueMember = pa.sq.hI();
+                ((ComboBox)foundControls[0]).ValueMember = pa.sq.hI();
             }
 
-            internal void B()
+            internal void SelectFirstField()
             {
-                ((ComboBox)agb[0]).SelectedValue = agc.td[0].Trim();
+                ((ComboBox)foundControls[0]).SelectedValue = mainForm.arrColumn[0].Trim();
             }
         }
 
@@ -738,7 +738,7 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)agd[0]).SelectedValue = age.td[0].Trim();
+                ((ComboBox)agd[0]).SelectedValue = age.arrColumn[0].Trim();
             }
         }
 
@@ -764,7 +764,7 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)agf[0]).SelectedValue = agg.td[0].Trim();
+                ((ComboBox)agf[0]).SelectedValue = agg.arrColumn[0].Trim();
             }
         }
 
@@ -790,7 +790,7 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)agh[0]).SelectedValue = agi.td[0].Trim();
+                ((ComboBox)agh[0]).SelectedValue = agi.arrColumn[0].Trim();
             }
         }
 
@@ -816,7 +816,7 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)agj[0]).SelectedValue = agk.agl.td[agk.A].Trim();
+                ((ComboBox)agj[0]).SelectedValue = agk.agl.arrColumn[agk.A].Trim();
             }
         }
 
@@ -853,7 +853,7 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)agm[0]).SelectedValue = agn.td[0].Trim();
+                ((ComboBox)agm[0]).SelectedValue = agn.arrColumn[0].Trim();
             }
         }
 
@@ -879,7 +879,7 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)ago[0]).SelectedValue = agp.td[0].Trim();
+                ((ComboBox)ago[0]).SelectedValue = agp.arrColumn[0].Trim();
             }
         }
 
@@ -905,26 +905,26 @@ namespace SOLNEFEN
 
             internal void B()
             {
-                ((ComboBox)agq[0]).SelectedValue = agr.td[0].Trim();
+                ((ComboBox)agq[0]).SelectedValue = agr.arrColumn[0].Trim();
             }
         }
 
-        private sealed class qb
+        private sealed class FirstFieldToText
         {
-            public Control[] ags;
+            public Control[] foundControls;
 
-            public frmMain agt;
+            public frmMain mainForm;
 
-            public qb()
+            public FirstFieldToText()
             {
             }
 
             /// <summary>
-            /// Sets the control text to the first field of td with whitespace trimmed.
+            /// Sets the control text to the first field of arrColumn with whitespace trimmed.
             /// </summary>
-            internal void A()
+            internal void CopyFirstField()
             {
-                ags[0].Text = agt.td[0].Trim();
+                foundControls[0].Text = mainForm.arrColumn[0].Trim();
             }
         }
 
@@ -955,12 +955,12 @@ namespace SOLNEFEN
         /// a locks the buttons and the list while a device job runs on a worker, and A unlocks
         /// them when it ends.
         /// </summary>
-        private void a()
+        private void LockButtons()
         {
             Invoke(new Action(DisableAllButton));
         }
 
-        private void A()
+        private void UnlockButtons()
         {
             Invoke(new Action(EnableAllButton));
         }
@@ -969,111 +969,111 @@ namespace SOLNEFEN
         /// The helpers r uses to add one value to each of the date and time lists: year, month,
         /// day, hour, minute and second, in the order of the fields S shows.
         /// </summary>
-        private sealed class qq
+        private sealed class YearItem
         {
-            public int ajl;
+            public int year;
 
-            public frmMain ajm;
+            public frmMain mainForm;
 
-            internal void A()
+            internal void AddYear()
             {
-                ajm.cbClockYear.Items.Add(ajl);
+                mainForm.cbClockYear.Items.Add(year);
             }
         }
 
-        private sealed class qr
+        private sealed class MonthItem
         {
-            public int ajn;
+            public int month;
 
-            public frmMain ajo;
+            public frmMain mainForm;
 
-            internal void A()
+            internal void AddMonth()
             {
-                ajo.cbClockMonth.Items.Add(ajn);
+                mainForm.cbClockMonth.Items.Add(month);
             }
         }
 
-        private sealed class qs
+        private sealed class DayItem
         {
-            public int ajp;
+            public int day;
 
-            public frmMain ajq;
+            public frmMain mainForm;
 
-            internal void A()
+            internal void AddDay()
             {
-                ajq.cbClockDay.Items.Add(ajp);
+                mainForm.cbClockDay.Items.Add(day);
             }
         }
 
-        private sealed class qt
+        private sealed class HourItem
         {
-            public int ajr;
+            public int hour;
 
-            public frmMain ajs;
+            public frmMain mainForm;
 
-            internal void A()
+            internal void AddHour()
             {
-                ajs.cbClockHour.Items.Add(ajr);
+                mainForm.cbClockHour.Items.Add(hour);
             }
         }
 
-        private sealed class qu
+        private sealed class MinuteItem
         {
-            public int ajt;
+            public int minute;
 
-            public frmMain aju;
+            public frmMain mainForm;
 
-            internal void A()
+            internal void AddMinute()
             {
-                aju.cbClockMinute.Items.Add(ajt);
+                mainForm.cbClockMinute.Items.Add(minute);
             }
         }
 
-        private sealed class qv
+        private sealed class SecondItem
         {
-            public int ajv;
+            public int second;
 
-            public frmMain ajw;
+            public frmMain mainForm;
 
-            internal void A()
+            internal void AddSecond()
             {
-                ajw.cbClockSecond.Items.Add(ajv);
+                mainForm.cbClockSecond.Items.Add(second);
             }
         }
 
-        private sealed class qw
+        private sealed class ClientHolder
         {
-            public SshClient A;
+            public SshClient heldClient;
         }
 
         /// <summary>
-        /// Sets the device clock to ajx over the connection ajy holds.
+        /// Sets the device clock to pcTime over the connection holder holds.
         /// </summary>
-        private sealed class Y
+        private sealed class PcTimeItem
         {
-            public DateTime ajx;
+            public DateTime pcTime;
 
-            public qw ajy;
+            public ClientHolder holder;
 
-            internal void A()
+            internal void SendDateCommand()
             {
-                ajy.A.RunCommand(DateCommand(ajx));
+                holder.heldClient.RunCommand(DateCommand(pcTime));
             }
         }
 
         /// <summary>
-        /// Sets the device clock to the date and time chosen in the six lists of aka.
+        /// Sets the device clock to the date and time chosen in the six lists of mainForm.
         /// </summary>
-        private sealed class y
+        private sealed class ChosenTimeItem
         {
-            public SshClient ajz;
+            public SshClient deviceSsh;
 
-            public frmMain aka;
+            public frmMain mainForm;
 
-            internal void A()
+            internal void SendDateCommand()
             {
-                ajz.RunCommand(DateCommand(new DateTime(int.Parse(aka.cbClockYear.Text), int.Parse(aka.cbClockMonth.Text), int.Parse(aka.cbClockDay.Text),
-                    int.Parse(aka.cbClockHour.Text), int.Parse(aka.cbClockMinute.Text), int.Parse(aka.cbClockSecond.Text))));
+                deviceSsh.RunCommand(DateCommand(new DateTime(int.Parse(mainForm.cbClockYear.Text), int.Parse(mainForm.cbClockMonth.Text), int.Parse(mainForm.cbClockDay.Text),
+                    int.Parse(mainForm.cbClockHour.Text), int.Parse(mainForm.cbClockMinute.Text), int.Parse(mainForm.cbClockSecond.Text))));
             }
         }
 

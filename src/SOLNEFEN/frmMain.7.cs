@@ -157,7 +157,7 @@ namespace SOLNEFEN
             main.bolinputend = true;
         }
 
-        public void closedFlag(bool cf)
+        public void WaitForOwnerDone(bool cf)
         {
             while (true)
             {
@@ -167,7 +167,7 @@ namespace SOLNEFEN
                 bool cp = callPop.bolinputend;
                 if (cp == true)
                 {
-                    this.Invoke(new Action(ff_closedFlag));
+                    this.Invoke(new Action(CloseAfterWait));
                     return;
                 }
             }
@@ -276,28 +276,28 @@ namespace SOLNEFEN
 
         #endregion
 
-        private void ff_closedFlag()
+        private void CloseAfterWait()
         {
             this.Close();
         }
 
         private void Checking()
         {
-            bool cp;
+            bool ownerDone;
             do
             {
                 // Polls every 100 ms instead of spinning, so the pool thread stays mostly idle
                 // while the job runs.
                 Thread.Sleep(100);
                 frmMain callPop = (frmMain)Owner;
-                cp = callPop.bolinputend;
-            } while (cp != true);
+                ownerDone = callPop.bolinputend;
+            } while (ownerDone != true);
             // Close must run on the UI thread, so it is marshalled with Invoke. FormClosing lets
             // it through only because bolinputend is already true here.
-            this.Invoke(new Action(ff_Checking));
+            this.Invoke(new Action(CloseAfterChecking));
         }
 
-        private void ff_Checking()
+        private void CloseAfterChecking()
         {
             this.Close();
         }

@@ -18,16 +18,16 @@ namespace SOLNEFEN
         #region Declare
 
         public frmTitlePos frmtp;
-        PasswordConnectionInfo ta;
-        private bool tb;
-        private string[] tc;
-        private string[] td;
-        private string tg;
-        private camera_setting[] tt = new camera_setting[9];
-        private camera_setting2[] tu = new camera_setting2[9];
-        private string tw;
-        private string tx;
-        private bool[] arr_city = new bool[0];
+        PasswordConnectionInfo ConnectionInfo;
+        private bool connectionStatus;
+        private string[] arrLine;
+        private string[] arrColumn;
+        private string titleName;
+        private camera_setting[] cameraSettings = new camera_setting[9];
+        private camera_setting2[] cameraSettings2 = new camera_setting2[9];
+        private string titlePosition;
+        private string titlePositionId;
+        private bool[] combosSelected = new bool[0];
         private int SameChannel;
         /// <summary>
         /// Preference key numbers: Number[k] is k. The reload indexes it by the position of each
@@ -41,17 +41,17 @@ namespace SOLNEFEN
         private string[] offFilenames;
         public bool bolinputend;
         private string _IP;
-        private string th;
-        private bool ti;
-        private int tv;
-        private HashSet<string> ty;
-        private HashSet<string> tz;
-        private HashSet<string> ua;
-        private HashSet<string> ub;
-        private HashSet<string> uc;
-        private HashSet<string> ud;
+        private string configFolder;
+        private bool isDownFinsh;
+        private int _int_GetCall;
+        private HashSet<string> groupTexts1;
+        private HashSet<string> groupTexts2;
+        private HashSet<string> groupTexts3;
+        private HashSet<string> groupTexts4;
+        private HashSet<string> groupTexts5;
+        private HashSet<string> groupTexts6;
 
-        private Control[] ue;
+        private Control[] comboMatches;
 
         private IContainer components;
         private TextBox txbCameraIp1;
@@ -377,8 +377,8 @@ namespace SOLNEFEN
         private Label afc;
         private Button btnSetClockFromPc;
 
-        private string te = pa.sq.B();
-        private string tf = pa.sq.b();
+        private string USERNAME = pa.sq.B();
+        private string Pass = pa.sq.b();
         /// <summary>
         /// Nine entries, indexed by the camera loop counter 0 to 8 in both reload and apply.
         /// </summary>
@@ -386,7 +386,7 @@ namespace SOLNEFEN
         preference_control[] _cameraSetting = new preference_control[9];
         string PH_AUDIO = pa.sq.C();
         string PH_VIDEO = pa.sq.C();
-        private bool[] uf = new bool[6];
+        private bool[] groupHasDuplicate = new bool[6];
         #endregion
 
         /// <summary>
@@ -402,9 +402,9 @@ namespace SOLNEFEN
         /// Copies a blittable struct into a byte array the size Marshal.SizeOf reports. The
         /// unmanaged buffer is only scratch space and is freed before returning.
         /// </summary>
-        public byte[] StructureToBytes<Type>(Type obj)
+        public byte[] StructureToBytes<TStruct>(TStruct obj)
         {
-            int size = Marshal.SizeOf(typeof(Type));
+            int size = Marshal.SizeOf(typeof(TStruct));
             IntPtr structPtr = Marshal.AllocHGlobal(size);
 
             // fDeleteOld is false because the buffer was just allocated and holds no earlier
@@ -420,13 +420,13 @@ namespace SOLNEFEN
         /// Reverse of StructureToBytes. bytes must hold at least Marshal.SizeOf(Type) bytes, or
         /// Marshal.Copy throws. Extra trailing bytes are ignored.
         /// </summary>
-        public Type BytesToStructure<Type>(byte[] bytes)
+        public TStruct BytesToStructure<TStruct>(byte[] bytes)
         {
-            int size = Marshal.SizeOf(typeof(Type));
+            int size = Marshal.SizeOf(typeof(TStruct));
             IntPtr structPtr = Marshal.AllocHGlobal(size);
 
             Marshal.Copy(bytes, 0, structPtr, size);
-            Type obj = (Type)Marshal.PtrToStructure(structPtr, typeof(Type));
+            TStruct obj = (TStruct)Marshal.PtrToStructure(structPtr, typeof(TStruct));
             Marshal.FreeHGlobal(structPtr);
             return obj;
         }
@@ -434,14 +434,14 @@ namespace SOLNEFEN
         #region Upload configuration files
         /// <summary>
         /// Runs off the UI thread. It composes the configuration texts from the form, uploads the
-        /// eight files from defaultpath + th, then runs a remote command and a shell step.
+        /// eight files from defaultpath + configFolder, then runs a remote command and a shell step.
         /// Success or failure is always reported through Invoke, and bolinputend is set in both
         /// paths.
         /// </summary>
         public void PutConfigurationFiles()
         {
             ScpClient client = null;
-            SshClient shesshClientll = null;
+            SshClient commandClient = null;
             Stopwatch sw = new Stopwatch();
             try
             {
@@ -623,36 +623,36 @@ namespace SOLNEFEN
                 gwrules += ((ComboBox)control12[0]).SelectedValue.ToString().Trim();
                 gwrules += "\r";
 
-                using (client = new ScpClient(ta))
+                using (client = new ScpClient(ConnectionInfo))
                 {
-                    using (shesshClientll = new SshClient(ta))
+                    using (commandClient = new SshClient(ConnectionInfo))
                     {
                         client.HostKeyReceived += CheckHostKey;
-                        shesshClientll.HostKeyReceived += CheckHostKey;
+                        commandClient.HostKeyReceived += CheckHostKey;
                         _progressBar progress = new _progressBar();
                         progress.progressform = this;
 
                         client.Connect();
-                        shesshClientll.Connect();
-                        // Local source is defaultpath + th + file name. th must already name the
+                        commandClient.Connect();
+                        // Local source is defaultpath + configFolder + file name. configFolder must already name the
                         // backup being restored, or FileInfo points at a missing file and the upload
                         // throws.
-                        client.Upload(new FileInfo(defaultpath + th + configpath), configpath);
-                        client.Upload(new FileInfo(defaultpath + th + checkIPpath), checkIPpath);
-                        client.Upload(new FileInfo(defaultpath + th + PCIDpath), PCIDpath);
-                        client.Upload(new FileInfo(defaultpath + th + cameraIDpath), cameraIDpath);
-                        client.Upload(new FileInfo(defaultpath + th + iosettingpath), iosettingpath);
-                        client.Upload(new FileInfo(defaultpath + th + plcsettingpath), plcsettingpath);
-                        client.Upload(new FileInfo(defaultpath + th + rackpath), rackpath);
-                        client.Upload(new FileInfo(defaultpath + th + kpmpath), kpmpath);
+                        client.Upload(new FileInfo(defaultpath + configFolder + configpath), configpath);
+                        client.Upload(new FileInfo(defaultpath + configFolder + checkIPpath), checkIPpath);
+                        client.Upload(new FileInfo(defaultpath + configFolder + PCIDpath), PCIDpath);
+                        client.Upload(new FileInfo(defaultpath + configFolder + cameraIDpath), cameraIDpath);
+                        client.Upload(new FileInfo(defaultpath + configFolder + iosettingpath), iosettingpath);
+                        client.Upload(new FileInfo(defaultpath + configFolder + plcsettingpath), plcsettingpath);
+                        client.Upload(new FileInfo(defaultpath + configFolder + rackpath), rackpath);
+                        client.Upload(new FileInfo(defaultpath + configFolder + kpmpath), kpmpath);
 
                         // The remote command runs only after all eight uploads have finished, so
                         // the terminal acts on the complete new set of files.
-                        var cmdCopy = shesshClientll.CreateCommand(pa.sq.d());
+                        var cmdCopy = commandClient.CreateCommand(pa.sq.d());
                         cmdCopy.Execute();
                         // The shell stream opens after the command has executed. ReadBash then
                         // waits on it for the expected text before the progress bar is reset.
-                        ShellStream _shellStream = shesshClientll.CreateShellStream(pa.sq.E(), 80, 24, 800, 600, 1024);
+                        ShellStream _shellStream = commandClient.CreateShellStream(pa.sq.E(), 80, 24, 800, 600, 1024);
 
                         sr_command(_shellStream, pa.sq.e());
 
@@ -672,13 +672,13 @@ namespace SOLNEFEN
 
                         sw.Stop();
                         client.Disconnect();
-                        shesshClientll.Disconnect();
+                        commandClient.Disconnect();
                         client = null;
                         bolinputend = true;
                         // Short pause before the success message, after both connections are
                         // closed.
                         Thread.Sleep(300);
-                        this.Invoke(new Action(X));
+                        this.Invoke(new Action(ShowShellStepDone));
                     }
                 }
             }
@@ -687,7 +687,7 @@ namespace SOLNEFEN
                 sw.Stop();
                 client = null;
                 bolinputend = true;
-                this.Invoke(new Action(x));
+                this.Invoke(new Action(ShowShellStepFailed));
             }
         }
         #endregion
@@ -725,8 +725,8 @@ namespace SOLNEFEN
         public static Byte[] UTF8Byte(string str, int length)
         {
             Byte[] buffer = new byte[length];
-            Byte[] b = Encoding.UTF8.GetBytes(str);
-            Array.Copy(b, buffer, Math.Min(b.Length, length));
+            Byte[] utf8Bytes = Encoding.UTF8.GetBytes(str);
+            Array.Copy(utf8Bytes, buffer, Math.Min(utf8Bytes.Length, length));
             return buffer;
         }
         #endregion
@@ -739,14 +739,14 @@ namespace SOLNEFEN
         /// </summary>
         public void reloadCameraSetting()
         {
-            // First the records in tt go to the row controls of the nine cameras (pe, with pf
+            // First the records in cameraSettings go to the row controls of the nine cameras (CameraRecordToRow, with RowFillContext
             // holding the resolution list). The row controls are found by names put together from
             // parts; as in magic_number and in the loaders that call this, a row that cannot be
             // filled keeps what it shows and the rest goes on.
-            pf rows = new pf { A = new Dictionary<string, string>(), afi = this };
+            RowFillContext rows = new RowFillContext { resolutions = new Dictionary<string, string>(), mainForm = this };
             for (int camera_num = 0; camera_num < 9; camera_num++)
             {
-                try { Invoke(new Action(new pe { afg = camera_num, afh = rows }.A)); } catch { }
+                try { Invoke(new Action(new CameraRecordToRow { cameraIndex = camera_num, context = rows }.CopyToRow)); } catch { }
             }
 
             // One dictionary is shared by all cameras. A key the service does not return for a
@@ -767,13 +767,13 @@ namespace SOLNEFEN
                     "type="+PH_VIDEO});
                     var xmlNodeList = www.lstNode;
 
-                    foreach (XmlNode tr in xmlNodeList)
+                    foreach (XmlNode node in xmlNodeList)
                     {
-                        for (var i = 0; i < tr.ChildNodes.Count; i++)
+                        for (var i = 0; i < node.ChildNodes.Count; i++)
                         {
                             // Video child nodes map in order to preference keys 1 through 10,
                             // taken from Number[i + 1].
-                            lstPreferences["/preference[" + Number[i + 1] + "]"] = tr.ChildNodes[i].InnerText;
+                            lstPreferences["/preference[" + Number[i + 1] + "]"] = node.ChildNodes[i].InnerText;
                         }
                     }
 
@@ -782,13 +782,13 @@ namespace SOLNEFEN
                     "type="+PH_AUDIO});
                     xmlNodeList = www.lstNode;
 
-                    foreach (XmlNode tr in xmlNodeList)
+                    foreach (XmlNode node in xmlNodeList)
                     {
-                        for (var i = 0; i < tr.ChildNodes.Count; i++)
+                        for (var i = 0; i < node.ChildNodes.Count; i++)
                         {
                             // Audio child nodes are offset by 11, so the first audio value lands
                             // on key 11. Video and audio therefore never share a key.
-                            lstPreferences["/preference[" + Number[i + 11] + "]"] = tr.ChildNodes[i].InnerText;
+                            lstPreferences["/preference[" + Number[i + 11] + "]"] = node.ChildNodes[i].InnerText;
                         }
                     }
                     #endregion
@@ -914,12 +914,12 @@ namespace SOLNEFEN
         /// </summary>
         public void applyCameraSetting()
         {
-            // First the row controls go back into the records in tt (pg, with ph); a row that
+            // First the row controls go back into the records in cameraSettings (CameraRowToRecord, with RowReadContext); a row that
             // cannot be read keeps its record, as in reloadCameraSetting.
-            ph rows = new ph { A = new Dictionary<string, string>(), afl = this };
+            RowReadContext rows = new RowReadContext { resolutions = new Dictionary<string, string>(), mainForm = this };
             for (int camera_num = 0; camera_num < 9; camera_num++)
             {
-                try { Invoke(new Action(new pg { afj = camera_num, afk = rows }.A)); } catch { }
+                try { Invoke(new Action(new CameraRowToRecord { cameraIndex = camera_num, context = rows }.CopyToRecord)); } catch { }
             }
 
             Dictionary<string, string> lstSetting = new Dictionary<string, string>();
