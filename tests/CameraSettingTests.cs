@@ -92,7 +92,7 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
     /// <summary>Waits for the caption preview's first paint, which places the caption.</summary>
     static void WaitForPreview(WindowHost host, frmTitlePos dialog)
     {
-        for (int i = 0; i < 400 && host.Ui(() => FrmMainTests.Field<PictureBox>(dialog, "btnControl1").Image == null); i++)
+        for (int i = 0; i < 400 && host.Ui(() => FrmMainTests.Field<PictureBox>(dialog, "picPreview").Image == null); i++)
             Thread.Sleep(50);
     }
 
@@ -289,7 +289,7 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
             Control Box(string box) => dialog.Controls.Find(box, false)[0];
             dialog.Show();
             // Slot 0's width shows in its box, the one under the width header.
-            Assert.Same(FrmMainTests.Field<TextBox>(dialog, "width0_val"), Box("width0"));
+            Assert.Same(FrmMainTests.Field<TextBox>(dialog, "width0"), Box("width0"));
             Assert.Equal("640", Box("width0").Text);
 
             // Defaults: 640x360 for VGA and 1920x1080 for HD, both at the default address.

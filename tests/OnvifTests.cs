@@ -103,7 +103,7 @@ public class OnvifTests : IClassFixture<OnvifCamera>
             Assert.Equal(new[] { "Maker", "M-2", "2.3", "S-9", "H-4" },
                 new[] { "Manufacturer", "Model", "FirmwareVersion", "SerialNumber", "HardwareId" }
                     .Select(n => frm.Controls["txt" + n].Text));
-            Assert.True(frm.bolfp);
+            Assert.True(frm.bolProgressClosing);
             Assert.Empty(messageBoxes);
             frm.Dispose();
         }

@@ -16,13 +16,13 @@ namespace A
             get { return m_datetime; }
             set { m_datetime = value; }
         }
-        public SOLNEFEN.ServiceReference2.MediaClient mediaService(string deviceUri, string _username, string _password)
+        public SOLNEFEN.ServiceReference2.MediaClient mediaService(string deviceHost, string _username, string _password)
         {
             // Disabled process-wide; some devices reject the Expect: 100-continue handshake on
             // POST.
             System.Net.ServicePointManager.Expect100Continue = false;
             // No port is given here, so the default HTTP port 80 is used.
-            EndpointAddress endpointAddress = new EndpointAddress("http://" + deviceUri + "/onvif/media_service");
+            EndpointAddress endpointAddress = new EndpointAddress("http://" + deviceHost + "/onvif/media_service");
             HttpTransportBindingElement httpTransportBindingElement = new HttpTransportBindingElement()
             {
                 AuthenticationScheme = System.Net.AuthenticationSchemes.Digest
@@ -51,7 +51,7 @@ namespace A
         /// Shared binding: SOAP 1.2 without WS-Addressing over HTTP Digest, no proxy, a 15 s
         /// open/close and 30 s send/receive timeouts, and no message size limit.
         /// </summary>
-        public CustomBinding ws07Client()
+        public CustomBinding CreateBinding()
         {
             System.Net.ServicePointManager.Expect100Continue = false;
             HttpTransportBindingElement httpTransportBindingElement = new HttpTransportBindingElement();
@@ -82,25 +82,25 @@ namespace A
         }
 
 
-        public SOLNEFEN.ServiceReference1.Device deviceService(string deviceUri, string port, string _username, string _password,
+        public SOLNEFEN.ServiceReference1.Device deviceService(string deviceHost, string port, string _username, string _password,
             CustomBinding customBinding)
         {
-            // deviceUri must be a bare host; the port and standard path are appended here.
-            string deviceUrl = "http://" + deviceUri + ":" + port + "/onvif/device_service";
+            // deviceHost must be a bare host; the port and standard path are appended here.
+            string deviceUrl = "http://" + deviceHost + ":" + port + "/onvif/device_service";
             EndpointAddress endpointAddress = new EndpointAddress(deviceUrl);
 
             //set username, password
             LoginCameraBehavior loginBehavior = new LoginCameraBehavior(_username, _password, datetime);
 
-            ChannelFactory<SOLNEFEN.ServiceReference1.Device> dvrEventChannelFactory = new ChannelFactory<SOLNEFEN.ServiceReference1.Device>(customBinding, endpointAddress);
-            dvrEventChannelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
+            ChannelFactory<SOLNEFEN.ServiceReference1.Device> channelFactory = new ChannelFactory<SOLNEFEN.ServiceReference1.Device>(customBinding, endpointAddress);
+            channelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
             // Mono's HTTP transport refuses the Digest scheme unless a user name is given here; an
             // empty one stands for "anonymous", as in the WS-Security token.
-            dvrEventChannelFactory.Credentials.UserName.UserName = _username == "" ? "anonymous" : _username;
-            dvrEventChannelFactory.Credentials.UserName.Password = _password;
+            channelFactory.Credentials.UserName.UserName = _username == "" ? "anonymous" : _username;
+            channelFactory.Credentials.UserName.Password = _password;
             // Returns a channel proxy; the factory is not kept, so closing it is left to the
             // caller through the channel.
-            SOLNEFEN.ServiceReference1.Device deviceClient = dvrEventChannelFactory.CreateChannel();
+            SOLNEFEN.ServiceReference1.Device deviceClient = channelFactory.CreateChannel();
 
             return deviceClient;
         }
@@ -113,14 +113,14 @@ namespace A
             //set username, password
             LoginCameraBehavior loginBehavior = new LoginCameraBehavior(_username, _password, datetime);
 
-            ChannelFactory<SOLNEFEN.ServiceReference1.Device> dvrEventChannelFactory = new ChannelFactory<SOLNEFEN.ServiceReference1.Device>(customBinding, endpointAddress);
-            dvrEventChannelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
-            SOLNEFEN.ServiceReference1.Device deviceClient = dvrEventChannelFactory.CreateChannel();
+            ChannelFactory<SOLNEFEN.ServiceReference1.Device> channelFactory = new ChannelFactory<SOLNEFEN.ServiceReference1.Device>(customBinding, endpointAddress);
+            channelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
+            SOLNEFEN.ServiceReference1.Device deviceClient = channelFactory.CreateChannel();
 
             return deviceClient;
         }
 
-        public SOLNEFEN.ServiceReference2.Media mediaService(string deviceUri, string port, string _username, string _password,
+        public SOLNEFEN.ServiceReference2.Media mediaService(string deviceHost, string port, string _username, string _password,
             CustomBinding customBinding, string getserviceurl)
         {
             string mediaUrl = "";
@@ -130,21 +130,21 @@ namespace A
             switch (getserviceurl)
             {
                 case Device_Get_URL.GetCapabilities:
-                    mediaUrl = "http://" + deviceUri + ":" + port + "/onvif/media_service";
+                    mediaUrl = "http://" + deviceHost + ":" + port + "/onvif/media_service";
                     break;
 
                 case Device_Get_URL.GetVideoSources:
                 case Device_Get_URL.GetProfiles:
                 case Device_Get_URL.GetVideoSourceConfigurations:
-                    mediaUrl = "http://" + deviceUri + ":" + port + "/onvif/media_service";
+                    mediaUrl = "http://" + deviceHost + ":" + port + "/onvif/media_service";
                     break;
 
                 case Device_Get_URL.GetCompatibleVideoSourceConfigurations:
-                    mediaUrl = "http://" + deviceUri + ":" + port + "/onvif/media_service";
+                    mediaUrl = "http://" + deviceHost + ":" + port + "/onvif/media_service";
                     break;
 
                 case Device_Get_URL.GetCompatibleVideoEncoderConfigurations:
-                    mediaUrl = "http://" + deviceUri + ":" + port + "/onvif/media_service";
+                    mediaUrl = "http://" + deviceHost + ":" + port + "/onvif/media_service";
                     break;
             }
 
@@ -152,9 +152,9 @@ namespace A
 
             LoginCameraBehavior loginBehavior = new LoginCameraBehavior(_username, _password, datetime);
 
-            ChannelFactory<SOLNEFEN.ServiceReference2.Media> dvrEventChannelFactory = new ChannelFactory<SOLNEFEN.ServiceReference2.Media>(customBinding, endpointAddress);
-            dvrEventChannelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
-            SOLNEFEN.ServiceReference2.Media mediaClient = dvrEventChannelFactory.CreateChannel();
+            ChannelFactory<SOLNEFEN.ServiceReference2.Media> channelFactory = new ChannelFactory<SOLNEFEN.ServiceReference2.Media>(customBinding, endpointAddress);
+            channelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
+            SOLNEFEN.ServiceReference2.Media mediaClient = channelFactory.CreateChannel();
 
             return mediaClient;
         }
@@ -172,9 +172,9 @@ namespace A
 
             LoginCameraBehavior loginBehavior = new LoginCameraBehavior(_username, _password, datetime);
 
-            ChannelFactory<SOLNEFEN.ServiceReference2.Media> dvrEventChannelFactory = new ChannelFactory<SOLNEFEN.ServiceReference2.Media>(customBinding, endpointAddress);
-            dvrEventChannelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
-            SOLNEFEN.ServiceReference2.Media mediaClient = dvrEventChannelFactory.CreateChannel();
+            ChannelFactory<SOLNEFEN.ServiceReference2.Media> channelFactory = new ChannelFactory<SOLNEFEN.ServiceReference2.Media>(customBinding, endpointAddress);
+            channelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
+            SOLNEFEN.ServiceReference2.Media mediaClient = channelFactory.CreateChannel();
 
             return mediaClient;
         }
@@ -188,11 +188,11 @@ namespace A
 
             LoginCameraBehavior loginBehavior = new LoginCameraBehavior(_username, _password, datetime);
 
-            ChannelFactory<SOLNEFEN.ServiceReference3.PTZ> dvrEventChannelFactory = new ChannelFactory<SOLNEFEN.ServiceReference3.PTZ>(customBinding, endpointAddress);
-            dvrEventChannelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
-            SOLNEFEN.ServiceReference3.PTZ mediaClient = dvrEventChannelFactory.CreateChannel();
+            ChannelFactory<SOLNEFEN.ServiceReference3.PTZ> channelFactory = new ChannelFactory<SOLNEFEN.ServiceReference3.PTZ>(customBinding, endpointAddress);
+            channelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
+            SOLNEFEN.ServiceReference3.PTZ ptzChannel = channelFactory.CreateChannel();
 
-            return mediaClient;
+            return ptzChannel;
         }
     }
 }

@@ -63,20 +63,20 @@ namespace BetterComboBox
             // 230.4, rounded to 230.
             fltWidth += 30.0F;
 
-            int intOverLap = (int)Math.Round((decimal)fltWidth);
+            int newWidth = (int)Math.Round((decimal)fltWidth);
 
             // Capped to the working area of the screen holding the control.
-            if (intOverLap > Screen.GetWorkingArea(this).Width)
+            if (newWidth > Screen.GetWorkingArea(this).Width)
 
             {
 
-                intOverLap = Screen.GetWorkingArea(this).Width;
+                newWidth = Screen.GetWorkingArea(this).Width;
 
             }
 
-            if (intOverLap > m_NormalDropDownWidth)
+            if (newWidth > m_NormalDropDownWidth)
             {
-                this.DropDownWidth = intOverLap;
+                this.DropDownWidth = newWidth;
             }
             g.Dispose();
         }
@@ -86,9 +86,9 @@ namespace BetterComboBox
             // window handle, so the popup can be moved before it shows.
             if (m.Msg == WM_CTLCOLORLISTBOX)
             {
-                int screenWidth = this.PointToScreen(new Point(0, 0)).X;
+                int controlLeft = this.PointToScreen(new Point(0, 0)).X;
                 // Leave the drop-down where it is if it fits on the screen.
-                if (DropDownWidth <= Screen.PrimaryScreen.WorkingArea.Width - screenWidth)
+                if (DropDownWidth <= Screen.PrimaryScreen.WorkingArea.Width - controlLeft)
                 {
                     base.WndProc(ref m);
                     return;
@@ -118,7 +118,7 @@ namespace BetterComboBox
                 }
 
                 // calculate new position for the dropdown list.
-                popupX = rect.Left - (this.DropDownWidth - (Screen.PrimaryScreen.WorkingArea.Width - screenWidth));
+                popupX = rect.Left - (this.DropDownWidth - (Screen.PrimaryScreen.WorkingArea.Width - controlLeft));
 
                 // Move the dropdown (reposition it on the screen).
                 SetWindowPos(m.LParam, IntPtr.Zero, popupX, popupY, 0, 0, SWP_NOSIZE);

@@ -22,7 +22,7 @@ namespace ONVIF_GETSET
         /// <summary>
         /// Set by frmProgress once it has seen bolProgressEnd.
         /// </summary>
-        public volatile bool bolfp;
+        public volatile bool bolProgressClosing;
 
         private static readonly string[] infoNames = { "Manufacturer", "Model", "FirmwareVersion", "SerialNumber", "HardwareId" };
         private readonly TextBox[] txtInfo = new TextBox[infoNames.Length];
@@ -89,7 +89,7 @@ namespace ONVIF_GETSET
             try
             {
                 OnvifClientHelper helper = new OnvifClientHelper();
-                CustomBinding binding = helper.ws07Client();
+                CustomBinding binding = helper.CreateBinding();
                 helper.datetime = helper.deviceService(host, port, username, password, binding).GetSystemDateAndTime();
                 // The token's Created time is taken from datetime when a channel is built, so the
                 // channel that asks for the device information is built after the clock is read.

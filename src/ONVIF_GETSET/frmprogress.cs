@@ -43,7 +43,7 @@ namespace ONVIF_GETSET
                 b = frm.bolProgressEnd;
             } while (!b);
 
-            frm.bolfp = true;
+            frm.bolProgressClosing = true;
 
             // Close must run on the UI thread, so it is marshalled with Invoke; by now the flag is
             // true and FormClosing lets it through.

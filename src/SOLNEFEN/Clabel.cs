@@ -22,8 +22,8 @@ namespace SOLNEFEN
 
             int pos = this.Text.IndexOf(pa.sq.a());
 
-            Font fa = new Font(this.Font.FontFamily, this.Font.Size, FontStyle.Bold);
-            Font fb = new Font(this.Font.FontFamily, this.Font.Size - 2);
+            Font boldFont = new Font(this.Font.FontFamily, this.Font.Size, FontStyle.Bold);
+            Font smallFont = new Font(this.Font.FontFamily, this.Font.Size - 2);
 
             // A separator at index 0 fails this test, so that text is drawn whole, like text with
             // no separator.
@@ -31,7 +31,7 @@ namespace SOLNEFEN
             {
                 label = this.Text.Substring(0, pos);
 
-                e.Graphics.DrawString(label, fa, Brushes.Black, rectangle.Width / 2, rectangle.Height / 2, format);
+                e.Graphics.DrawString(label, boldFont, Brushes.Black, rectangle.Width / 2, rectangle.Height / 2, format);
 
                 // The second part starts at the separator, so the separator itself is drawn on the
                 // lower line.
@@ -39,7 +39,7 @@ namespace SOLNEFEN
 
                 // With a centred format, each point is the text's centre, so the smaller line's
                 // centre sits 10 pixels below the bold line's centre.
-                e.Graphics.DrawString(label, fb, Brushes.Black, rectangle.Width / 2, rectangle.Height / 2 + 10, format);
+                e.Graphics.DrawString(label, smallFont, Brushes.Black, rectangle.Width / 2, rectangle.Height / 2 + 10, format);
             }
             else
             {
@@ -47,8 +47,8 @@ namespace SOLNEFEN
             }
 
             // Both fonts and the format are created on every paint, so they are released here.
-            fa.Dispose();
-            fb.Dispose();
+            boldFont.Dispose();
+            smallFont.Dispose();
             format.Dispose();
         }
     }

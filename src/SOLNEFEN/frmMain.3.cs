@@ -348,7 +348,7 @@ namespace SOLNEFEN
 
             frmtp = new frmTitlePos(this);
             frmtp.StartPosition = FormStartPosition.CenterParent;
-            frmtp.form1 = this;
+            frmtp.mainForm = this;
             frmtp.GetText = captionText;
             frmtp.GetTextID = captionId;
             frmtp.GetTextX = captionX;

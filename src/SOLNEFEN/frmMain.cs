@@ -741,7 +741,7 @@ namespace SOLNEFEN
         {
             // First the records in cameraSettings go to the row controls of the nine cameras (CameraRecordToRow, with RowFillContext
             // holding the resolution list). The row controls are found by names put together from
-            // parts; as in magic_number and in the loaders that call this, a row that cannot be
+            // parts; as in FillBoxes and in the loaders that call this, a row that cannot be
             // filled keeps what it shows and the rest goes on.
             RowFillContext rows = new RowFillContext { resolutions = new Dictionary<string, string>(), mainForm = this };
             for (int camera_num = 0; camera_num < 9; camera_num++)

@@ -29,11 +29,11 @@ namespace SOLNEFEN
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.width0 = new System.Windows.Forms.Label();
-            this.width0_val = new System.Windows.Forms.TextBox();
-            this.height0_val = new System.Windows.Forms.Label();
+            this.lblWidth = new System.Windows.Forms.Label();
+            this.width0 = new System.Windows.Forms.TextBox();
+            this.lblHeight = new System.Windows.Forms.Label();
             this.height0 = new System.Windows.Forms.TextBox();
-            this.rtspUrl0_val = new System.Windows.Forms.Label();
+            this.lblRtspUrl = new System.Windows.Forms.Label();
             this.rtspUrl0 = new System.Windows.Forms.TextBox();
             this.rtspUrl1 = new System.Windows.Forms.TextBox();
             this.width1 = new System.Windows.Forms.TextBox();
@@ -59,35 +59,35 @@ namespace SOLNEFEN
             this.OK = new System.Windows.Forms.Button();
             this.Finish = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
-            this.CancelBtn = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.SuspendLayout();
+            // 
+            // lblWidth
+            // 
+            this.lblWidth.AutoSize = true;
+            this.lblWidth.Location = new System.Drawing.Point(58, 15);
+            this.lblWidth.Name = "width0_val";
+            this.lblWidth.Size = new System.Drawing.Size(23, 12);
+            this.lblWidth.TabIndex = 9;
+            this.lblWidth.Text = "幅";
             // 
             // width0
             // 
-            this.width0.AutoSize = true;
-            this.width0.Location = new System.Drawing.Point(58, 15);
-            this.width0.Name = "width0_val";
-            this.width0.Size = new System.Drawing.Size(23, 12);
-            this.width0.TabIndex = 9;
-            this.width0.Text = "幅";
+            this.width0.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.width0.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.width0.Location = new System.Drawing.Point(58, 30);
+            this.width0.Name = "width0";
+            this.width0.Size = new System.Drawing.Size(40, 19);
+            this.width0.TabIndex = 8;
             // 
-            // width0_val
+            // lblHeight
             // 
-            this.width0_val.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.width0_val.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.width0_val.Location = new System.Drawing.Point(58, 30);
-            this.width0_val.Name = "width0";
-            this.width0_val.Size = new System.Drawing.Size(40, 19);
-            this.width0_val.TabIndex = 8;
-            // 
-            // height0_val
-            // 
-            this.height0_val.AutoSize = true;
-            this.height0_val.Location = new System.Drawing.Point(12, 15);
-            this.height0_val.Name = "height0_val";
-            this.height0_val.Size = new System.Drawing.Size(31, 12);
-            this.height0_val.TabIndex = 11;
-            this.height0_val.Text = "高さ";
+            this.lblHeight.AutoSize = true;
+            this.lblHeight.Location = new System.Drawing.Point(12, 15);
+            this.lblHeight.Name = "height0_val";
+            this.lblHeight.Size = new System.Drawing.Size(31, 12);
+            this.lblHeight.TabIndex = 11;
+            this.lblHeight.Text = "高さ";
             // 
             // height0
             // 
@@ -98,14 +98,14 @@ namespace SOLNEFEN
             this.height0.Size = new System.Drawing.Size(40, 19);
             this.height0.TabIndex = 10;
             // 
-            // rtspUrl0_val
+            // lblRtspUrl
             // 
-            this.rtspUrl0_val.AutoSize = true;
-            this.rtspUrl0_val.Location = new System.Drawing.Point(104, 15);
-            this.rtspUrl0_val.Name = "rtspUrl0_val";
-            this.rtspUrl0_val.Size = new System.Drawing.Size(72, 12);
-            this.rtspUrl0_val.TabIndex = 13;
-            this.rtspUrl0_val.Text = "RTSP-URI";
+            this.lblRtspUrl.AutoSize = true;
+            this.lblRtspUrl.Location = new System.Drawing.Point(104, 15);
+            this.lblRtspUrl.Name = "rtspUrl0_val";
+            this.lblRtspUrl.Size = new System.Drawing.Size(72, 12);
+            this.lblRtspUrl.TabIndex = 13;
+            this.lblRtspUrl.Text = "RTSP-URI";
             // 
             // rtspUrl0
             // 
@@ -312,7 +312,7 @@ namespace SOLNEFEN
             this.OK.Size = new System.Drawing.Size(112, 23);
             this.OK.TabIndex = 35;
             this.OK.Text = "適用";
-            this.CancelBtn.SetToolTip(this.OK, "解像度切り替えで表示されている項目を適用します。");
+            this.toolTip.SetToolTip(this.OK, "解像度切り替えで表示されている項目を適用します。");
             this.OK.UseVisualStyleBackColor = true;
             this.OK.Click += new System.EventHandler(this.OK_Click);
             // 
@@ -370,12 +370,12 @@ namespace SOLNEFEN
             this.Controls.Add(this.rtspUrl1);
             this.Controls.Add(this.width1);
             this.Controls.Add(this.height1);
-            this.Controls.Add(this.rtspUrl0_val);
+            this.Controls.Add(this.lblRtspUrl);
             this.Controls.Add(this.rtspUrl0);
-            this.Controls.Add(this.height0_val);
+            this.Controls.Add(this.lblHeight);
             this.Controls.Add(this.height0);
+            this.Controls.Add(this.lblWidth);
             this.Controls.Add(this.width0);
-            this.Controls.Add(this.width0_val);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -399,11 +399,11 @@ namespace SOLNEFEN
         private int vgaindex;
         private int hdindex;
         private byte[] o_rtspUrl;
-        private System.Windows.Forms.Label width0;
-        private System.Windows.Forms.TextBox width0_val;
-        private System.Windows.Forms.Label height0_val;
+        private System.Windows.Forms.Label lblWidth;
+        private System.Windows.Forms.TextBox width0;
+        private System.Windows.Forms.Label lblHeight;
         private System.Windows.Forms.TextBox height0;
-        private System.Windows.Forms.Label rtspUrl0_val;
+        private System.Windows.Forms.Label lblRtspUrl;
         private System.Windows.Forms.TextBox rtspUrl0;
         private System.Windows.Forms.TextBox rtspUrl1;
         private System.Windows.Forms.TextBox width1;
@@ -429,7 +429,7 @@ namespace SOLNEFEN
         private System.Windows.Forms.Button OK;
         private System.Windows.Forms.Button Finish;
         private System.Windows.Forms.Button btnCancel;
-        private System.Windows.Forms.ToolTip CancelBtn;
+        private System.Windows.Forms.ToolTip toolTip;
         public frmResolutionDialog()
         {
             InitializeComponent();

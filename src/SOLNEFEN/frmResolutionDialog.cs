@@ -38,13 +38,13 @@ namespace SOLNEFEN
             o_rtspUrl = new byte[camera.rtspUrl.Length];
             camera.rtspUrl.CopyTo(o_rtspUrl, 0);
 
-            magic_number();
+            FillBoxes();
         }
 
         /// <summary>
         /// マジックナンバー情報を表示に反映します.
         /// </summary>
-        private void magic_number()
+        private void FillBoxes()
         {
             try
             {
@@ -88,13 +88,13 @@ namespace SOLNEFEN
                 camera.sizecount = 2;
                 camera.vgaindex = 0;
                 camera.hdindex = 1;
-                byte[] rtsp2 = System.Text.Encoding.UTF8.GetBytes(Program.sys_def_txt.get_resolution_dialog_default_url_str());
+                byte[] defaultUrlBytes = System.Text.Encoding.UTF8.GetBytes(Program.sys_def_txt.get_resolution_dialog_default_url_str());
                 // The default address fills slots 0 and 1 to match the two default sizes; it must
                 // fit in RTSPSIZE bytes.
-                System.Array.Copy(rtsp2, 0, camera.rtspUrl, 0, rtsp2.Length);
-                System.Array.Copy(rtsp2, 0, camera.rtspUrl, RTSPSIZE, rtsp2.Length);
+                System.Array.Copy(defaultUrlBytes, 0, camera.rtspUrl, 0, defaultUrlBytes.Length);
+                System.Array.Copy(defaultUrlBytes, 0, camera.rtspUrl, RTSPSIZE, defaultUrlBytes.Length);
                 camera2.isManualURL = 1;
-                magic_number();
+                FillBoxes();
             }
             catch (Exception)
             {
@@ -135,11 +135,11 @@ namespace SOLNEFEN
                 {
                     camera.sizecount = i + 1;
                 }
-                byte[] rtp1 = System.Text.Encoding.UTF8.GetBytes(this.Controls.Find(Program.sys_def_txt.get_resolution_dialog_rtspUrl_str() + i.ToString(), true)[0].Text);
+                byte[] urlBytes = System.Text.Encoding.UTF8.GetBytes(this.Controls.Find(Program.sys_def_txt.get_resolution_dialog_rtspUrl_str() + i.ToString(), true)[0].Text);
                 // The block is zeroed before copying so a shorter new address leaves no bytes of
                 // the old one behind.
                 System.Array.Clear(camera.rtspUrl, i * RTSPSIZE, RTSPSIZE);
-                System.Array.Copy(rtp1, 0, camera.rtspUrl, i * RTSPSIZE, rtp1.Length);
+                System.Array.Copy(urlBytes, 0, camera.rtspUrl, i * RTSPSIZE, urlBytes.Length);
             }
 
             DialogResult = DialogResult.OK;            
@@ -162,7 +162,7 @@ namespace SOLNEFEN
             camera.sizecount = o_sizecount;
             camera.vgaindex = vgaindex;
             camera.hdindex = hdindex;
-            magic_number();
+            FillBoxes();
 
             DialogResult = DialogResult.Cancel;
         }

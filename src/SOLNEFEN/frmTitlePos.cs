@@ -12,11 +12,11 @@ namespace SOLNEFEN
     /// <summary>
     /// Dialog for placing a caption over a preview drawn at one third of the device's scale. The
     /// caption is nudged with arrow buttons, and btnSetTp sends the device-scale position back to
-    /// form1.
+    /// mainForm.
     /// </summary>
     public class frmTitlePos : Form
     {
-        public frmMain form1;
+        public frmMain mainForm;
 
         public string getText;
         public string getTextId;
@@ -26,7 +26,7 @@ namespace SOLNEFEN
 
         public frmTitlePos(frmMain f)
         {
-            form1 = f;
+            mainForm = f;
             InitializeComponent();
         }
 
@@ -69,10 +69,10 @@ namespace SOLNEFEN
         private float drawX;
         private float drawY;
 
-        private volatile bool flag;
+        private volatile bool buttonReleased;
 
         private IContainer components;
-        private PictureBox btnControl1;
+        private PictureBox picPreview;
         private Button btnControlUp;
         private Button btnControlLeft;
         private Button btnControlRight;
@@ -115,7 +115,7 @@ namespace SOLNEFEN
 
             // Each redraw starts from a fresh bitmap, so only the caption's current position is
             // shown, with no trail.
-            Bitmap myBitmap = new Bitmap(btnControl1.Width, btnControl1.Height);
+            Bitmap myBitmap = new Bitmap(picPreview.Width, picPreview.Height);
             StringFormat drawFormat = new StringFormat();
             Graphics g = Graphics.FromImage(myBitmap);
             stringSize = g.MeasureString(getText, myFont, 1000, drawFormat);
@@ -133,18 +133,18 @@ namespace SOLNEFEN
 
             g.DrawString(getText, myFont, Brushes.White, drawX, drawY);
             g.Dispose();
-            btnControl1.Image = myBitmap;
+            picPreview.Image = myBitmap;
 
             // Runs only on the first paint. Assigning Image repaints the box, and each paint would
             // otherwise redraw from getTextX/getTextY and undo any nudge.
-            btnControl1.Paint -= btnControl1_Paint;
+            picPreview.Paint -= picPreview_Paint;
         }
 
         private void frmTitlePos_Load(object sender, EventArgs e)
         {
         }
 
-        private void btnControl1_Paint(object sender, PaintEventArgs e)
+        private void picPreview_Paint(object sender, PaintEventArgs e)
         {
             OnLoadSetting();
         }
@@ -154,46 +154,46 @@ namespace SOLNEFEN
         {
             // Buttons are told apart by Name, which InitializeComponent sets from the same
             // StringTable entries compared here.
-            Button btnName = (Button)sender;
+            Button pressedButton = (Button)sender;
 
-            if (btnName.Name == StringTable.fX())
+            if (pressedButton.Name == StringTable.fX())
             {
                 drawX--;
             }
-            else if (btnName.Name == StringTable.fx())
+            else if (pressedButton.Name == StringTable.fx())
             {
                 drawX++;
             }
-            else if (btnName.Name == StringTable.fy())
+            else if (pressedButton.Name == StringTable.fy())
             {
                 drawY--;
             }
-            else if (btnName.Name == StringTable.fY())
+            else if (pressedButton.Name == StringTable.fY())
             {
                 drawY++;
             }
-            else if (btnName.Name == StringTable.gp())
+            else if (pressedButton.Name == StringTable.gp())
             {
                 drawY--;
                 drawX--;
             }
-            else if (btnName.Name == StringTable.gQ())
+            else if (pressedButton.Name == StringTable.gQ())
             {
                 drawY++;
                 drawX--;
             }
-            else if (btnName.Name == StringTable.gq())
+            else if (pressedButton.Name == StringTable.gq())
             {
                 drawY--;
                 drawX++;
             }
-            else if (btnName.Name == StringTable.gR())
+            else if (pressedButton.Name == StringTable.gR())
             {
                 drawY++;
                 drawX++;
             }
 
-            Bitmap myBitmap = new Bitmap(btnControl1.Width, btnControl1.Height);
+            Bitmap myBitmap = new Bitmap(picPreview.Width, picPreview.Height);
             StringFormat drawFormat = new StringFormat();
             Graphics g = Graphics.FromImage(myBitmap);
             SizeF stringSize = g.MeasureString(getText, myFont, 1000, drawFormat);
@@ -201,8 +201,8 @@ namespace SOLNEFEN
             // width and height become the caption's right and bottom edges, and the local
             // stringSize is changed with them. So stringSize.Width - drawX still gives the bare
             // text width.
-            float width = stringSize.Width += drawX;
-            float height = stringSize.Height += drawY;
+            float rightEdge = stringSize.Width += drawX;
+            float bottomEdge = stringSize.Height += drawY;
 
             // A step above the top edge is taken back by one pixel.
             if (drawY < 0)
@@ -212,9 +212,9 @@ namespace SOLNEFEN
 
             // If the bottom edge passes 350, the preview height, a vertical or diagonal step is
             // taken back by one pixel.
-            if(height > 350)
+            if(bottomEdge > 350)
             {
-                if (btnName.Name != StringTable.fx() && btnName.Name != StringTable.fX())
+                if (pressedButton.Name != StringTable.fx() && pressedButton.Name != StringTable.fX())
                 {
                     drawY--;
                 }
@@ -222,7 +222,7 @@ namespace SOLNEFEN
 
             // The left limit depends on font size: -7, 7 or 0. It holds for the left button and
             // both left diagonals.
-            if (btnName.Name == StringTable.fX() || btnName.Name == StringTable.gp() || btnName.Name == StringTable.gQ())
+            if (pressedButton.Name == StringTable.fX() || pressedButton.Name == StringTable.gp() || pressedButton.Name == StringTable.gQ())
             {
                 if (getFontSize == StringTable.J())
                 {
@@ -254,15 +254,15 @@ namespace SOLNEFEN
             // alone.
             if (getFontSize == StringTable.J())
             {
-                if (width > 647)
+                if (rightEdge > 647)
                 {
-                    if (btnName.Name == StringTable.fX() || btnName.Name == StringTable.fx())
+                    if (pressedButton.Name == StringTable.fX() || pressedButton.Name == StringTable.fx())
                     {
                         drawX = (647 - (stringSize.Width - drawX));
                     }
                     else
                     {  
-                        if (btnName.Name != StringTable.fy() && btnName.Name != StringTable.fY())
+                        if (pressedButton.Name != StringTable.fy() && pressedButton.Name != StringTable.fY())
                         {
                             drawX--;
                         }
@@ -272,15 +272,15 @@ namespace SOLNEFEN
             }
             else if (getFontSize == StringTable.I())
             {
-                if (width > 632)
+                if (rightEdge > 632)
                 {
-                    if (btnName.Name == StringTable.fX() || btnName.Name == StringTable.fx())
+                    if (pressedButton.Name == StringTable.fX() || pressedButton.Name == StringTable.fx())
                     {
                         drawX = (632 - (stringSize.Width - drawX));
                     }
                     else
                     {
-                        if (btnName.Name != StringTable.fy() && btnName.Name != StringTable.fY())
+                        if (pressedButton.Name != StringTable.fy() && pressedButton.Name != StringTable.fY())
                         {
                             drawX--;
                         }
@@ -289,15 +289,15 @@ namespace SOLNEFEN
             }
             else if (getFontSize == StringTable.H())
             {
-                if (width > 641)
+                if (rightEdge > 641)
                 {
-                    if (btnName.Name == StringTable.fX() || btnName.Name == StringTable.fx())
+                    if (pressedButton.Name == StringTable.fX() || pressedButton.Name == StringTable.fx())
                     {
                         drawX = (641 - (stringSize.Width - drawX));
                     }
                     else
                     {
-                        if (btnName.Name != StringTable.fy() && btnName.Name != StringTable.fY())
+                        if (pressedButton.Name != StringTable.fy() && pressedButton.Name != StringTable.fY())
                         {
                             drawX--;
                         }
@@ -308,8 +308,8 @@ namespace SOLNEFEN
             g.DrawString(getText, myFont, Brushes.White, drawX, drawY);
             g.Dispose();
             // The bitmap it replaces is released, since each step makes a new one.
-            Image old = btnControl1.Image;
-            btnControl1.Image = myBitmap;
+            Image old = picPreview.Image;
+            picPreview.Image = myBitmap;
             old?.Dispose();
         }
 
@@ -317,7 +317,7 @@ namespace SOLNEFEN
         {
             drawY -= 10;
 
-            Bitmap myBitmap = new Bitmap(btnControl1.Width, btnControl1.Height);
+            Bitmap myBitmap = new Bitmap(picPreview.Width, picPreview.Height);
             StringFormat drawFormat = new StringFormat();
             Graphics g = Graphics.FromImage(myBitmap);
             SizeF stringSize = g.MeasureString(getText, myFont, 1000, drawFormat);
@@ -333,13 +333,13 @@ namespace SOLNEFEN
             {
                 g.DrawString(getText, myFont, Brushes.White, drawX, drawY);
                 g.Dispose();
-                btnControl1.Image = myBitmap;
+                picPreview.Image = myBitmap;
             }
         }
 
         private void Btn2_MouseUp(object sender, EventArgs e)
         {
-            Bitmap myBitmap = new Bitmap(btnControl1.Width, btnControl1.Height);
+            Bitmap myBitmap = new Bitmap(picPreview.Width, picPreview.Height);
             StringFormat drawFormat = new StringFormat();
             Graphics g = Graphics.FromImage(myBitmap);
             drawY += 10;
@@ -351,13 +351,13 @@ namespace SOLNEFEN
             {
                 g.DrawString(getText, myFont, Brushes.White, drawX, drawY);
                 g.Dispose();
-                btnControl1.Image = myBitmap;
+                picPreview.Image = myBitmap;
             }
         }
 
         private void Btn1_MouseUp(object sender, EventArgs e)
         {
-            Bitmap myBitmap = new Bitmap(btnControl1.Width, btnControl1.Height);
+            Bitmap myBitmap = new Bitmap(picPreview.Width, picPreview.Height);
             StringFormat drawFormat = new StringFormat();
             Graphics g = Graphics.FromImage(myBitmap);
             SizeF stringSize = g.MeasureString(getText, myFont, 1000, drawFormat);
@@ -373,7 +373,7 @@ namespace SOLNEFEN
             {
                 g.DrawString(getText, myFont, Brushes.White, drawX, drawY);
                 g.Dispose();
-                btnControl1.Image = myBitmap;
+                picPreview.Image = myBitmap;
             }
         }
 
@@ -381,15 +381,15 @@ namespace SOLNEFEN
         {
             drawX = drawX + 10;
 
-            Bitmap myBitmap = new Bitmap(btnControl1.Width, btnControl1.Height);
+            Bitmap myBitmap = new Bitmap(picPreview.Width, picPreview.Height);
             StringFormat drawFormat = new StringFormat();
             Graphics g = Graphics.FromImage(myBitmap);
             SizeF stringSize = g.MeasureString(getText, myFont, 1000, drawFormat);
 
-            float width = stringSize.Width = stringSize.Width + drawX;
+            float rightEdge = stringSize.Width = stringSize.Width + drawX;
 
             // A step that puts the right edge at 640 or more is undone.
-            if (width >= 640)
+            if (rightEdge >= 640)
             {
                 drawX = drawX - 10;
                 g.Dispose();
@@ -398,7 +398,7 @@ namespace SOLNEFEN
             {
                 g.DrawString(getText, myFont, Brushes.White, drawX, drawY);
                 g.Dispose();
-                btnControl1.Image = myBitmap;
+                picPreview.Image = myBitmap;
             }
         }
 
@@ -409,7 +409,7 @@ namespace SOLNEFEN
 
         //-------------> button setting <-------------
 
-        private void btnControl1_MouseLeave(object sender, MouseEventArgs e)
+        private void picPreview_MouseLeave(object sender, MouseEventArgs e)
         {
 
         }
@@ -440,12 +440,12 @@ namespace SOLNEFEN
 
             // From here on getText holds the position string, not the caption.
             getText = iconposx.ToString() + StringTable.gr() + iconposy.ToString();
-            // form1 is given the results before Close.
-            form1.frmtp = this;
-            form1.GetPos = getText;
-            form1.GetPosId = getTextId;
+            // mainForm is given the results before Close.
+            mainForm.frmtp = this;
+            mainForm.GetPos = getText;
+            mainForm.GetPosId = getTextId;
 
-            form1.setposcomp(getText, getTextId);
+            mainForm.setposcomp(getText, getTextId);
 
             this.Close();
         }
@@ -467,11 +467,11 @@ namespace SOLNEFEN
             // Each move runs on the UI thread, which owns the preview and the position. flag is
             // cleared here, at the press, so that a release before an earlier press's loop has
             // started still stops this one.
-            this.flag = false;
+            this.buttonReleased = false;
             Task.Factory.StartNew(() =>
             {
                 Thread.Sleep(200);
-                while (!this.flag)
+                while (!this.buttonReleased)
                 {
                     this.Invoke(new Action(() => basicButtons_Click(sender, e)));
                     Thread.Sleep(20);
@@ -482,7 +482,7 @@ namespace SOLNEFEN
         // when released mouse btn, stop action
         private void BtnControl_MouseUp(object sender, MouseEventArgs e)
         {
-            flag = true;
+            buttonReleased = true;
         }
 
         protected override void Dispose(bool disposing)
@@ -497,7 +497,7 @@ namespace SOLNEFEN
         private void InitializeComponent()
         {
             components = new Container();
-            btnControl1 = new PictureBox();
+            picPreview = new PictureBox();
             btnControlUp = new Button();
             btnControlLeft = new Button();
             btnControlRight = new Button();
@@ -510,18 +510,18 @@ namespace SOLNEFEN
             btnControlRightDown = new Button();
             btnControlLeftDown = new Button();
             toolTip1 = new ToolTip(components);
-            ((ISupportInitialize)btnControl1).BeginInit();
+            ((ISupportInitialize)picPreview).BeginInit();
             this.SuspendLayout();
             // 
-            // btnControl1
+            // picPreview
             // 
-            btnControl1.BackColor = SystemColors.ControlDarkDark;
-            btnControl1.Location = new Point(-1, 0);
-            btnControl1.Name = StringTable.gS();
-            btnControl1.Size = new Size(645, 350);
-            btnControl1.TabIndex = 0;
-            btnControl1.TabStop = false;
-            btnControl1.Paint += new PaintEventHandler(btnControl1_Paint);
+            picPreview.BackColor = SystemColors.ControlDarkDark;
+            picPreview.Location = new Point(-1, 0);
+            picPreview.Name = StringTable.gS();
+            picPreview.Size = new Size(645, 350);
+            picPreview.TabIndex = 0;
+            picPreview.TabStop = false;
+            picPreview.Paint += new PaintEventHandler(picPreview_Paint);
             // 
             // btnControlUp
             // 
@@ -656,14 +656,14 @@ namespace SOLNEFEN
             this.Controls.Add(btnControlLeftUp);
             this.Controls.Add(btnControlRightUp);
             this.Controls.Add(btnControlUp);
-            this.Controls.Add(btnControl1);
+            this.Controls.Add(picPreview);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = StringTable.gv();
             this.Text = StringTable.gW();
             this.Load += new EventHandler(frmTitlePos_Load);
-            ((ISupportInitialize)btnControl1).EndInit();
+            ((ISupportInitialize)picPreview).EndInit();
             this.ResumeLayout(false);
         }
     }
