@@ -1,5 +1,6 @@
-// Stand-in for the part of WSE 3.0 (Microsoft.Web.Services3) that ONVIF_GETSET/b.cs uses: a
-// WS-Security UsernameToken with a hashed password. WSE 3.0 is not served by any package registry.
+// Stand-in for the part of WSE 3.0 (Microsoft.Web.Services3) that
+// ONVIF_GETSET/LoginCameraBehavior.cs uses: a WS-Security UsernameToken with a hashed password.
+// WSE 3.0 is not served by any package registry.
 using System;
 using System.Security.Cryptography;
 using System.Text;
