@@ -128,9 +128,10 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
     {
         using (var host = new WindowHost())
         {
-            // A backup from the device sets connectionStatus. Loading its settings would also bind the font-size
-            // box cbCaptionFontSize to the sizes H, I and J and fill the rows' X/Y boxes, but under the stand-in
-            // the load stops at control names put together from hidden parts, so the test does it.
+            // A backup from the device sets connectionStatus. Loading its settings would also bind
+            // the font-size box cbCaptionFontSize to the sizes H, I and J and fill the rows' X/Y
+            // boxes, but under the stand-in the load stops at control names put together from
+            // hidden parts, so the test does it.
             Device.Backup(host);
             host.Ui(() =>
             {
@@ -239,8 +240,9 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
             {
                 // A backup from the device sets connectionStatus.
                 Device.Backup(host);
-                // Load the saved configuration: its camera records go into cameraSettings and cameraSettings2, then the load
-                // stops at the other files (not saved here) and says so.
+                // Load the saved configuration: its camera records go into cameraSettings and
+                // cameraSettings2, then the load stops at the other files (not saved here) and says
+                // so.
                 host.Ui(() => host.Get<TextBox>("txbConfigNumber").Text = name);
                 host.Click("btnLoadConfig");
                 host.Answer();
@@ -356,8 +358,8 @@ public class CameraSettingTests : IClassFixture<PreferencesService>
             byte[] file = Enumerable.Range(0, 9).SelectMany(i => Record(1001 + 250 * i, 3 + 11 * i)).ToArray();
             var loaded = host.Ui(() =>
             {
-                // Load as the loaders do (records into cameraSettings, then the reload), save as writedata does
-                // (the apply, then the records).
+                // Load as the loaders do (records into cameraSettings, then the reload), save as
+                // writedata does (the apply, then the records).
                 var records = host.Get<frmMain.camera_setting[]>("cameraSettings");
                 for (int i = 0; i < 9; i++)
                     records[i] = host.Form.BytesToStructure<frmMain.camera_setting>(file.Skip(1560 * i).Take(1560).ToArray());

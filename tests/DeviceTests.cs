@@ -56,10 +56,10 @@ public sealed class Device : IDisposable
     }
 
     /// <summary>
-    /// Backs the device's configuration up from the window as a user does: the address, then btnBackup.
-    /// The download ends in its success message; loading the settings into the form then stops at
-    /// the first control whose name is composed from hidden parts, with the backup's failure
-    /// message. The progress text on btnBackup ends either way.
+    /// Backs the device's configuration up from the window as a user does: the address, then
+    /// btnBackup. The download ends in its success message; loading the settings into the form then
+    /// stops at the first control whose name is composed from hidden parts, with the backup's
+    /// failure message. The progress text on btnBackup ends either way.
     /// </summary>
     internal static void Backup(WindowHost host)
     {

@@ -31,7 +31,8 @@ public class FrmMainTests
             // The designer's Load and Click wiring reach frmMain_Load and ckdisable_Click.
             form.Show();
             Assert.Equal(pa.sq.aQ(), Field<TextBox>(form, "txbDeviceAddress").Text);
-            // Checking chkLockDeviceInfo locks the four device-information boxes, unchecking it frees them.
+            // Checking chkLockDeviceInfo locks the four device-information boxes, unchecking it
+            // frees them.
             string[] boxes = { "txbDeviceInfo1", "txbDeviceInfo2", "txbDeviceInfo3", "txbDeviceInfo4" };
             Raise(Field<CheckBox>(form, "chkLockDeviceInfo"), "OnClick");
             Assert.All(boxes, b => Assert.True(Field<TextBox>(form, b).ReadOnly));

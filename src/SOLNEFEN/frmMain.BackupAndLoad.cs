@@ -68,8 +68,8 @@ namespace SOLNEFEN
             // The progress task starts before connecting so that feedback runs while the blocking
             // download happens on this thread.
             Task.Factory.StartNew(ShowBackupProgress);           
-            // The connection info is built before the download, from the address in txbDeviceAddress.Text and
-            // the stored credentials USERNAME and Pass.
+            // The connection info is built before the download, from the address in
+            // txbDeviceAddress.Text and the stored credentials USERNAME and Pass.
             ConnectionInfo = new PasswordConnectionInfo(txbDeviceAddress.Text, USERNAME, Pass);
             // A 10 s timeout limits how long a connect attempt can hang.
             ConnectionInfo.Timeout = TimeSpan.FromSeconds(10);
@@ -145,8 +145,8 @@ namespace SOLNEFEN
 
         void DisableAllButton()
         {
-            // Only controls of type Button are disabled here. lvSavedConfigs is disabled on its own line
-            // after the loop.
+            // Only controls of type Button are disabled here. lvSavedConfigs is disabled on its own
+            // line after the loop.
             List<Control> listInstr = GetAllControls<Control>(this);
             foreach (Control item in listInstr)
             {
@@ -164,8 +164,9 @@ namespace SOLNEFEN
         	setdeviceiptext();
         	try
             {
-                // titleName and configFolder are taken from txbConfigNumber.Text. configFolder adds a fixed suffix and forms the folder
-                // segment placed between defaultpath and each file name below.
+                // titleName and configFolder are taken from txbConfigNumber.Text. configFolder adds
+                // a fixed suffix and forms the folder segment placed between defaultpath and each
+                // file name below.
                 titleName = txbConfigNumber.Text;
                 configFolder = txbConfigNumber.Text + pa.sq.aV();
             }
@@ -387,7 +388,7 @@ namespace SOLNEFEN
                             }
                             // The handler is detached while the data source is swapped and the
                             // selection is cleared, so the rebinding does not fire
-                            // UserInfoCancel1. It is attached again afterwards.
+                            // cbApplyToAll_TextChanged. It is attached again afterwards.
                             cbApplyToAll.TextChanged -= cbApplyToAll_TextChanged;
                             this.Invoke((Action)(() => cbApplyToAll.DataSource = new BindingSource(mydic, null)));
                             this.Invoke((Action)ComboDisplay2);
@@ -491,15 +492,16 @@ namespace SOLNEFEN
                         }
 
                         this.Invoke((Action)RefreshAfterLoad);
-                        // connectionStatus is set only after every file has been parsed without an exception
-                        // reaching the outer catch.
+                        // connectionStatus is set only after every file has been parsed without an
+                        // exception reaching the outer catch.
                         connectionStatus = true;
                         this.Invoke((Action)ShowLoadDone);
                     }
                     catch (Exception)
                     {
                         this.Invoke((Action)RefreshWindow);
-                        // The failure message includes the address text read into titleName at the start.
+                        // The failure message includes the address text read into titleName at the
+                        // start.
                         CenterMessageBox.Show(this, pa.sq.az() + titleName + pa.sq.Ft(), pa.sq.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }             
 
@@ -521,8 +523,8 @@ namespace SOLNEFEN
             cbApplyToAll.SelectedIndex = -1;
         }
 
-        // The setup steps LoadSavedConfiguration runs through Invoke for each combo box it binds: the display
-        // and value members, then the value to select, taken from arrColumn.
+        // The setup steps LoadSavedConfiguration runs through Invoke for each combo box it binds:
+        // the display and value members, then the value to select, taken from arrColumn.
         void EnableFeeder(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetDisplayMember();
         void ActiveFeeder(Control[] ctl) => new ComboSetup { foundControls = ctl, mainForm = this }.SetValueMember();
         void FeederValue(Control[] ctl, int i) => new ComboFieldSetup { foundControls = ctl, fieldRef = new FieldRef { fieldIndex = i, mainForm = this } }.SelectField();
@@ -684,12 +686,13 @@ namespace SOLNEFEN
                             for (int i = 0; i < arrLine.Length - 1; i++)
                             {
                                 // Splitting on a single space means repeated spaces produce empty
-                                // fields, so arrColumn[2] is the third raw field, not the third word.
+                                // fields, so arrColumn[2] is the third raw field, not the third
+                                // word.
                                 arrColumn = arrLine[i].Split(' ');
 
                                 // Only output lines 7, 8, 11 and 12 feed the four text fields.
-                                // ShowDeviceInfo1 to ShowDeviceInfo4 read the shared arrColumn, which still holds
-                                // this line because Invoke has not returned yet.
+                                // ShowDeviceInfo1 to ShowDeviceInfo4 read the shared arrColumn,
+                                // which still holds this line because Invoke has not returned yet.
                                 if (i == 7)
                                 {
                                     this.Invoke((Action)ShowDeviceInfo1);
@@ -723,8 +726,8 @@ namespace SOLNEFEN
             }
             catch(Exception)
             {
-            	// Setting bolinputend stops the progress loop in ShowBackupProgress, which would otherwise
-            	// keep running after a failure.
+            	// Setting bolinputend stops the progress loop in ShowBackupProgress, which would
+            	// otherwise keep running after a failure.
             	bolinputend = true;
            		this.Invoke((Action)ShowBackupFailed);
            		setreadytext();

@@ -146,17 +146,17 @@ namespace SOLNEFEN
                         // The command runs twice, and only the output of the second run is split
                         // and kept in arrLine.
                         sshCommand.Execute();
-                        // arrLine is split on commas, and S reads indexes 0 through 5. Output with
-                        // fewer than six fields throws inside S during Invoke, which sends control
-                        // to the catch and its failure message.
+                        // arrLine is split on commas, and ShowDeviceClock reads indexes 0 through
+                        // 5. Output with fewer than six fields throws inside it during Invoke,
+                        // which sends control to the catch and its failure message.
                         arrLine = sshCommand.Execute().Split(new char[] { ',' });
                         Invoke(new Action(ShowDeviceClock));
                     }
                     sshClient2.Disconnect();
                     Invoke(new Action(ShowClockReadDone));
                 }
-                // A is called on both the success path and the failure path, so whatever a() set
-                // up at the start is always undone once.
+                // UnlockButtons is called on both the success path and the failure path, so
+                // whatever LockButtons set up at the start is always undone once.
                 UnlockButtons();
             }
             catch (Exception)
@@ -167,8 +167,8 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// Writes the six device fields from arrLine into their text boxes. Only the last field has the
-        /// substring stripped.
+        /// Writes the six device fields from arrLine into their text boxes. Only the last field has
+        /// the substring stripped.
         /// </summary>
         private void ShowDeviceClock()
         {
@@ -283,8 +283,9 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// Uses ConnectionInfo as already built. Unlike the other device actions, this method does not create
-        /// new connection info, so it depends on an earlier call having set ConnectionInfo.
+        /// Uses ConnectionInfo as already built. Unlike the other device actions, this method does
+        /// not create new connection info, so it depends on an earlier call having set
+        /// ConnectionInfo.
         /// </summary>
         private void RunShellStep()
         {
@@ -311,7 +312,7 @@ namespace SOLNEFEN
                             continue;
                         }
                         // Throwing here sends control to the catch, which shows the failure
-                        // message and calls A.
+                        // message and calls UnlockButtons.
                         throw new Exception();
                     }
                     sshClient.RunCommand(pa.sq.fg());
@@ -357,8 +358,9 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// Copies camera settings entry cameraSettings[cameraIndex] into the controls for camera cameraIndex + 1. Control names
-        /// are built from a prefix, the 1-based number and a field suffix.
+        /// Copies camera settings entry cameraSettings[cameraIndex] into the controls for camera
+        /// cameraIndex + 1. Control names are built from a prefix, the 1-based number and a field
+        /// suffix.
         /// </summary>
         private sealed class CameraRecordToRow
         {
@@ -430,8 +432,9 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// Reads the controls for camera cameraIndex + 1 back into cameraSettings[cameraIndex]. This is the reverse of CameraRecordToRow, and
-        /// each scale factor is applied the other way.
+        /// Reads the controls for camera cameraIndex + 1 back into cameraSettings[cameraIndex].
+        /// This is the reverse of CameraRecordToRow, and each scale factor is applied the other
+        /// way.
         /// </summary>
         private sealed class CameraRowToRecord
         {
@@ -451,8 +454,8 @@ namespace SOLNEFEN
                 context.mainForm.cameraSettings[cameraIndex].ipAddress[1] = (byte)int.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[1]);
                 context.mainForm.cameraSettings[cameraIndex].ipAddress[2] = (byte)int.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[2]);
                 context.mainForm.cameraSettings[cameraIndex].ipAddress[3] = (byte)int.Parse(context.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (cameraIndex + 1).ToString(), pa.sq.Ob()), true)[0].Text.Split(new char[] { '.' })[3]);
-                // cameraSettings is an array of structs, and each field is written through a ref so the stored
-                // element changes, not a copy.
+                // cameraSettings is an array of structs, and each field is written through a ref so
+                // the stored element changes, not a copy.
                 ref camera_setting local = ref context.mainForm.cameraSettings[cameraIndex];
                 // Text fields are converted to fixed-size byte fields: 61 bytes for name, user and
                 // pass, 64 for maker and model, and 128 for the stream URL.
@@ -516,8 +519,8 @@ namespace SOLNEFEN
 
             /// <summary>
             /// This helper and the ones after it set up a combo box in separate steps, so each step
-            /// can be run through Invoke. B selects the entry whose value equals the trimmed field
-            /// arrColumn[A].
+            /// can be run through Invoke. SelectField selects the entry whose value equals the
+            /// trimmed field arrColumn[fieldRef.fieldIndex].
             /// </summary>
             internal void SetDisplayMember()
             {
@@ -558,8 +561,9 @@ namespace SOLNEFEN
 
             internal void CopyLineToRow()
             {
-                // arrColumn is filled from the comma-separated entry arrLine[lineIndex]. Its first two fields go to
-                // the two text controls for row lineIndex + 1, so each entry needs at least two fields.
+                // arrColumn is filled from the comma-separated entry arrLine[lineIndex]. Its first
+                // two fields go to the two text controls for row lineIndex + 1, so each entry needs
+                // at least two fields.
                 rowLookup.mainForm.arrColumn = rowLookup.mainForm.arrLine[lineIndex].Split(new char[] { ',' });
                 rowLookup.foundControls = rowLookup.mainForm.Controls.Find(string.Concat(pa.sq.OB(), (lineIndex + 1).ToString(), pa.sq.Oi()), true);
                 rowLookup.foundControls[0].Text = rowLookup.mainForm.arrColumn[0];
@@ -952,8 +956,8 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// a locks the buttons and the list while a device job runs on a worker, and A unlocks
-        /// them when it ends.
+        /// LockButtons locks the buttons and the list while a device job runs on a worker, and
+        /// UnlockButtons unlocks them when it ends.
         /// </summary>
         private void LockButtons()
         {
@@ -966,8 +970,9 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// The helpers r uses to add one value to each of the date and time lists: year, month,
-        /// day, hour, minute and second, in the order of the fields S shows.
+        /// The helpers ReadDeviceClock uses to add one value to each of the date and time lists:
+        /// year, month, day, hour, minute and second, in the order of the fields ShowDeviceClock
+        /// shows.
         /// </summary>
         private sealed class YearItem
         {

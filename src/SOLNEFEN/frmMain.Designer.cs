@@ -42,8 +42,8 @@ namespace SOLNEFEN
             this.xp = new System.Windows.Forms.ComboBox();
             this.xt = new System.Windows.Forms.ComboBox();
             this.xu = new System.Windows.Forms.ComboBox();
-            // txbCaptionX1 through txbCaptionY9 are eighteen hidden text boxes in two strips at y 5 and y 35, nine per
-            // strip. Their x steps of about 43 px follow the nine rows in order.
+            // txbCaptionX1 through txbCaptionY9 are eighteen hidden text boxes in two strips at y 5
+            // and y 35, nine per strip. Their x steps of about 43 px follow the nine rows in order.
             this.txbCaptionX1 = new System.Windows.Forms.TextBox();
             this.txbCaptionX2 = new System.Windows.Forms.TextBox();
             this.txbCaptionX3 = new System.Windows.Forms.TextBox();
@@ -983,8 +983,8 @@ namespace SOLNEFEN
             this.txbCaption9.TabIndex = 104;
             this.txbCaption9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
             this.txbCaption9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
-            // The name field's Validating goes to A, while the code field next to it validates
-            // through a. The two checks are different methods.
+            // The caption box validates through txbCaption_Validating, while the address box next
+            // to it validates through txb_IP_Validating. The two checks are different methods.
             this.txbCaption9.Validating += new System.ComponentModel.CancelEventHandler(this.txbCaption_Validating);
             // 
             // txbCameraIp9
@@ -998,8 +998,8 @@ namespace SOLNEFEN
             this.txbCameraIp9.TabIndex = 103;
             this.txbCameraIp9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CameraRow_KeyDown);
             this.txbCameraIp9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CameraRow_KeyPress);
-            // Code fields at x 55 validate through a. The same a also handles txbDeviceAddress, the form's own
-            // Validating, and btnRestore's Click.
+            // Address boxes at x 55 validate through txb_IP_Validating, which also handles
+            // txbDeviceAddress and the form's own Validating.
             this.txbCameraIp9.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
             // we
@@ -2022,8 +2022,8 @@ namespace SOLNEFEN
             this.txbDeviceAddress.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txbDeviceAddress.Name = pa.sq.CT();
             this.txbDeviceAddress.Size = new System.Drawing.Size(181, 22);
-            // txbDeviceAddress is the first tab stop (TabIndex 0) and has no Font override, unlike the row
-            // fields. It validates through a like the code fields.
+            // txbDeviceAddress is the first tab stop (TabIndex 0) and has no Font override, unlike
+            // the row fields. It validates through txb_IP_Validating like the address boxes.
             this.txbDeviceAddress.TabIndex = 0;
             this.txbDeviceAddress.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             // 
@@ -2229,8 +2229,8 @@ namespace SOLNEFEN
             this.cbApplyToAll.Name = pa.sq.cA();
             this.cbApplyToAll.Size = new System.Drawing.Size(79, 23);
             this.cbApplyToAll.TabIndex = 116;
-            // cbApplyToAll reacts on TextChanged, so handler c fires on every change of selection, including
-            // changes made from code.
+            // cbApplyToAll reacts on TextChanged, so its handler fires on every change of
+            // selection, including changes made from code.
             this.cbApplyToAll.TextChanged += new System.EventHandler(this.cbApplyToAll_TextChanged);
             // 
             // yk
@@ -2404,8 +2404,9 @@ namespace SOLNEFEN
             // In yi the left-column combos take TabIndex 0 to 8 and the right column 9 to 14.
             // Tabbing finishes the left column before moving right.
             this.za.TabIndex = 8;
-            // Every yi combo runs D on Validated, which fires only after validation passes and
-            // focus leaves the combo. It does not fire while the selection is still changing.
+            // Every yi combo runs SelectIndexFromText on Validated, which fires only after
+            // validation passes and focus leaves the combo. It does not fire while the selection is
+            // still changing.
             this.za.Validated += new System.EventHandler(this.SelectIndexFromText);
             // 
             // zb
@@ -2707,8 +2708,7 @@ namespace SOLNEFEN
             this.zw.Name = pa.sq.DK();
             this.zw.Size = new System.Drawing.Size(53, 23);
             this.zw.TabIndex = 11;
-            // Every combo in zv validates through B. B is also the Click handler of btnBackup, so there
-            // are separate Validating and Click overloads.
+            // Every combo in zv validates through CheckDuplicates_Validating.
             this.zw.Validating += new System.ComponentModel.CancelEventHandler(this.CheckDuplicates_Validating);
             // 
             // zx
@@ -3275,8 +3275,8 @@ namespace SOLNEFEN
             this.btnVerifyDeviceInfo.TabIndex = 5;
             this.btnVerifyDeviceInfo.Text = pa.sq.dt();
             this.btnVerifyDeviceInfo.UseVisualStyleBackColor = true;
-            // btnVerifyDeviceInfo uses handler E and btnReadDeviceSettings uses d. btnBackup and btnRestore reuse the same two caption strings
-            // (du, dt) but are wired to B and a.
+            // btnVerifyDeviceInfo and btnReadDeviceSettings show the same two caption strings (dt,
+            // du) as btnRestore and btnBackup, but are wired to other handlers.
             this.btnVerifyDeviceInfo.Click += new System.EventHandler(this.verified_ipaddress);
             // 
             // btnReadDeviceSettings
@@ -3327,8 +3327,8 @@ namespace SOLNEFEN
             this.txbDeviceInfo1.Name = pa.sq.dY();
             this.txbDeviceInfo1.Size = new System.Drawing.Size(184, 22);
             this.txbDeviceInfo1.TabIndex = 0;
-            // txbDeviceInfo1, txbDeviceInfo2, txbDeviceInfo3 and txbDeviceInfo4 start with text from pa.sq. txbDeviceInfo3 and txbDeviceInfo4 both use EC(), so they start
-            // identical.
+            // txbDeviceInfo1, txbDeviceInfo2, txbDeviceInfo3 and txbDeviceInfo4 start with text
+            // from pa.sq. txbDeviceInfo3 and txbDeviceInfo4 both use EC(), so they start identical.
             this.txbDeviceInfo1.Text = pa.sq.aQ();
             // 
             // acg
@@ -3579,7 +3579,8 @@ namespace SOLNEFEN
             this.btnReadDeviceClock.Name = pa.sq.ER();
             this.btnReadDeviceClock.Size = new System.Drawing.Size(76, 25);
             this.btnReadDeviceClock.TabIndex = 4;
-            // btnReadDeviceClock and btnLoadConfig show the same pa.sq.Er() caption but call different handlers (i and C).
+            // btnReadDeviceClock and btnLoadConfig show the same pa.sq.Er() caption but call
+            // different handlers.
             this.btnReadDeviceClock.Text = pa.sq.Er();
             this.btnReadDeviceClock.UseVisualStyleBackColor = true;
             this.btnReadDeviceClock.Click += new System.EventHandler(this.btnReadDeviceClock_Click);
@@ -3946,7 +3947,8 @@ namespace SOLNEFEN
             this.txbConfigNumber.Location = new System.Drawing.Point(12, 81);
             this.txbConfigNumber.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.txbConfigNumber.Name = pa.sq.eP();
-            // txbConfigNumber is read-only, so its value only comes from code, such as a list click through H.
+            // txbConfigNumber is read-only, so its value only comes from code, such as a list
+            // click.
             this.txbConfigNumber.ReadOnly = true;
             this.txbConfigNumber.Size = new System.Drawing.Size(77, 22);
             this.txbConfigNumber.TabIndex = 241;
@@ -3988,8 +3990,8 @@ namespace SOLNEFEN
             this.colConfigNumber,
             this.colConfigName});
             // Full-row select and MultiSelect false allow exactly one row to be chosen at a time.
-            // Handler H runs on Click, so it must also cope with a click on empty space where
-            // nothing is selected.
+            // lvSavedConfigs_Click runs on Click, so it must also cope with a click on empty space
+            // where nothing is selected.
             this.lvSavedConfigs.FullRowSelect = true;
             this.lvSavedConfigs.GridLines = true;
             // The headers are not clickable, so no column sort can reorder the rows behind the
@@ -4045,8 +4047,8 @@ namespace SOLNEFEN
             this.btnResolution9.Name = pa.sq.eU();
             this.btnResolution9.Size = new System.Drawing.Size(57, 29);
             this.btnResolution9.TabIndex = 303;
-            // btnResolution9, btnResolution8, btnResolution7, btnResolution6, btnResolution5, btnResolution4, btnResolution3, btnResolution2 and btnResolution1 are the nine x 1077 row buttons. All
-            // share caption Es() and handler e, so e has to tell rows apart by sender.
+            // btnResolution1 to btnResolution9 are the nine x 1077 row buttons. All share caption
+            // Es() and setting_resolution_Click, which tells the rows apart by sender.
             this.btnResolution9.Text = pa.sq.Es();
             this.btnResolution9.UseVisualStyleBackColor = true;
             this.btnResolution9.Click += new System.EventHandler(this.setting_resolution_Click);
@@ -4584,10 +4586,10 @@ namespace SOLNEFEN
             // Load, SizeChanged and form-level Validating are wired last, after all child handlers
             // exist.
             this.Load += new System.EventHandler(this.frmMain_Load);
-            // SizeChanged runs L; with AutoSize on, layout changes made from code can trigger it
-            // as well as the user.
+            // SizeChanged runs frmMain_SizeChanged; with AutoSize on, layout changes made from code
+            // can trigger it as well as the user.
             this.SizeChanged += new System.EventHandler(this.frmMain_SizeChanged);
-            // The form's own Validating also goes to a, the handler used by the code fields.
+            // The form's own Validating also goes to txb_IP_Validating, the address boxes' handler.
             this.Validating += new System.ComponentModel.CancelEventHandler(this.txb_IP_Validating);
             ((System.ComponentModel.ISupportInitialize)(this.xv)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xw)).EndInit();
@@ -4618,8 +4620,8 @@ namespace SOLNEFEN
             ((System.ComponentModel.ISupportInitialize)(this.uj)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             // ResumeLayout(false) skips an immediate pass, and PerformLayout then runs one pass
-            // over the finished group. Groups with only one child (abw, adq, grpCaptionFontSize, adu, adw, ady)
-            // skip PerformLayout.
+            // over the finished group. Groups with only one child (abw, adq, grpCaptionFontSize,
+            // adu, adw, ady) skip PerformLayout.
             this.yi.ResumeLayout(false);
             this.yi.PerformLayout();
             this.zv.ResumeLayout(false);

@@ -22,8 +22,8 @@ namespace SOLNEFEN
     {
         public void textboxinput()
         {
-            // This runs on a worker thread, so every control change below goes through Invoke.
-            // Each section leaves comboChoices empty for the next one, because Dictionary.Add throws on
+            // This runs on a worker thread, so every control change below goes through Invoke. Each
+            // section leaves comboChoices empty for the next one, because Dictionary.Add throws on
             // a key it already holds.
             List<Control> allList = GetAllControls<Control>(this);
             Dictionary<string, string> comboChoices = new Dictionary<string, string>();
@@ -130,8 +130,9 @@ namespace SOLNEFEN
                     comboChoices.Add(StringEnum.ANISNameValue.u(), StringEnum.ANISNameValue.V());
                     comboChoices.Add(StringEnum.ANISNameValue.v(), StringEnum.ANISNameValue.W());
 
-                    // The command runs only after comboChoices is filled, but the order does not matter
-                    // for the output. It matters only that the dictionary is ready before binding.
+                    // The command runs only after comboChoices is filled, but the order does not
+                    // matter for the output. It matters only that the dictionary is ready before
+                    // binding.
                     var data = sshcmd.Execute();
                     arrLine = data.Split('\n');
                     for (int i = 0; i < arrLine.Length - 1; i++)
@@ -190,8 +191,8 @@ namespace SOLNEFEN
                     comboChoices.Add(StringEnum.ANISNameValue.P(), StringEnum.ANISNameValue.P());
                     comboChoices.Add(StringEnum.ANISNameValue.Q(), StringEnum.ANISNameValue.Q());
 
-                    // Lines 1 to 6 map to the row number in the control name. Column columnIndex maps to
-                    // the 1-based column suffix.
+                    // Lines 1 to 6 map to the row number in the control name. Column columnIndex
+                    // maps to the 1-based column suffix.
                     for (int i = 1; i < 7; i++)
                     {
                         arrColumn = arrLine[i].Split(',');
@@ -326,9 +327,10 @@ namespace SOLNEFEN
                     }
                     #endregion
 
-                    // The handler is detached while LabelTime is rebound and the defaults are
-                    // applied. Otherwise cbApplyToAll_TextChanged would fire on each intermediate text
-                    // change and overwrite all 15 boxes. It is reattached only after the refresh.
+                    // The handler is detached while cbApplyToAll is rebound and the defaults are
+                    // applied. Otherwise cbApplyToAll_TextChanged would fire on each intermediate
+                    // text change and overwrite all 15 boxes. It is reattached only after the
+                    // refresh.
                     cbApplyToAll.TextChanged -= cbApplyToAll_TextChanged;
                     Invoke(new Action(() => cbApplyToAll.DataSource = new BindingSource(comboChoices, null)));
                     Invoke(new Action(ComboDisplay2));
@@ -401,8 +403,8 @@ namespace SOLNEFEN
                     #endregion
 
                     #region LCD_CONFIG
-                    // This sets plain text instead of a bound list, so the comboChoices state does not
-                    // matter here.
+                    // This sets plain text instead of a bound list, so the comboChoices state does
+                    // not matter here.
                     arrColumn = arrLine[1].Split(',');
                     for (int j = 0; j < arrColumn.Length; j++)
                     {
@@ -531,8 +533,8 @@ namespace SOLNEFEN
             .Concat(StructureToBytes<camera_setting2>(cameraSettings2[6])).Concat(StructureToBytes<camera_setting2>(cameraSettings2[7]))
             .Concat(StructureToBytes<camera_setting2>(cameraSettings2[8])).ToArray());
 
-            // plcSettingText goes to the gsconfig file and configText to the adv file. The pairing is not in numeric
-            // order, so keep it if the fields are renumbered.
+            // plcSettingText goes to the gsconfig file and configText to the adv file. The pairing
+            // is not in numeric order, so keep it if the fields are renumbered.
             ioSettingWriter.Write(_frmpublic.ioSettingText);
             plcSettingWriter.Write(_frmpublic.plcSettingText);
             configWriter.Write(_frmpublic.configText);
@@ -560,8 +562,8 @@ namespace SOLNEFEN
             }
             else
             {
-                // Every entry of combosSelected must be true. A single false blocks the download with a
-                // stop message.
+                // Every entry of combosSelected must be true. A single false blocks the download
+                // with a stop message.
                 bool[] _boolarr = Array.FindAll(combosSelected, _item => _item == false);
                 if (_boolarr.Count() > 0)
                 {
@@ -610,8 +612,8 @@ namespace SOLNEFEN
             txbDeviceAddress.Focus();
             SameChannel = 0;
 
-            // datainput runs on a worker thread with ConnectionInfo cleared and SameChannel reset
-            // to 0.
+            // Configurationbackup runs on a worker thread with ConnectionInfo cleared and
+            // SameChannel reset to 0.
             Task.Factory.StartNew(new Action(Configurationbackup));
 
         }
@@ -632,8 +634,8 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// Runs on the UI thread once the device settings are loaded. combosSelected gets one entry per
-        /// combo box that has a list, true when a value is selected; btnRestore_Click sends
+        /// Runs on the UI thread once the device settings are loaded. combosSelected gets one entry
+        /// per combo box that has a list, true when a value is selected; btnRestore_Click sends
         /// nothing while any entry is false.
         /// </summary>
         private void CheckCbAllDevice()
@@ -662,10 +664,11 @@ namespace SOLNEFEN
 
         /// <summary>
         /// Creates the folder of the saved configuration and builds the six texts writedata saves
-        /// there, in the layout LoadSavedConfiguration reads back: ioSettingText the zone, face-channel, MIS_IO, RS485 and
-        /// button values; configText the time values, then the 15 lines LoadSavedConfiguration leaves; plcSettingText the PLC value;
-        /// checkIpText the language, display text, time zone and address setting; rackText a row "x,y" per
-        /// camera; kpmText the channel. Numbered controls are taken from 1 up to the first one missing.
+        /// there, in the layout LoadSavedConfiguration reads back: ioSettingText the zone,
+        /// face-channel, MIS_IO, RS485 and button values; configText the time values, then the 15
+        /// lines LoadSavedConfiguration leaves; plcSettingText the PLC value; checkIpText the
+        /// language, display text, time zone and address setting; rackText a row "x,y" per camera;
+        /// kpmText the channel. Numbered controls are taken from 1 up to the first one missing.
         /// </summary>
         private sealed class frmPublicDefinitions
         {
@@ -764,9 +767,9 @@ namespace SOLNEFEN
             {
                 ComboBox _cb = (ComboBox)sender;
 
-                // LabelTime's text is used as a numeric index for all 15 time combo boxes.
+                // cbApplyToAll's text is used as a numeric index for all 15 time combo boxes.
                 // Non-numeric text, or an index outside a box's items, throws and falls to
-                // reload_language.
+                // ComboIndex2.
                 for (int i = 1; i <= 15; i++)
                 {
                     Control[] comboFound = Controls.Find(StringEnum.ANISNameValue.aI() + i.ToString(), true);
@@ -815,7 +818,7 @@ namespace SOLNEFEN
             for (int i = 0; i < 4; i++)
             {
                 // The first entry that fails ends the check. No confirmation is shown, and the
-                // form is released through unbox and EnableButtonsAndRefresh.
+                // form is released through EnableAllButton and EnableButtonsAndRefresh.
                 string str = addressBoxes[i].Text;
 
                 if (!CheckIpString(str))

@@ -58,8 +58,8 @@ namespace SOLNEFEN
 
             applyCameraSetting();
             // The third character of the sender button's name is a digit; subtracting 48 ('0') and
-            // 1 maps '1'..'9' to array index 0..8 into cameraSettings and cameraSettings2. A non-digit there gives an index
-            // outside the arrays.
+            // 1 maps '1'..'9' to array index 0..8 into cameraSettings and cameraSettings2. A
+            // non-digit there gives an index outside the arrays.
             int ch = ((Button)sender).Name[2] - 48 - 1; //ch name의 부호 맞춰주기 - ch1~ch9 ch0~ch 8
 
             frmResolutionDialog resolutionDialog = new frmResolutionDialog();
@@ -142,9 +142,9 @@ namespace SOLNEFEN
             {
                 string oldLine = sr.ReadLine();
                 string[] section = oldLine.Split('|');
-                // Only the line whose key matches the channel in txbConfigNumber is replaced with the text in
-                // txbConfigName; all other lines are written back unchanged, so line order and count are
-                // kept.
+                // Only the line whose key matches the channel in txbConfigNumber is replaced with
+                // the text in txbConfigName; all other lines are written back unchanged, so line
+                // order and count are kept.
                 if (section[0] == Strings.sq.az() + txbConfigNumber.Text + Strings.sq.BA())
                 {
                     sw_temp.WriteLine(Strings.sq.az() + txbConfigNumber.Text + Strings.sq.Ba() + txbConfigName.Text);
@@ -178,9 +178,9 @@ namespace SOLNEFEN
             }
             try
             {
-                // Deleting the channel's folder and clearing txbConfigName happen before apply_modify, so the
-                // list entry is rewritten with an empty name; the catch path clears it as well
-                // even when the folder delete fails.
+                // Deleting the channel's folder and clearing txbConfigName happen before
+                // apply_modify, so the list entry is rewritten with an empty name; the catch path
+                // clears it as well even when the folder delete fails.
                 Directory.Delete(Strings.sq.aq() + txbConfigNumber.Text, true);
                 txbConfigName.Clear();
                 apply_modify();
@@ -625,8 +625,8 @@ namespace SOLNEFEN
                 }
             }
 
-            // groupHasDuplicate[n] becomes true when two boxes of group n share a value and false once the set
-            // already holds the full count of distinct values.
+            // groupHasDuplicate[n] becomes true when two boxes of group n share a value and false
+            // once the set already holds the full count of distinct values.
             if (validatedCombo.Name.Contains(Strings.sq.BJ()) && this.ActiveControl != validatedCombo)  //when there is contents using controls.Find and Contains is key
             {
                 groupSize = 4;

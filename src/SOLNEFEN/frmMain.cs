@@ -434,9 +434,9 @@ namespace SOLNEFEN
         #region Upload configuration files
         /// <summary>
         /// Runs off the UI thread. It composes the configuration texts from the form, uploads the
-        /// eight files from defaultpath + configFolder, then runs a remote command and a shell step.
-        /// Success or failure is always reported through Invoke, and bolinputend is set in both
-        /// paths.
+        /// eight files from defaultpath + configFolder, then runs a remote command and a shell
+        /// step. Success or failure is always reported through Invoke, and bolinputend is set in
+        /// both paths.
         /// </summary>
         public void PutConfigurationFiles()
         {
@@ -650,7 +650,7 @@ namespace SOLNEFEN
                         // the terminal acts on the complete new set of files.
                         var cmdCopy = commandClient.CreateCommand(pa.sq.d());
                         cmdCopy.Execute();
-                        // The shell stream opens after the command has executed. ReadBash then
+                        // The shell stream opens after the command has executed. sr_command then
                         // waits on it for the expected text before the progress bar is reset.
                         ShellStream _shellStream = commandClient.CreateShellStream(pa.sq.E(), 80, 24, 800, 600, 1024);
 
@@ -739,10 +739,11 @@ namespace SOLNEFEN
         /// </summary>
         public void reloadCameraSetting()
         {
-            // First the records in cameraSettings go to the row controls of the nine cameras (CameraRecordToRow, with RowFillContext
-            // holding the resolution list). The row controls are found by names put together from
-            // parts; as in FillBoxes and in the loaders that call this, a row that cannot be
-            // filled keeps what it shows and the rest goes on.
+            // First the records in cameraSettings go to the row controls of the nine cameras
+            // (CameraRecordToRow, with RowFillContext holding the resolution list). The row
+            // controls are found by names put together from parts; as in FillBoxes and in the
+            // loaders that call this, a row that cannot be filled keeps what it shows and the rest
+            // goes on.
             RowFillContext rows = new RowFillContext { resolutions = new Dictionary<string, string>(), mainForm = this };
             for (int camera_num = 0; camera_num < 9; camera_num++)
             {
@@ -914,8 +915,9 @@ namespace SOLNEFEN
         /// </summary>
         public void applyCameraSetting()
         {
-            // First the row controls go back into the records in cameraSettings (CameraRowToRecord, with RowReadContext); a row that
-            // cannot be read keeps its record, as in reloadCameraSetting.
+            // First the row controls go back into the records in cameraSettings (CameraRowToRecord,
+            // with RowReadContext); a row that cannot be read keeps its record, as in
+            // reloadCameraSetting.
             RowReadContext rows = new RowReadContext { resolutions = new Dictionary<string, string>(), mainForm = this };
             for (int camera_num = 0; camera_num < 9; camera_num++)
             {
