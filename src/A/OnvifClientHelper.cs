@@ -100,24 +100,19 @@ namespace A
             channelFactory.Credentials.UserName.Password = _password;
             // Returns a channel proxy; the factory is not kept, so closing it is left to the
             // caller through the channel.
-            SOLNEFEN.ServiceReference1.Device deviceClient = channelFactory.CreateChannel();
-
-            return deviceClient;
+            return channelFactory.CreateChannel();
         }
 
         public SOLNEFEN.ServiceReference1.Device deviceclient(string url, string _username, string _password, CustomBinding customBinding)
         {
-            string deviceUrl = url;
-            EndpointAddress endpointAddress = new EndpointAddress(deviceUrl);
+            EndpointAddress endpointAddress = new EndpointAddress(url);
 
             //set username, password
             LoginCameraBehavior loginBehavior = new LoginCameraBehavior(_username, _password, datetime);
 
             ChannelFactory<SOLNEFEN.ServiceReference1.Device> channelFactory = new ChannelFactory<SOLNEFEN.ServiceReference1.Device>(customBinding, endpointAddress);
             channelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
-            SOLNEFEN.ServiceReference1.Device deviceClient = channelFactory.CreateChannel();
-
-            return deviceClient;
+            return channelFactory.CreateChannel();
         }
 
         public SOLNEFEN.ServiceReference2.Media mediaService(string deviceHost, string port, string _username, string _password,
@@ -154,9 +149,7 @@ namespace A
 
             ChannelFactory<SOLNEFEN.ServiceReference2.Media> channelFactory = new ChannelFactory<SOLNEFEN.ServiceReference2.Media>(customBinding, endpointAddress);
             channelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
-            SOLNEFEN.ServiceReference2.Media mediaClient = channelFactory.CreateChannel();
-
-            return mediaClient;
+            return channelFactory.CreateChannel();
         }
 
 
@@ -166,33 +159,25 @@ namespace A
         /// </summary>
         public SOLNEFEN.ServiceReference2.Media mediaclient(string _username, string _password, CustomBinding customBinding, string url)
         {
-            string mediaUrl = url;
-
-            EndpointAddress endpointAddress = new EndpointAddress(mediaUrl);
+            EndpointAddress endpointAddress = new EndpointAddress(url);
 
             LoginCameraBehavior loginBehavior = new LoginCameraBehavior(_username, _password, datetime);
 
             ChannelFactory<SOLNEFEN.ServiceReference2.Media> channelFactory = new ChannelFactory<SOLNEFEN.ServiceReference2.Media>(customBinding, endpointAddress);
             channelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
-            SOLNEFEN.ServiceReference2.Media mediaClient = channelFactory.CreateChannel();
-
-            return mediaClient;
+            return channelFactory.CreateChannel();
         }
 
 
         public SOLNEFEN.ServiceReference3.PTZ ptzclient(string _username, string _password, CustomBinding customBinding, string url)
         {
-            string mediaUrl = url;
-
-            EndpointAddress endpointAddress = new EndpointAddress(mediaUrl);
+            EndpointAddress endpointAddress = new EndpointAddress(url);
 
             LoginCameraBehavior loginBehavior = new LoginCameraBehavior(_username, _password, datetime);
 
             ChannelFactory<SOLNEFEN.ServiceReference3.PTZ> channelFactory = new ChannelFactory<SOLNEFEN.ServiceReference3.PTZ>(customBinding, endpointAddress);
             channelFactory.Endpoint.EndpointBehaviors.Add(loginBehavior);
-            SOLNEFEN.ServiceReference3.PTZ ptzChannel = channelFactory.CreateChannel();
-
-            return ptzChannel;
+            return channelFactory.CreateChannel();
         }
     }
 }

@@ -176,12 +176,9 @@ namespace ONVIF_GETSET
                 string createdUtc, expiresUtc;
 
                 DateTime utcNow = DateTime.UtcNow;
-                utcNow = utcNow.ToUniversalTime();
                 createdUtc = utcNow.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + ".000Z";
 
                 utcNow = DateTime.UtcNow;
-                utcNow = utcNow.AddMinutes(0);
-                utcNow = utcNow.ToUniversalTime();
                 expiresUtc = utcNow.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + ".000Z";
 
                 // Digest input is nonce bytes followed by UTF-8 of (Created + password); the

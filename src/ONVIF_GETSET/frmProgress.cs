@@ -25,23 +25,20 @@ namespace ONVIF_GETSET
         {
             frmOnvif frm = (frmOnvif)this.Owner;
 
-            bool b = frm.bolProgressEnd;
             // Blocks every close, including the user's, until the owner signals completion.
-            if (!b)
+            if (!frm.bolProgressEnd)
                 e.Cancel = true;
         }
         void ProgressLoop()
         {
             frmOnvif frm = (frmOnvif)this.Owner;
 
-            bool b;
             do
             {
                 // Polls every 50 ms on a pool thread so the UI thread stays free to animate the
                 // marquee.
                 Thread.Sleep(50);
-                b = frm.bolProgressEnd;
-            } while (!b);
+            } while (!frm.bolProgressEnd);
 
             frm.bolProgressClosing = true;
 

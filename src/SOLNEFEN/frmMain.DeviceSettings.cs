@@ -25,7 +25,6 @@ namespace SOLNEFEN
             // This runs on a worker thread, so every control change below goes through Invoke. Each
             // section leaves comboChoices empty for the next one, because Dictionary.Add throws on
             // a key it already holds.
-            List<Control> allList = GetAllControls<Control>(this);
             Dictionary<string, string> comboChoices = new Dictionary<string, string>();
 
             using (var sshclient = new SshClient(ConnectionInfo))
@@ -765,8 +764,6 @@ namespace SOLNEFEN
         {
             try
             {
-                ComboBox _cb = (ComboBox)sender;
-
                 // cbApplyToAll's text is used as a numeric index for all 15 time combo boxes.
                 // Non-numeric text, or an index outside a box's items, throws and falls to
                 // ComboIndex2.
@@ -811,11 +808,10 @@ namespace SOLNEFEN
 
         private void verified_ipaddress(object sender, EventArgs e)
         {
-            Stopwatch stopwatch = new Stopwatch();
             // The port boxes go through the same CheckIpString test as the address boxes.
             TextBox[] addressBoxes = { txbDeviceInfo1, txbDeviceInfo2, txbDeviceInfo3, txbDeviceInfo4 };
 
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < addressBoxes.Length; i++)
             {
                 // The first entry that fails ends the check. No confirmation is shown, and the
                 // form is released through EnableAllButton and EnableButtonsAndRefresh.
@@ -824,7 +820,6 @@ namespace SOLNEFEN
                 if (!CheckIpString(str))
                 {
                     ConnectionInfo = null;
-                    stopwatch.Stop();
                     bolinputend = true;
                     Thread.Sleep(100);
                     Invoke(new Action(EnableAllButton));

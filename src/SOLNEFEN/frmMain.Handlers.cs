@@ -29,8 +29,7 @@ namespace SOLNEFEN
             writer.AutoFlush = true;
             WriteStream(SendString, writer, sessionStream);
             sb.AppendLine(sessionStream.Read());
-            string ReturnValue = sb.ToString();
-            return ReturnValue.Trim();
+            return sb.ToString().Trim();
         }
         private static void WriteStream(string cmd, StreamWriter writer, ShellStream stream)
         {
@@ -90,8 +89,6 @@ namespace SOLNEFEN
         {
 
             lvSavedConfigs.Items.Clear();
-            List<string> ch_list = new List<string>();
-            ch_list.Clear();
             string strFilepath = Strings.sq.ay();
             StreamReader sr = new StreamReader(strFilepath);
 
@@ -197,8 +194,6 @@ namespace SOLNEFEN
         {
 
             ListViewItem ListItem;
-            List<string> ch_list = new List<string>();
-            ch_list.Clear();
             lvSavedConfigs.Items.Clear();
             string strFilepath = Strings.sq.BC();
             StreamReader sr = new StreamReader(strFilepath);
@@ -228,9 +223,7 @@ namespace SOLNEFEN
                 {
                     return;
                 }
-                ListViewItem ListItem = new ListViewItem();
-
-                ListItem = lvSavedConfigs.SelectedItems[(0)];
+                ListViewItem ListItem = lvSavedConfigs.SelectedItems[(0)];
                 txbConfigNumber.Text = ListItem.SubItems[(1)].Text;
                 txbConfigName.Text = ListItem.SubItems[(2)].Text;
             }
@@ -242,7 +235,6 @@ namespace SOLNEFEN
         //setting form files restore by click
         private void btnCh_cancell_Click(object sender, EventArgs e)
         {
-            List<Control> contList = GetAllControls<Control>(this);
             StreamWriter sw_temp = new StreamWriter(Strings.sq.ay(), false);
             // Rewrites the list file from scratch with channels 1 to 100, each with an empty name,
             // dropping any other entries.
@@ -439,7 +431,6 @@ namespace SOLNEFEN
         //G/Q config에서 get버튼 클릭시 이벤트
         private void btnSetClockFromPc_Click(object sender, EventArgs e)
         {
-            List<string> res = new List<string>();
             ConnectionInfo = null;
             bolinputend = false;
             txbDeviceAddress.Focus();
@@ -448,7 +439,6 @@ namespace SOLNEFEN
 
         private void btnSetClockFromLists_Click(object sender, EventArgs e)
         {
-            List<string> res = new List<string>();
             ConnectionInfo = null;
             bolinputend = false;
             txbDeviceAddress.Focus();
@@ -576,7 +566,7 @@ namespace SOLNEFEN
                 for (int i = 1; i <= groupSize; i++)
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
-                    groupTexts1.Add((string)comboMatches[0].Text);
+                    groupTexts1.Add(comboMatches[0].Text);
                 }
             }
             else if (validatedCombo.Name.Contains(Strings.sq.Bj()) && this.ActiveControl != validatedCombo)
@@ -585,7 +575,7 @@ namespace SOLNEFEN
                 for (int i = 1; i <= groupSize; i++)
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
-                    groupTexts2.Add((string)comboMatches[0].Text);
+                    groupTexts2.Add(comboMatches[0].Text);
                 }
             }
             else if (validatedCombo.Name.Contains(Strings.sq.BK()) && this.ActiveControl != validatedCombo)
@@ -594,7 +584,7 @@ namespace SOLNEFEN
                 for (int i = 1; i <= groupSize; i++)
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
-                    groupTexts3.Add((string)comboMatches[0].Text);
+                    groupTexts3.Add(comboMatches[0].Text);
                 }
             }
             else if (validatedCombo.Name.Contains(Strings.sq.Bk()) && this.ActiveControl != validatedCombo)
@@ -603,7 +593,7 @@ namespace SOLNEFEN
                 for (int i = 1; i <= groupSize; i++)
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
-                    groupTexts4.Add((string)comboMatches[0].Text);
+                    groupTexts4.Add(comboMatches[0].Text);
                 }
             }
             else if (validatedCombo.Name.Contains(Strings.sq.BL()) && this.ActiveControl != validatedCombo)
@@ -612,7 +602,7 @@ namespace SOLNEFEN
                 for (int i = 1; i <= groupSize; i++)
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
-                    groupTexts5.Add((string)comboMatches[0].Text);
+                    groupTexts5.Add(comboMatches[0].Text);
                 }
             }
             else if (validatedCombo.Name.Contains(Strings.sq.Bl()) && this.ActiveControl != validatedCombo)
@@ -621,7 +611,7 @@ namespace SOLNEFEN
                 for (int i = 1; i <= groupSize; i++)
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
-                    groupTexts6.Add((string)comboMatches[0].Text);
+                    groupTexts6.Add(comboMatches[0].Text);
                 }
             }
 
@@ -634,9 +624,9 @@ namespace SOLNEFEN
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (groupTexts1.Count < 4)
+                    if (groupTexts1.Count < groupSize)
                     {
-                        if (!groupTexts1.Add((string)comboMatches[0].Text))
+                        if (!groupTexts1.Add(comboMatches[0].Text))
                         {
                             groupHasDuplicate[0] = true;
                             return;
@@ -656,9 +646,9 @@ namespace SOLNEFEN
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (groupTexts2.Count < 4)
+                    if (groupTexts2.Count < groupSize)
                     {
-                        if (!groupTexts2.Add((string)comboMatches[0].Text))
+                        if (!groupTexts2.Add(comboMatches[0].Text))
                         {
                             groupHasDuplicate[1] = true;
                             return;
@@ -678,9 +668,9 @@ namespace SOLNEFEN
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (groupTexts3.Count < 4)
+                    if (groupTexts3.Count < groupSize)
                     {
-                        if (!groupTexts3.Add((string)comboMatches[0].Text))
+                        if (!groupTexts3.Add(comboMatches[0].Text))
                         {
                             groupHasDuplicate[2] = true;
                             return;
@@ -700,9 +690,9 @@ namespace SOLNEFEN
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (groupTexts4.Count < 6)
+                    if (groupTexts4.Count < groupSize)
                     {
-                        if (!groupTexts4.Add((string)comboMatches[0].Text))
+                        if (!groupTexts4.Add(comboMatches[0].Text))
                         {
                             groupHasDuplicate[3] = true;
                             return;
@@ -723,9 +713,9 @@ namespace SOLNEFEN
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (groupTexts5.Count < 6)
+                    if (groupTexts5.Count < groupSize)
                     {
-                        if (!groupTexts5.Add((string)comboMatches[0].Text))
+                        if (!groupTexts5.Add(comboMatches[0].Text))
                         {
                             groupHasDuplicate[4] = true;
                             return;
@@ -745,9 +735,9 @@ namespace SOLNEFEN
                 {
                     comboMatches = this.Controls.Find(validatedCombo.Name.Substring(0, 4) + i, true);
 
-                    if (groupTexts6.Count < 9)
+                    if (groupTexts6.Count < groupSize)
                     {
-                        if (!groupTexts6.Add((string)comboMatches[0].Text))
+                        if (!groupTexts6.Add(comboMatches[0].Text))
                         {
                             groupHasDuplicate[5] = true;
                             return;

@@ -805,10 +805,10 @@ namespace SOLNEFEN
                     // LP_ALL_EYE.
                     switch (lstPreferences["/preference[6]"])
                     {
-                        case "disable":
+                        case Constants._DISABLE:
                             rCameraSetting[camera_num].lunch_protect_mode = (int)LUNCH_PROTECT.LP_OFF;
                             break;
-                        case "enable":
+                        case Constants._ENABLE:
                             rCameraSetting[camera_num].lunch_protect_mode = (int)LUNCH_PROTECT.LP_IGNORE_EYE;
                             break;
                         default:
