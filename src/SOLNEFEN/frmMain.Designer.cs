@@ -8,11 +8,11 @@ namespace SOLNEFEN
     {
         /// <summary>
         /// Builds every control on the form. Nine item rows sit at y = 88, 119, 150, 181, 212, 244,
-        /// 275, 306 and 338, about 31 px apart. Each row has the same columns: code at x 55, name
-        /// at 196, two short fields at 608 and 704, two read-only fields at 800 and 939, a button
-        /// at 1077, two combos at 1141 and 1291, and three numeric boxes at 1443, 1523 and 1593. A
-        /// hidden 12 px box sits at 1664. Any change to one row has to be copied to the other eight
-        /// to keep them alike.
+        /// 275, 306 and 338, about 31 px apart. Each row has the same columns: the camera's address
+        /// at x 55, its caption at 196, the caption-position button at 543, two short fields at 608
+        /// and 704, two read-only fields at 800 and 939, the resolution button at 1077, two combos
+        /// at 1141 and 1291, and three numeric boxes at 1443, 1523 and 1593. A hidden 12 px box sits
+        /// at 1664. Any change to one row has to be copied to the other eight to keep them alike.
         /// </summary>
         private void InitializeComponent()
         {
@@ -838,8 +838,8 @@ namespace SOLNEFEN
             // ac
             // 
             this.ac.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            // The IME is forced off on numeric and code fields so single-byte input is the
-            // default. Only the 333 px name fields turn it on.
+            // The IME is forced off on numeric and address fields so single-byte input is the
+            // default. Only the 333 px caption fields turn it on.
             this.ac.ImeMode = System.Windows.Forms.ImeMode.Off;
             // The hidden per-row box at x 1664 is 12 px wide. Its TabIndex values run 129, 142,
             // 155, ... 233, in steps of 13, from row one to row nine.
@@ -973,7 +973,7 @@ namespace SOLNEFEN
             // txbCaption9
             // 
             this.txbCaption9.Font = new System.Drawing.Font(pa.sq.bE(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            // ImeMode.On for the name field opens the IME on focus so Japanese input is ready.
+            // ImeMode.On for the caption field opens the IME on focus so Japanese input is ready.
             // Each row's 333 px name box does this.
             this.txbCaption9.ImeMode = System.Windows.Forms.ImeMode.On;
             this.txbCaption9.Location = new System.Drawing.Point(196, 338);

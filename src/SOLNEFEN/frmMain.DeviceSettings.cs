@@ -561,7 +561,7 @@ namespace SOLNEFEN
             }
             else
             {
-                // Every entry of combosSelected must be true. A single false blocks the download
+                // Every entry of combosSelected must be true. A single false blocks the upload
                 // with a stop message.
                 bool[] _boolarr = Array.FindAll(combosSelected, _item => _item == false);
                 if (_boolarr.Count() > 0)
@@ -570,7 +570,7 @@ namespace SOLNEFEN
                 }
                 else
                 {
-                    // The default button is Cancel, so pressing Enter does not start the download.
+                    // The default button is Cancel, so pressing Enter does not start the upload.
                     if (CenterMessageBox.Show(this, StringEnum.ANISNameValue.aT(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) != DialogResult.OK) { return; }
 
                     titleName = StringEnum.ANISNameValue.at();
@@ -586,7 +586,7 @@ namespace SOLNEFEN
                     InvokeDisableAllButton();
 
                     _frmpublic.fpmain = new frmProgressMain();
-                    // The download runs on a worker thread. bolinputend was reset to false above
+                    // The upload runs on a worker thread. bolinputend was reset to false above
                     // so it can mark completion.
                     Task.Factory.StartNew(new Action(_frmpublic.UploadAndUnlock));
 
@@ -597,7 +597,7 @@ namespace SOLNEFEN
 
         private void btnBackup_Click(object sender, EventArgs e)
         {
-            // An empty host stops registration before any connection state is reset.
+            // An empty host stops the backup before any connection state is reset.
             if(txbDeviceAddress.Text == String.Empty)
             {
                 CenterMessageBox.Show(this, StringEnum.ANISNameValue.aU(), StringEnum.ANISNameValue.ar(), MessageBoxButtons.OK, MessageBoxIcon.Information); return;
