@@ -1052,7 +1052,7 @@ namespace SOLNEFEN
         }
 
         /// <summary>
-        /// Sets the device clock to pcTime over the connection holder holds.
+        /// Sets the device clock to pcTime over the client in holder.
         /// </summary>
         private sealed class PcTimeItem
         {
