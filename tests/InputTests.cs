@@ -77,23 +77,23 @@ public class InputTests
     {
         using (var host = new WindowHost())
         {
-            TextBox aF = host.Get<TextBox>("txbCaption9");
-            host.Ui(() => aF.Text = new string('x', 20));
-            Assert.True(Accepted(host, aF));
+            TextBox caption9 = host.Get<TextBox>("txbCaption9");
+            host.Ui(() => caption9.Text = new string('x', 20));
+            Assert.True(Accepted(host, caption9));
 
-            host.Ui(() => aF.Text = "e\u0301");
-            CancelEventArgs e = Validating(host, aF);
+            host.Ui(() => caption9.Text = "e\u0301");
+            CancelEventArgs e = Validating(host, caption9);
             Assert.Equal(Strings.sq.BH(), host.Answer());
             Assert.True(host.Ui(() => e.Cancel));
 
-            host.Ui(() => aF.Text = new string('x', 21));
-            e = Validating(host, aF);
+            host.Ui(() => caption9.Text = new string('x', 21));
+            e = Validating(host, caption9);
             Assert.Equal(Strings.sq.Bh(), host.Answer());
             Assert.True(host.Ui(() => e.Cancel));
 
             // While the box still has focus, the length waits.
-            host.Ui(() => { host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.1"; host.Form.ActiveControl = aF; });
-            Assert.True(Accepted(host, aF));
+            host.Ui(() => { host.Get<TextBox>("txbDeviceAddress").Text = "127.0.0.1"; host.Form.ActiveControl = caption9; });
+            Assert.True(Accepted(host, caption9));
         }
     }
 
